@@ -1,0 +1,15 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+
+namespace Dorbeza.Controls.Wrappers
+{
+    public sealed partial class AccentToggleButton : ToggleButton
+    {
+        public AccentToggleButton()
+        {
+            // Loads the paired XAML markup; skipping it leaves that markup unapplied.
+            InitializeComponent();
+        }
+    }
+}

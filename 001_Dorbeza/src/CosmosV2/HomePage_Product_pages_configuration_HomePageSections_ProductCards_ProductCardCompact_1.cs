@@ -1,0 +1,83 @@
+namespace Dorbeza.CosmosV2
+{
+    /// <summary>
+    /// Compact card for a curated section, implementing the _1 card interface. It never equals the
+    /// dynamic-section compact card, even with identical fields, because their runtime types
+    /// differ.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1 : global::System.IEquatable<global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1>, global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1, global::Dorbeza.CosmosV2.IProductCardFields, global::Dorbeza.CosmosV2.IProductCardBaseFields
+    {
+        public HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1(global::System.String __typename, global::System.String coverImageUrl, global::System.String iconImageUrl, global::System.String title, global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product product)
+        {
+            this.__typename = __typename;
+            CoverImageUrl = coverImageUrl;
+            IconImageUrl = iconImageUrl;
+            Title = title;
+            Product = product;
+        }
+
+        public global::System.String __typename { get; }
+
+        public global::System.String CoverImageUrl { get; }
+
+        public global::System.String IconImageUrl { get; }
+
+        public global::System.String Title { get; }
+
+        public global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product Product { get; }
+
+        /// <summary>
+        /// All five members must match, and the runtime types must be identical. Product uses the
+        /// same interface type as the dynamic-section cards.
+        /// </summary>
+        public virtual global::System.Boolean Equals(global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            return ReferenceEquals(this, other) ||
+                (other.GetType() == GetType()) &&
+                __typename.Equals(other.__typename) &&
+                CoverImageUrl.Equals(other.CoverImageUrl) &&
+                IconImageUrl.Equals(other.IconImageUrl) &&
+                Title.Equals(other.Title) &&
+                Product.Equals(other.Product);
+        }
+
+        /// <summary>
+        /// Object overload. A null argument or a different runtime type gives false; otherwise it
+        /// defers to the typed Equals.
+        /// </summary>
+        public override global::System.Boolean Equals(global::System.Object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            return ReferenceEquals(this, obj) ||
+                (obj.GetType() == GetType() && Equals((global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1)obj));
+        }
+
+        /// <summary>
+        /// Uses the same members as Equals, so equal cards hash equal. Each hash is multiplied by
+        /// 397 and XORed in, with overflow wrapping under unchecked.
+        /// </summary>
+        public override global::System.Int32 GetHashCode()
+        {
+            unchecked
+            {
+                var hashCode = 5;
+                hashCode ^= 397 * __typename.GetHashCode();
+                hashCode ^= 397 * CoverImageUrl.GetHashCode();
+                hashCode ^= 397 * IconImageUrl.GetHashCode();
+                hashCode ^= 397 * Title.GetHashCode();
+                hashCode ^= 397 * Product.GetHashCode();
+                return hashCode;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using StrawberryShake;
+
+namespace Dorbeza.CosmosV2
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.7.0")]
+    public interface IResolveProduct_Product_ProductPlugin : IResolveProduct_Product
+    {
+        string Id { get; }
+    }
+}

@@ -1,0 +1,117 @@
+#nullable enable
+
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Linq;
+using StrawberryShake;
+
+namespace Dorbeza.CosmosV2
+{
+    /// <summary>
+    /// Project result. Like the API result, it holds only the shared product fields and is exposed
+    /// through IProductQuery_Products_Items and IProductBaseStub.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class ProductQuery_Products_Items_ProductProject : global::System.IEquatable<ProductQuery_Products_Items_ProductProject>, IProductQuery_Products_Items, IProductBaseStub
+    {
+        public ProductQuery_Products_Items_ProductProject(global::System.String __typename, global::System.String id, global::Dorbeza.CosmosV2.ProductType productType, global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner partner, global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses> licenses, global::Dorbeza.CosmosV2.ProductVersionType productVersionType, global::System.String iconImageUrl, global::System.String title, global::System.String? subtitle)
+        {
+            this.__typename = __typename;
+            Id = id;
+            ProductType = productType;
+            Partner = partner;
+            Licenses = licenses;
+            ProductVersionType = productVersionType;
+            IconImageUrl = iconImageUrl;
+            Title = title;
+            Subtitle = subtitle;
+        }
+
+        public global::System.String __typename { get; }
+
+        public global::System.String Id { get; }
+
+        public global::Dorbeza.CosmosV2.ProductType ProductType { get; }
+
+        public global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner Partner { get; }
+
+        public global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses> Licenses { get; }
+
+        public global::Dorbeza.CosmosV2.ProductVersionType ProductVersionType { get; }
+
+        public global::System.String IconImageUrl { get; }
+
+        public global::System.String Title { get; }
+
+        public global::System.String? Subtitle { get; }
+
+        /// <summary>
+        /// Objects of different runtime types are unequal even when all their fields match, so a
+        /// project never equals an API result with the same data.
+        /// </summary>
+        public virtual global::System.Boolean Equals(ProductQuery_Products_Items_ProductProject? other)
+        {
+            if (other == null) return false;
+            if (object.ReferenceEquals(this, other)) return true;
+            if (other.GetType() != GetType()) return false;
+
+            return __typename.Equals(other.__typename) &&
+                   Id.Equals(other.Id) &&
+                   ProductType.Equals(other.ProductType) &&
+                   Partner.Equals(other.Partner) &&
+                   global::StrawberryShake.Internal.ComparisonHelper.SequenceEqual(Licenses, other.Licenses) &&
+                   ProductVersionType.Equals(other.ProductVersionType) &&
+                   IconImageUrl.Equals(other.IconImageUrl) &&
+                   Title.Equals(other.Title) &&
+                   (Subtitle == null && other.Subtitle == null || Subtitle != null && Subtitle.Equals(other.Subtitle));
+        }
+
+        public override global::System.Boolean Equals(global::System.Object? obj)
+        {
+            if (obj == null) return false;
+            if (object.ReferenceEquals(this, obj)) return true;
+            if (obj.GetType() != GetType()) return false;
+
+            return Equals((ProductQuery_Products_Items_ProductProject)obj);
+        }
+
+        /// <summary>
+        /// All fields are combined with XOR, so the hash ignores field order. Two instances whose
+        /// field values are swapped between fields of the same type can therefore collide.
+        /// </summary>
+        public override global::System.Int32 GetHashCode()
+        {
+            unchecked
+            {
+                var hash = 5;
+
+                hash ^= 397 * __typename.GetHashCode();
+                hash ^= 397 * Id.GetHashCode();
+                hash ^= 397 * ProductType.GetHashCode();
+                hash ^= 397 * Partner.GetHashCode();
+
+                // A null Licenses list hashes the same as an empty one, because both leave the
+                // hash unchanged.
+                if (Licenses != null)
+                {
+                    foreach(var hash_ProductQuery_Products_Items_Licenses in Licenses)
+                    {
+                    hash ^= 397 * hash_ProductQuery_Products_Items_Licenses.GetHashCode();
+                    }
+                }
+
+                hash ^= 397 * ProductVersionType.GetHashCode();
+                hash ^= 397 * IconImageUrl.GetHashCode();
+                hash ^= 397 * Title.GetHashCode();
+                // The hash of a string varies from process to process in .NET, so this result must
+                // not be persisted or compared across runs.
+                if (Subtitle != null)
+                {
+                    hash ^= 397 * Subtitle.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace Dorbeza.CosmosV2.State;
+
+/// <summary>
+/// Compact product card. Its image and title fields may differ from the linked Product's own
+/// fields, and Product itself may be null.
+/// </summary>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+public class ProductCardCompactData : global::Dorbeza.CosmosV2.State.IProductCardData
+{
+    public ProductCardCompactData(
+        string __typename,
+        string? coverImageUrl = default,
+        string? iconImageUrl = default,
+        string? title = default,
+        global::Dorbeza.CosmosV2.State.IProductData? product = default)
+    {
+        // Only __typename is null-checked.
+        this.__typename = __typename ?? throw new System.ArgumentNullException(nameof(__typename));
+        CoverImageUrl = coverImageUrl;
+        IconImageUrl = iconImageUrl;
+        Title = title;
+        Product = product;
+    }
+
+    public string __typename { get; }
+    public string? CoverImageUrl { get; }
+    public string? IconImageUrl { get; }
+    public string? Title { get; }
+    public global::Dorbeza.CosmosV2.State.IProductData? Product { get; }
+}

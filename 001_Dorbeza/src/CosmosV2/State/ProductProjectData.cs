@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+
+namespace Dorbeza.CosmosV2.State;
+
+/// <summary>
+/// Immutable snapshot of a project product, limited to the fields common to all products, with no
+/// asset or platform data.
+/// </summary>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+public class ProductProjectData : global::Dorbeza.CosmosV2.State.IProductData
+{
+    public ProductProjectData(
+        string __typename,
+        string? id = default,
+        global::Dorbeza.CosmosV2.State.ProductType? productType = default,
+        global::Dorbeza.CosmosV2.State.PartnerInfoData? partner = default,
+        string? subtitle = default,
+        global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? licenses = default,
+        global::Dorbeza.CosmosV2.State.ProductVersionType? productVersionType = default,
+        string? iconImageUrl = default,
+        string? title = default,
+        string? coverImageUrl = default,
+        string? description = default,
+        global::Dorbeza.CosmosV2.State.ProductRatingInfoData? ratingInfo = default,
+        global::Dorbeza.CosmosV2.State.ProductReviewData? currentUserReview = default,
+        global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ProductReviewData>? latestReviews = default)
+    {
+        // A null __typename throws; every other field may be null, and that is not treated as an
+        // error.
+        this.__typename = __typename ?? throw new System.ArgumentNullException(nameof(__typename));
+        Id = id;
+        ProductType = productType;
+        Partner = partner;
+        Subtitle = subtitle;
+        // Licenses is stored by reference and may be null or empty; an empty list and null are
+        // kept distinct.
+        Licenses = licenses;
+        ProductVersionType = productVersionType;
+        IconImageUrl = iconImageUrl;
+        Title = title;
+        CoverImageUrl = coverImageUrl;
+        Description = description;
+        RatingInfo = ratingInfo;
+        CurrentUserReview = currentUserReview;
+        LatestReviews = latestReviews;
+    }
+
+    public string __typename { get; }
+    public string? Id { get; }
+    public global::Dorbeza.CosmosV2.State.ProductType? ProductType { get; }
+    public global::Dorbeza.CosmosV2.State.PartnerInfoData? Partner { get; }
+    public string? Subtitle { get; }
+    public global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? Licenses { get; }
+    public global::Dorbeza.CosmosV2.State.ProductVersionType? ProductVersionType { get; }
+    public string? IconImageUrl { get; }
+    public string? Title { get; }
+    public string? CoverImageUrl { get; }
+    public string? Description { get; }
+    public global::Dorbeza.CosmosV2.State.ProductRatingInfoData? RatingInfo { get; }
+    public global::Dorbeza.CosmosV2.State.ProductReviewData? CurrentUserReview { get; }
+    public global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ProductReviewData>? LatestReviews { get; }
+}

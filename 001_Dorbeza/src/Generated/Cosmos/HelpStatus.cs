@@ -1,0 +1,19 @@
+using System.CodeDom.Compiler;
+using System.Collections.Frozen;
+using System.Collections.Immutable;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using ZalraVex.Core;
+
+namespace Dorbeza.Generated.Cosmos
+{
+    [GeneratedCode("ZalraVex.CosmosGenerator", "1.0.0")]
+    [JsonConverter(typeof(Converters.DefaultFallbackStringEnumConverter<HelpStatus>))]
+    public enum HelpStatus
+    {
+        [JsonIgnore]
+        Unknown = 0,
+        [JsonStringEnumMemberName("success")]
+        Success = 1,
+    }
+}

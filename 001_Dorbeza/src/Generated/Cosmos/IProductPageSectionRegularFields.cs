@@ -1,0 +1,20 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Frozen;
+using System.Collections.Immutable;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using ZalraVex.Core;
+
+namespace Dorbeza.Generated.Cosmos
+{
+    [GeneratedCode("ZalraVex.CosmosGenerator", "1.0.0")]
+    public interface IProductPageSectionRegularFields
+    {
+        String Title { get; }
+        String SelfContainedTitle { get; }
+        ProductCardStyle CardStyle { get; }
+        ProductCardFields[] ProductCards { get; }
+        Boolean? IsShuffled { get; }
+    }
+}

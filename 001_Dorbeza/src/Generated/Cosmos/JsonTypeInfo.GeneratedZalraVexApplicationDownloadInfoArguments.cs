@@ -1,0 +1,14 @@
+namespace Dorbeza.Generated.Cosmos
+{
+    using global::System.Text.Json.Serialization;
+
+    /// <summary>
+    /// Contains JSON type information for the specified types.
+    /// </summary>
+    [JsonSourceGenerationOptions(WriteIndented = false)]
+    [JsonSerializable(typeof(global::Dorbeza.Models.Cosmos.ApplicationDownloadInfoArguments))]
+    [JsonSerializable(typeof(global::Dorbeza.Models.GraphQL.GraphQLRequest<global::Dorbeza.Models.Cosmos.ApplicationDownloadInfoArguments>))]
+    public partial class ApplicationDownloadInfoArgumentsContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using System.CodeDom.Compiler;
+using System.Collections.Frozen;
+using System.Collections.Immutable;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using ZalraVex.Core;
+
+namespace Dorbeza.Generated.Cosmos
+{
+    [GeneratedCode("ZalraVex.CosmosGenerator", "1.0.0")]
+    [JsonConverter(typeof(Converters.DefaultFallbackStringEnumConverter<ProductVariant>))]
+    public enum ProductVariant
+    {
+        [JsonIgnore]
+        Unknown = 0,
+        [JsonStringEnumMemberName("beta")]
+        Beta = 1,
+        [JsonStringEnumMemberName("inReview")]
+        InReview = 2,
+        [JsonStringEnumMemberName("release")]
+        Release = 3,
+    }
+}

@@ -1,0 +1,11 @@
+#nullable enable annotations
+
+namespace Dorbeza.Generated.Cosmos
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(WriteIndented = false)]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::AskSupportArguments))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Dorbeza.Models.GraphQL.GraphQLRequest<global::AskSupportArguments>))]
+    public partial class AskSupportArgumentsContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Dorbeza.Models.GraphQL;
+using System.Text.Json.Serialization.Metadata;
+using Dorbeza.Generated.Cosmos;
+
+namespace Dorbeza.Generated.Cosmos
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute(
+        "ZalraVex.CosmosGenerator",
+        "1.0.0"
+    )]
+    public partial class TutorialDownloadInfoFragment_TutorialAssetInfo
+    {
+        /// <summary>
+        /// Size may be null; the refresh URL is required.
+        /// </summary>
+        [JsonPropertyName("fileSize")]
+        public double? FileSize { get; set; }
+
+        [JsonPropertyName("fileRefreshUrl")]
+        public required string FileRefreshUrl { get; set; }
+    }
+}

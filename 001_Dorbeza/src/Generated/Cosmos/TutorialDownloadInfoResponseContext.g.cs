@@ -1,0 +1,9 @@
+namespace Dorbeza.Generated.Cosmos
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(WriteIndented = false)]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::TutorialDownloadInfoResponse))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Dorbeza.Models.GraphQL.GraphQLResponse<global::TutorialDownloadInfoResponse>))]
+    public partial class TutorialDownloadInfoResponseContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

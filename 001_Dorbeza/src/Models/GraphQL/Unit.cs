@@ -1,0 +1,10 @@
+using System.Runtime.CompilerServices;
+using CommunityToolkit.Mvvm.ComponentModel;
+using Dorbeza.Coordinators;
+
+namespace Dorbeza.Models.GraphQL;
+
+/// <summary>
+/// Empty type used as a value when there is nothing to return.
+/// </summary>
+public class Unit;
