@@ -31,7 +31,9 @@ public partial class Downloader
         Checking,
         Downloading,
         Failure,
-        Success
+        Success,
+        Unknown = -1,
+        UpdateAvailable = Downloading
     }
 
     /// <summary>
@@ -46,7 +48,10 @@ public partial class Downloader
         Installing = 2,
         Installed = 3,
         Paused = 4,
-        Uninstalling = 102
+        Uninstalling = 102,
+        None = Uninstalled, NotInstalled = Uninstalled, NeedsDownload = Uninstalled,
+        Queued = Downloading, Processing = Installing, Cancelling = Uninstalling,
+        Downloaded = Installed, Completed = Installed, Processed = Installed
     }
 
     /// <summary>

@@ -68,7 +68,11 @@ public partial class Logging
         /// <summary>
         /// Indicates that the message should be shown to the user as a Toast message.
         /// </summary>
-        Toast = 1 << 1
+        Toast = 1 << 1,
+
+        PresentTraceLog = LogFile,
+        PresentDialogLog = Notification,
+        PresentInAppNotification = Toast
     }
 
     /// <summary>
@@ -90,6 +94,9 @@ public partial class Logging
         /// A message typically shown to the user indicating a failure to complete a task in the core library.
         /// Some tasks may remain in an undefined state and require user/system intervention.
         /// </summary>
-        Error = 1
+        Error = 1,
+
+        Warning = 2,
+        Information = Info
     }
 }

@@ -81,7 +81,10 @@ public partial class SDK
         /// <summary>
         /// IAP event calls for the purchase of a specified IAP. You will be passed the <see cref="IAP_Info"/> structure type.
         /// </summary>
-        IAP = 1
+        IAP = 1,
+
+        OPTIN_REQUEST = RequestPersonalDataOptin,
+        IAP_GET_INFO = IAP
     }
 
 

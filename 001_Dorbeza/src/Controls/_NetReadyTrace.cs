@@ -17,7 +17,7 @@ namespace Dorbeza.Controls.PagerControl
 }
 namespace Microsoft.Windows.Foundation.UndockedRegFreeWinRTCS
 {
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
     internal static class NativeMethods
     {

@@ -35,15 +35,12 @@ public partial class MainViewModel : ObservableViewModel
     private readonly BannerManager _bannerManager;
 
     [ObservableProperty]
-    [property: ExcludeFromCodeCoverage]
     public partial bool IsUnsupportedRegion { get; set; }
 
     [ObservableProperty]
-    [property: ExcludeFromCodeCoverage]
     public partial bool DisplaySignedOutAlert { get; set; }
 
     [ObservableProperty]
-    [property: ExcludeFromCodeCoverage]
     public partial string HeaderLogoSource { get; set; }
 
     public MainViewModel(

@@ -11,5 +11,5 @@ public partial class AudioPreview : Preview
     /// <summary>
     /// Observable property that raises PropertyChanged when set; may be null.
     /// </summary>
-    [ObservableProperty, ExcludeFromCodeCoverage] public partial string? WaveFormAsciiString { get; set; }
+    [ObservableProperty] public partial string? WaveFormAsciiString { get; set; }
 }

@@ -13,36 +13,36 @@ namespace Dorbeza.Models.Store;
 /// </summary>
 public partial class Review : ObservableObject
 {
-    [ObservableProperty, ExcludeFromCodeCoverage] public partial CosmosID ProductId { get; set; }
+    [ObservableProperty] public partial CosmosID ProductId { get; set; }
     
-    [ObservableProperty, ExcludeFromCodeCoverage] public partial string? Heading { get; set; }
+    [ObservableProperty] public partial string? Heading { get; set; }
 
     /// <summary>
     /// FormattedText is computed from Text and PartnerResponseText, so both must notify it.
     /// </summary>
-    [ObservableProperty, ExcludeFromCodeCoverage, NotifyPropertyChangedFor(nameof(FormattedText))]
+    [ObservableProperty, NotifyPropertyChangedFor(nameof(FormattedText))]
     public partial string? Text { get; set; }
     
-    [ObservableProperty, ExcludeFromCodeCoverage, NotifyPropertyChangedFor(nameof(FormattedText))]
+    [ObservableProperty, NotifyPropertyChangedFor(nameof(FormattedText))]
     public partial string? PartnerResponseText { get; set; }
 
-    [ObservableProperty, ExcludeFromCodeCoverage] public partial string? Author { get; set; }
+    [ObservableProperty] public partial string? Author { get; set; }
     /// <summary>
     /// CreatedAtFormatted depends on both CreatedAt and EditedAt.
     /// </summary>
-    [ObservableProperty, ExcludeFromCodeCoverage, NotifyPropertyChangedFor(nameof(CreatedAtFormatted))] public partial DateTime CreatedAt { get; set; }
-    [ObservableProperty, ExcludeFromCodeCoverage, NotifyPropertyChangedFor(nameof(CreatedAtFormatted))] public partial DateTime? EditedAt { get; set; }
-    [ObservableProperty, ExcludeFromCodeCoverage] public partial DorbezaVersion? Version { get; set; }
+    [ObservableProperty, NotifyPropertyChangedFor(nameof(CreatedAtFormatted))] public partial DateTime CreatedAt { get; set; }
+    [ObservableProperty, NotifyPropertyChangedFor(nameof(CreatedAtFormatted))] public partial DateTime? EditedAt { get; set; }
+    [ObservableProperty] public partial DorbezaVersion? Version { get; set; }
     public string? AuthorId { get; set;  }
 
-    [ObservableProperty, ExcludeFromCodeCoverage] public partial bool IsPositive { get; set; }
+    [ObservableProperty] public partial bool IsPositive { get; set; }
 
     /// <summary>
     /// Set only by the constructors and UpdateWithOther.
     /// </summary>
-    [ObservableProperty, ExcludeFromCodeCoverage] public partial bool IsReviewAuthor { get; private set; }
+    [ObservableProperty] public partial bool IsReviewAuthor { get; private set; }
     
-    [ObservableProperty, ExcludeFromCodeCoverage] public partial bool IsDeleting { get; set; }
+    [ObservableProperty] public partial bool IsDeleting { get; set; }
 
     /// <summary>
     /// E.g. "Great" plus "Thanks" gives "Great\n\n&lt;b&gt;Partner Response:&lt;/b&gt; Thanks"; a

@@ -10,7 +10,7 @@ namespace Dorbeza.Models.Store;
 /// </summary>
 public partial class VideoPreview : Preview
 {
-    [ObservableProperty, ExcludeFromCodeCoverage] public partial string? Thumbnail { get; set; }
+    [ObservableProperty] public partial string? Thumbnail { get; set; }
 
     /// <summary>
     /// Builds a new MediaSource on every read; a null or relative AssetUrl throws.
