@@ -3,6 +3,8 @@
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.Encodings.Web;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 
@@ -20,6 +22,8 @@ public sealed class GraphQLException(string message, string code, JsonNode? part
 
 public sealed partial class StoreApi
 {
+    private static readonly JsonSerializerOptions JsonOptions = new() { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+
     private readonly ConcurrentDictionary<string, string> _persistedQueries = new(StringComparer.OrdinalIgnoreCase);
 
     /// <summary>Operations by name; others may add theirs (e.g. the generated client's) before or after start.</summary>
@@ -74,7 +78,7 @@ public sealed partial class StoreApi
                 request = await JsonNode.ParseAsync(context.Request.Body, cancellationToken: context.RequestAborted) as JsonObject;
             }
         }
-        catch (System.Text.Json.JsonException)
+        catch (JsonException)
         {
         }
 
@@ -84,7 +88,7 @@ public sealed partial class StoreApi
 
         context.Response.StatusCode = status;
         context.Response.ContentType = "application/json; charset=utf-8";
-        await context.Response.WriteAsync(body.ToJsonString(), context.RequestAborted);
+        await context.Response.WriteAsync(body.ToJsonString(JsonOptions), context.RequestAborted);
     }
 
     /// <summary>Runs one request: {query?, operationName?, variables?, extensions?: {persistedQuery: {version, sha256Hash}}}.</summary>
