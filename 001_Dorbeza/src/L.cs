@@ -30,6 +30,23 @@ namespace Dorbeza
         private static CountryCode? _systemCountry;
         private static readonly object _systemCountryLock = new();
 
+        /// <summary>
+        /// The country of the user's regional settings, read once; US when it names no store country.
+        /// </summary>
+        public static CountryCode SystemCountry
+        {
+            get
+            {
+                lock (_systemCountryLock)
+                {
+                    _systemCountry ??= Enum.TryParse<CountryCode>(RegionInfo.CurrentRegion.TwoLetterISORegionName, true, out var country)
+                        ? country
+                        : CountryCode.Us;
+                    return _systemCountry.Value;
+                }
+            }
+        }
+
         public static string Localized(this string key, params object[] args)
             => LocalizeFormated(key, args);
 

@@ -2,11 +2,15 @@
    It is not the real core: it does no network transfer, hashing, extraction or copy protection.
    It keeps the callbacks and folders it is given, records each download request, and drives the
    state, install and hub-update callbacks the way the core reports them, so the managed wrappers run.
-   DRM grants nothing. Functions named ServiceCoreStub_* exist only for tests to inspect it. */
+   DRM grants nothing. Its sign-in part does not reach a sign-in service: a sign-in started by the app
+   completes when the app forwards a callback link carrying a code, and then signs in one local user
+   (id "local-user", name from $USER) with a fresh token "local.<id>.<random hex>".
+   Functions named ServiceCoreStub_* exist only for tests to inspect it. */
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <unistd.h>
 
 #define EXPORT __attribute__((visibility("default")))
 
@@ -258,7 +262,7 @@ EXPORT int ZalraVexDownloader_deleteDownload(int type, const char *id) {
 
 EXPORT void ZalraVexDownloader_forceItemState(int type, const char *id, const char *name, Version version, int state) {
     Item *item = id ? item_for(type, id, name, version) : NULL;
-    if (item) item->state = state;
+    if (item) report(item, state, state == Installed ? 100.0f : 0.0f);
 }
 
 EXPORT int ZalraVexDownloader_completeInstall(int result, int install_type, int type, const char *id, const char *name, Version version) {
@@ -277,6 +281,105 @@ EXPORT int ZalraVexDownloader_checkForHubUpdate(void) {
         dl.hub_check(dl.hub_check_data, dl.version, HubSuccess);
     }
     return Success;
+}
+
+/* Sign-in: one session for the process, kept while managers come and go, as a stored sign-in would be. */
+enum { SignedOut, SigningIn, SignedIn };
+typedef void (*login_error_proc)(void *, const char *);
+typedef void (*credential_updated_proc)(void *, const char *, const char *, const char *);
+typedef void (*state_changed_proc)(void *, int);
+
+static struct { int state; char id[64], name[256], token[128]; } session;
+static struct { int used; login_error_proc login_error; credential_updated_proc credential_updated; state_changed_proc state_changed; void *data; } auths[8];
+
+static int auth_index(AuthManager auth) { return auth.handle >= 1 && auth.handle <= 8 && auths[auth.handle - 1].used ? (int)auth.handle - 1 : -1; }
+
+static void set_state(int index, int state) {
+    session.state = state;
+    if (auths[index].state_changed) auths[index].state_changed(auths[index].data, state);
+}
+
+static void login_error(int index, const char *message) {
+    if (auths[index].login_error) auths[index].login_error(auths[index].data, message);
+}
+
+static const char *session_value(AuthManager auth, const char *value) { return auth_index(auth) >= 0 && *session.token ? value : NULL; }
+
+EXPORT AuthManager ZalraVexAuth_create(login_error_proc login_error_cb, credential_updated_proc credential_updated_cb,
+    state_changed_proc state_changed_cb, void *data) {
+    AuthManager auth = { 0 };
+    for (int i = 0; i < 8 && !auth.handle; i++)
+        if (!auths[i].used) {
+            auths[i].used = 1; auths[i].login_error = login_error_cb; auths[i].credential_updated = credential_updated_cb;
+            auths[i].state_changed = state_changed_cb; auths[i].data = data;
+            auth.handle = i + 1;
+        }
+    return auth;
+}
+
+EXPORT void ZalraVexAuth_destroy(AuthManager auth) {
+    int index = auth_index(auth);
+    if (index >= 0) memset(&auths[index], 0, sizeof auths[index]);
+}
+
+EXPORT void ZalraVexAuth_startLogin(AuthManager auth) {
+    int index = auth_index(auth);
+    if (index < 0) return;
+    log_message("ServiceCore sign-in started; waiting for the callback link");
+    set_state(index, SigningIn);
+}
+
+EXPORT void ZalraVexAuth_cancelLogin(AuthManager auth) {
+    int index = auth_index(auth);
+    if (index >= 0 && session.state == SigningIn) set_state(index, *session.token ? SignedIn : SignedOut);
+}
+
+EXPORT int ZalraVexAuth_callbackForward(AuthManager auth, const char *uri) {
+    int index = auth_index(auth);
+    if (index < 0) return Failure;
+    if (session.state != SigningIn) { login_error(index, "No sign-in is in progress."); return Failure; }
+    const char *code = uri ? strstr(uri, "code=") : NULL;
+    if (!strstr(uri ? uri : "", "museidcallback") || !code || (code != uri && code[-1] != '?' && code[-1] != '&')
+        || code[5] == '\0' || code[5] == '&') {
+        login_error(index, "The sign-in link carries no code.");
+        set_state(index, SignedOut);
+        return Failure;
+    }
+    unsigned char bytes[16];
+    FILE *random = fopen("/dev/urandom", "rb");
+    size_t got = random ? fread(bytes, 1, sizeof bytes, random) : 0;
+    if (random) fclose(random);
+    if (got != sizeof bytes) { login_error(index, "No token could be made."); set_state(index, SignedOut); return Failure; }
+    copy(session.id, sizeof session.id, "local-user");
+    copy(session.name, sizeof session.name, getenv("USER") && *getenv("USER") ? getenv("USER") : "Local User");
+    int length = snprintf(session.token, sizeof session.token, "local.%s.", session.id);
+    for (size_t i = 0; i < sizeof bytes; i++) length += snprintf(session.token + length, sizeof session.token - length, "%02x", bytes[i]);
+    if (auths[index].credential_updated) auths[index].credential_updated(auths[index].data, session.name, session.id, session.token);
+    set_state(index, SignedIn);
+    return Success;
+}
+
+EXPORT int ZalraVexAuth_startLogout(AuthManager auth) {
+    int index = auth_index(auth);
+    if (index < 0 || !*session.token) return 0;
+    memset(&session, 0, sizeof session);
+    set_state(index, SignedOut);
+    return 1;
+}
+
+EXPORT const char *ZalraVexAuth_getId(AuthManager auth) { return session_value(auth, session.id); }
+EXPORT const char *ZalraVexAuth_getName(AuthManager auth) { return session_value(auth, session.name); }
+EXPORT const char *ZalraVexAuth_getPicture(AuthManager auth) { return session_value(auth, ""); }
+EXPORT const char *ZalraVexAuth_getToken(AuthManager auth) { return session_value(auth, session.token); }
+
+/* The machine's id as the system keeps it, else its host name. */
+EXPORT const char *ZalraVexAuth_getSystemId(void) {
+    static char system_id[256];
+    FILE *file = fopen("/etc/machine-id", "r");
+    if (!file || !fgets(system_id, sizeof system_id, file)) gethostname(system_id, sizeof system_id - 1);
+    if (file) fclose(file);
+    system_id[strcspn(system_id, "\r\n")] = '\0';
+    return system_id;
 }
 
 /* Test inspection hooks */

@@ -184,9 +184,9 @@ internal sealed partial class NotifyIcon : IDisposable {
     private void StateManager_ItemStateChanged(object sender, ZalraVexStateManager.ItemStateChangedEventArgs e) {
         // Only sampler install, uninstall and update change the version line in the menu.
         if (e.Id == CosmosID.DorbezaSampler && e.Reason is
-                 ZalraVexStateManager.ItemStateChangedReason.DorbezaSamplerInstalled or
-                 ZalraVexStateManager.ItemStateChangedReason.DorbezaSamplerUninstalled or
-                 ZalraVexStateManager.ItemStateChangedReason.DorbezaSamplerUpdated) {
+                 ZalraVexStateManager.ItemStateChangedReason.Installed or
+                 ZalraVexStateManager.ItemStateChangedReason.Uninstalled or
+                 ZalraVexStateManager.ItemStateChangedReason.Updated) {
             RebuildContextMenu();
         }
     }

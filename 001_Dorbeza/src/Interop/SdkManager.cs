@@ -4,7 +4,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Microsoft.UI.Xaml;
 using ZalraVex.Core;
-using ZalraVex.Core.SDK;
+using static ZalraVex.Core.SDK;
 using static ZalraVex.Core.SDK.Native;
 using Dorbeza.Services;
 using Dorbeza.ViewModels.Modals;

@@ -8,7 +8,7 @@ namespace Dorbeza.Interop {
         /// Held in a field so the delegate cannot be collected while native code still has it as
         /// its logging callback.
         /// </summary>
-        private ZalraVex.Core.Logging.Native.ZalraVexLogging_loggingCallback _loggingCallback;
+        private ZalraVex.Core.Logging.Native.ZalraVexLogging_loggingCallback? _loggingCallback;
 
         private readonly ILogger<ZalraVexLogging> _logger;
 
@@ -19,12 +19,12 @@ namespace Dorbeza.Interop {
             // The presentation flags can be combined, so one message may go to the log and to a
             // dialog.
             if (presentation_style.HasFlag(ZalraVex.Core.Logging.PresentationStyle.PresentTraceLog)) {
-                // Only Error, Warning and Information map to a log level; any other severity
-                // throws here.
+                // Each severity of the core maps to a log level; any other value throws here.
                 _logger.Log(severity switch {
                     ZalraVex.Core.Logging.Severity.Error => LogLevel.Error,
                     ZalraVex.Core.Logging.Severity.Warning => LogLevel.Warning,
                     ZalraVex.Core.Logging.Severity.Information => LogLevel.Information,
+                    ZalraVex.Core.Logging.Severity.Debug => LogLevel.Debug,
                     _ => throw new System.Exception("Unknown severity!"),
                 }, "{Message}", message);
             }

@@ -1,6 +1,6 @@
 using System;
 using ZalraVex.Core;
-using ZalraVex.Core.Downloader;
+using static ZalraVex.Core.Downloader;
 using System.Text.Json.Serialization;
 using Dorbeza.Models.Cosmos;
 

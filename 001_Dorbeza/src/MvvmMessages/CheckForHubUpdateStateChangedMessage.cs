@@ -1,5 +1,5 @@
 using ZalraVex.Core;
-using ZalraVex.Core.Downloader;
+using static ZalraVex.Core.Downloader;
 
 namespace Dorbeza.MvvmMessages;
 

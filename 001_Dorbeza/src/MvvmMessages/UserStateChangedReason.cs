@@ -18,6 +18,11 @@ namespace Dorbeza.MvvmMessages
         ProfileUpdated,
         WalletUpdated,
         CurrencyChanged,
-        RegionUpdated
+        RegionUpdated,
+
+        // Names other versions of the app use for a sign-in.
+        SignedIn = UserLoggedIn,
+        StateInitialized = UserLoggedIn,
+        StateReceived = UserLoggedIn,
     }
 }

@@ -889,7 +889,7 @@ public sealed class AccountManager : IDisposable
     /// </summary>
     public async Task RefreshUserProfileAsync
     (
-        CancellationToken cancellationToken
+        CancellationToken cancellationToken = default
     )
     {
         if (!IsLoggedIn) return;
@@ -957,7 +957,7 @@ public sealed class AccountManager : IDisposable
     public async Task<ValueResult> UpdateMarketingPreferenceAsync
     (
         MarketingPreference to,
-        CancellationToken cancellationToken
+        CancellationToken cancellationToken = default
     )
     {
         if (!IsLoggedIn) return ValueResult.Failure("Not logged in");
@@ -986,7 +986,7 @@ public sealed class AccountManager : IDisposable
     public async Task<ValueResult> UpdateUpdateSharingWithPartnersPreferenceAsync
     (
         bool to,
-        CancellationToken cancellationToken
+        CancellationToken cancellationToken = default
     )
     {
         if (!IsLoggedIn) return ValueResult.Failure("Not logged in");

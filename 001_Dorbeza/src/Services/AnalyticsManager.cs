@@ -7,24 +7,21 @@ using StrawberryShake;
 using Dorbeza.CosmosV2;
 using Dorbeza.Extensions;
 using Dorbeza.Models;
-using Dorbeza.IO;
 using Dorbeza.Interop;
-using Dorbeza.Views;
-using Dorbeza.Views.Tabs;
 using Windows.Networking.Connectivity;
 using Windows.Security.ExchangeActiveSyncProvisioning;
-using Dorbeza.ViewModels;
 using ZalraVex.Core.Analytics;
 
 namespace Dorbeza.Services;
 
-public class AnalyticsManager
+public partial class AnalyticsManager
 {
     /// <summary>
     /// This is resolved from the app's service container on first use of the class, so that
     /// container must already be built by then.
     /// </summary>
-    public static AnalyticsManager Instance { get; } = App.Current.Services.GetRequiredService<AnalyticsManager>();
+    public static AnalyticsManager Instance => _instance ??= App.Current.Services.GetRequiredService<AnalyticsManager>();
+    private static AnalyticsManager? _instance;
 
     private readonly Dorbeza.CosmosV2.ICosmosV2Api _cosmosApi;
     private readonly Microsoft.Extensions.Logging.ILogger<AnalyticsManager> _logger;
@@ -60,8 +57,17 @@ public class AnalyticsManager
         _logger = logger;
         _settingsService = settingsService;
         _zalraVexStateManager = zalraVexStateManager;
-        var deviceInfo = new EasClientDeviceInformation();
-        _deviceManufacturer = string.IsNullOrEmpty(deviceInfo.SystemManufacturer) ? null : deviceInfo.SystemManufacturer;
+        // The first instance made is the one Instance returns.
+        _instance ??= this;
+        try
+        {
+            var deviceInfo = new EasClientDeviceInformation();
+            _deviceManufacturer = string.IsNullOrEmpty(deviceInfo.SystemManufacturer) ? null : deviceInfo.SystemManufacturer;
+        }
+        catch (Exception exc)
+        {
+            _logger.LogWarning(exc, "Unable to read device information!");
+        }
         try
         {
             // The delegate is kept in a field so the same instance is the one attached to the
@@ -104,30 +110,6 @@ public class AnalyticsManager
         }
     }
 
-    /// <summary>
-    /// This returns null for views that are not listed. For search, the page depends on whether
-    /// results were found, and only the first page param is kept.
-    /// </summary>
-    public static AnalyticsPage? AnalyticsPageFromContent(object content) => content switch
-    {
-        ElementPackDetailView { DataContext: ElementPackDetailViewModel x } => new AnalyticsPage(
-            Page.Product, x.Product?.Id, x.Product?.Title),
-        ProductDetailView { DataContext: ProductDetailViewModel x } => new AnalyticsPage(
-            Page.Product, x.Product?.Id, x.Product?.Title),
-        SearchView { DataContext: SearchViewModel x } => new AnalyticsPage(
-            x.AnyResults ? Page.SearchResult : Page.NoSearchResult, null, null, x.GetPageEventParams().FirstOrNull()),
-        AppsView => new AnalyticsPage(Page.Apps),
-        ElementsView => new AnalyticsPage(Page.Loopsandaudio),
-        HomeView => new AnalyticsPage(Page.Home),
-        LibraryView => new AnalyticsPage(Page.Library),
-        ValvaRenView => new AnalyticsPage(Page.Valvaren),
-        NotificationsView => new AnalyticsPage(Page.Notifications),
-        PluginsView => new AnalyticsPage(Page.Plugins),
-        SettingsView => new AnalyticsPage(Page.Settings),
-        CoursesView => new AnalyticsPage(Page.Courses),
-        _ => null
-    };
-    
     public void TrackEvent(ZalraVexAnalytics.EventData analyticsEvent)
     {
         using var lockScope = _trackEventLock.EnterScope();

@@ -44,7 +44,7 @@ public partial class BannerManager : ObservableObject
             BannerJsonContext.Default.GraphQLResponseBannerRoot,
 
             variables: default,
-            useCache: true,
+            usePersistedQuery: true,
             cancellationToken: cancellationToken);
 
         if (getBannersResult.IsFailure)

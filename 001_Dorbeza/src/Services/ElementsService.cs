@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Microsoft.Extensions.Logging;
 using ZalraVex.Core;
-using ZalraVex.Core.Downloader;
+using static ZalraVex.Core.Downloader;
 using Dorbeza.Interop;
 using Dorbeza.Models;
 using Dorbeza.Models.Products.Stubs;

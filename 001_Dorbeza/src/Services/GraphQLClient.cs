@@ -23,6 +23,12 @@ public sealed class GraphQLClient(ILogger<GraphQLClient> logger, IHttpClientFact
 	private readonly ILogger<GraphQLClient> _logger = logger;
 	private readonly IHttpClientFactory _httpClientFactory = httpClientFactory;
 
+	/// <summary>
+	/// The store's GraphQL address, which the "GraphQLClient" HttpClient takes as its BaseAddress; by
+	/// default the store stand-in (stubs/StoreServer) on this machine.
+	/// </summary>
+	public static Uri StoreAddress { get; set; } = new("http://127.0.0.1:5180/graphql");
+
 	public async ValueTask<ValueResult<ResponseType, GraphQLClientError>> ExecuteAsync<ResponseType, RequestType>(
 		IGraphQLOperation<ResponseType, RequestType> operation,
 		RequestType variables,

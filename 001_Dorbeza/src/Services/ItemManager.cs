@@ -9,7 +9,7 @@ using Dorbeza.Models.Products.DownloadInfo;
 using Dorbeza.Models.Products.Stubs;
 using Dorbeza.ViewModels.Modals;
 using ZalraVex.Core;
-using ZalraVex.Core.Downloader;
+using static ZalraVex.Core.Downloader;
 using Sentry;
 using OperatingSystem = Dorbeza.CosmosV2.OperatingSystem;
 using PaymentMethod = Dorbeza.CosmosV2.PaymentMethod;
@@ -625,7 +625,7 @@ public class ItemManager
       Title = library.Title,
       Version = library.LatestVersion,
       SizeInBytes = library.PackageSize,
-      IsFree = library.Variant is ProductVariant.Pro or ProductVariant.Essential && library.License.IsFree,
+      IsFree = library.Variant is ProductVariant.Release && library.License.IsFree,
 
       Instruments = downloadInfoResult.Value!.Product!.Instruments
         .Select(instrument => new LibraryDownloadInfo.Instrument

@@ -14,7 +14,7 @@ public class ProductResolver(GraphQLClient graphQLClient)
     /// Returns null on failure, an unknown product type, or any exception, so callers cannot tell
     /// these cases apart.
     /// </summary>
-    public async Task<CosmosID?> ResolveAsync(string id, CancellationToken cancellationToken)
+    public async Task<CosmosID?> ResolveAsync(string id, CancellationToken cancellationToken = default)
     {
         try
         {
@@ -23,7 +23,7 @@ public class ProductResolver(GraphQLClient graphQLClient)
                 return null;
 
             // UnknownValue covers types the client doesn't know, which have no CosmosID mapping.
-            if (result.Value.Product.ProductType == ProductType.UnknownValue)
+            if (result.Value.Product.ProductType == ProductType.Unknown)
                 return null;
 
             return new CosmosID(result.Value.Product.ProductType.FromMHGenerated<Dorbeza.CosmosV2.ProductType, ProductType>(), result.Value.Product.Id);

@@ -1,7 +1,7 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging;
-using ZalraVex.Core.Downloader;
+using static ZalraVex.Core.Downloader;
 using Dorbeza.CosmosV2;
 using Dorbeza.Extensions;
 using Dorbeza.Helpers;
@@ -84,6 +84,8 @@ public partial class UpdateManager : ObservableObject
  /// Text is shown only when nothing is outdated and no check is running; otherwise this is null.
  /// </summary>
  public string? UpdateStatus => ItemsUpToDate && !IsCheckingForUpdates ? "There are no new notifications at the moment." : null;
+
+ public bool HasUpdateStatus => UpdateStatus is not null;
 
  public bool IsZalraVexDownloadingUpdate => CheckForHubUpdateState == CheckForHubUpdateState.UpdateAvailable;
 

@@ -9,7 +9,7 @@ using Microsoft.Extensions.Logging;
 using Dorbeza.Helpers;
 using Dorbeza.Models;
 using ZalraVex.Core;
-using ZalraVex.Core.Downloader;
+using static ZalraVex.Core.Downloader;
 
 namespace Dorbeza.Services
 {
@@ -173,7 +173,7 @@ namespace Dorbeza.Services
         /// and clears the license of items that are no longer owned.
         /// </summary>
         /// <param name="ownedLicenses">The licenses currently owned, by item.</param>
-        public void SyncOwnedItemStatus(IReadOnlyDictionary<CosmosID, Cosmos.CosmosCustomerLicense> ownedLicenses)
+        public void SyncOwnedItemStatus(Dictionary<CosmosID, Models.Cosmos.CosmosCustomerLicense> ownedLicenses)
         {
             // Changed ids are collected under the lock and their events are raised only after it
             // is released, so handlers never run while the map is held.
@@ -181,7 +181,7 @@ namespace Dorbeza.Services
             // first run through cosmos data
             lock (_stateLock)
             {
-                foreach ((CosmosID id, Cosmos.CosmosCustomerLicense ownedLicense) in ownedLicenses)
+                foreach ((CosmosID id, Models.Cosmos.CosmosCustomerLicense ownedLicense) in ownedLicenses)
                 {
 
                     if (_itemsMap.TryGetValue(id, out ItemState? item))

@@ -2,6 +2,7 @@ using ZalraVex.Core;
 
 namespace Dorbeza.Tests.Core;
 
+[Collection("ServiceCore")]
 public class NativeLoggingTests
 {
     [Fact]

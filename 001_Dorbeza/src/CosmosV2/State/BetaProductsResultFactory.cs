@@ -12,7 +12,7 @@ namespace Dorbeza.CosmosV2.State
     /// so nothing partial is returned.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-    public class BetaProductsResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.BetaProductsResult>
+    public class BetaProductsResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.BetaProductsResult>
     {
         public BetaProductsResultFactory()
         {
@@ -22,7 +22,7 @@ namespace Dorbeza.CosmosV2.State
         /// Only a BetaProductsResultInfo is accepted. The entity store snapshot is not consulted:
         /// every value is read from the data info itself.
         /// </summary>
-        public global::Dorbeza.CosmosV2.State.BetaProductsResult Create(
+        public global::Dorbeza.CosmosV2.BetaProductsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -30,7 +30,7 @@ namespace Dorbeza.CosmosV2.State
             // ArgumentException below.
             if(dataInfo is global::Dorbeza.CosmosV2.State.BetaProductsResultInfo info)
             {
-                return new global::Dorbeza.CosmosV2.State.BetaProductsResult(MapNonNullableIBetaProducts_Customer_betaProducts_search(info.Customer_betaProducts_search));
+                return new global::Dorbeza.CosmosV2.BetaProductsResult(MapNonNullableIBetaProducts_Customer_betaProducts_search(info.Customer_betaProducts_search));
             }
             throw new ArgumentException("BetaProductsResultInfo expected.");
         }
@@ -39,16 +39,16 @@ namespace Dorbeza.CosmosV2.State
         /// The search payload is not nullable here. A null data argument fails with
         /// NullReferenceException on the __typename read, not with ArgumentNullException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IBetaProducts_Customer_betaProducts_search MapNonNullableIBetaProducts_Customer_betaProducts_search(global::Dorbeza.CosmosV2.State.ProductsSearchResultData data)
+        private global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search MapNonNullableIBetaProducts_Customer_betaProducts_search(global::Dorbeza.CosmosV2.State.ProductsSearchResultData data)
         {
-            global::Dorbeza.CosmosV2.State.IBetaProducts_Customer_betaProducts_search retVal = null!;
+            global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search retVal = null!;
             // The ordinal comparison is exact and case-sensitive, so "productsSearchResult" is
             // rejected as an unknown type.
             if(data.__typename.Equals("ProductsSearchResult", global::System.StringComparison.Ordinal))
             {
                 // Items are mapped before TotalCount is checked. A bad item therefore surfaces its
                 // own exception even when TotalCount is also missing.
-                global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IBetaProducts_Customer_betaProducts_search_Items> retVal_Items_ = MapNonNullableIBetaProducts_Customer_betaProducts_search_ItemsNonNullableArray(data.Items ?? throw new ArgumentNullException());
+                global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items> retVal_Items_ = MapNonNullableIBetaProducts_Customer_betaProducts_search_ItemsNonNullableArray(data.Items ?? throw new ArgumentNullException());
                 
                 // TotalCount is kept as the server sent it and is not checked against the item
                 // count. A page of 20 items may carry a total of 340.
@@ -59,7 +59,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new ArgumentNullException();
                 }
                 
-                retVal = new global::Dorbeza.CosmosV2.State.BetaProducts_Customer_betaProducts_search_ProductsSearchResult(retVal_Items_, retVal_TotalCount_.Value);
+                retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_ProductsSearchResult(retVal_Items_, retVal_TotalCount_.Value);
             }
             else
             {
@@ -72,14 +72,14 @@ namespace Dorbeza.CosmosV2.State
         /// Builds a new list in the same order as the server's items. An empty input yields an
         /// empty list, and a null input throws.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IBetaProducts_Customer_betaProducts_search_Items> MapNonNullableIBetaProducts_Customer_betaProducts_search_ItemsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items> MapNonNullableIBetaProducts_Customer_betaProducts_search_ItemsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductData> list)
         {
             if(list == null)
             {
                 throw new ArgumentNullException();
             }
             
-            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IBetaProducts_Customer_betaProducts_search_Items>();
+            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items>();
             foreach (global::Dorbeza.CosmosV2.State.IProductData item in list)
             {
                 // Each item is mapped strictly. One unmapped or incomplete product throws out of
@@ -98,9 +98,9 @@ namespace Dorbeza.CosmosV2.State
         /// Licenses may be null. The extra fields differ by kind, and any other IProductData class
         /// throws NotSupportedException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IBetaProducts_Customer_betaProducts_search_Items MapNonNullableIBetaProducts_Customer_betaProducts_search_Items(global::Dorbeza.CosmosV2.State.IProductData data)
+        private global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items MapNonNullableIBetaProducts_Customer_betaProducts_search_Items(global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.IBetaProducts_Customer_betaProducts_search_Items retVal;
+            global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items retVal;
             if(data is global::Dorbeza.CosmosV2.State.ProductApiData modelold)
             {
                 // The two enum checks run before the constructor arguments are built. A missing
@@ -118,7 +118,7 @@ namespace Dorbeza.CosmosV2.State
                 
                 // The argument order must match the constructor's parameter order. Id and Title
                 // are both strings, so swapping them would still compile.
-                retVal = new global::Dorbeza.CosmosV2.State.BetaProducts_Customer_betaProducts_search_Items_ProductApi(
+                retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductApi(
                   modelold.__typename ?? throw new ArgumentNullException(), 
                   modelold.Id ?? throw new ArgumentNullException(), 
                   modelold.ProductType.Value, 
@@ -144,7 +144,7 @@ namespace Dorbeza.CosmosV2.State
                 }
                 
                 // Applications carry a required asset list and optional Windows install settings.
-                retVal = new global::Dorbeza.CosmosV2.State.BetaProducts_Customer_betaProducts_search_Items_ProductApplication(
+                retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductApplication(
                   modelold0.__typename ?? throw new ArgumentNullException(), 
                   modelold0.Id ?? throw new ArgumentNullException(), 
                   modelold0.ProductType.Value, 
@@ -172,7 +172,7 @@ namespace Dorbeza.CosmosV2.State
                 }
                 
                 // Element packs additionally require LatestVersion.
-                retVal = new global::Dorbeza.CosmosV2.State.BetaProducts_Customer_betaProducts_search_Items_ProductElementPack(
+                retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductElementPack(
                   modelold1.__typename ?? throw new ArgumentNullException(), 
                   modelold1.Id ?? throw new ArgumentNullException(), 
                   modelold1.ProductType.Value, 
@@ -200,7 +200,7 @@ namespace Dorbeza.CosmosV2.State
                 
                 // Libraries require LatestVersion, while DownloadSize is passed through without a
                 // null check.
-                retVal = new global::Dorbeza.CosmosV2.State.BetaProducts_Customer_betaProducts_search_Items_ProductLibrary(
+                retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductLibrary(
                   modelold2.__typename ?? throw new ArgumentNullException(), 
                   modelold2.Id ?? throw new ArgumentNullException(), 
                   modelold2.ProductType.Value, 
@@ -229,7 +229,7 @@ namespace Dorbeza.CosmosV2.State
                 
                 // Plugins map WinProps through the WinEffectProps mapper, not the WinAppProps one
                 // used for applications. The two server types are matched separately.
-                retVal = new global::Dorbeza.CosmosV2.State.BetaProducts_Customer_betaProducts_search_Items_ProductPlugin(
+                retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductPlugin(
                   modelold3.__typename ?? throw new ArgumentNullException(), 
                   modelold3.Id ?? throw new ArgumentNullException(), 
                   modelold3.ProductType.Value, 
@@ -257,7 +257,7 @@ namespace Dorbeza.CosmosV2.State
                 }
                 
                 // Projects carry only the common fields.
-                retVal = new global::Dorbeza.CosmosV2.State.BetaProducts_Customer_betaProducts_search_Items_ProductProject(
+                retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductProject(
                   modelold4.__typename ?? throw new ArgumentNullException(), 
                   modelold4.Id ?? throw new ArgumentNullException(), 
                   modelold4.ProductType.Value, 
@@ -283,7 +283,7 @@ namespace Dorbeza.CosmosV2.State
                 }
                 
                 // Tutorials require a tutorial asset list, and a null list throws.
-                retVal = new global::Dorbeza.CosmosV2.State.BetaProducts_Customer_betaProducts_search_Items_ProductTutorial(
+                retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductTutorial(
                   modelold5.__typename ?? throw new ArgumentNullException(), 
                   modelold5.Id ?? throw new ArgumentNullException(), 
                   modelold5.ProductType.Value, 
@@ -307,14 +307,14 @@ namespace Dorbeza.CosmosV2.State
         /// Partner has no null guard. A null partner throws NullReferenceException on the
         /// __typename read. Name is required.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(global::Dorbeza.CosmosV2.State.PartnerInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner retVal = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner retVal = null!;
             if(data.__typename.Equals("PartnerInfo", global::System.StringComparison.Ordinal))
             {
                 String retVal_Name_ = data.Name ?? throw new ArgumentNullException();
                 
-                retVal = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Partner_PartnerInfo(retVal_Name_);
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Partner_PartnerInfo(retVal_Name_);
             }
             else
             {
@@ -327,14 +327,14 @@ namespace Dorbeza.CosmosV2.State
         /// Unlike the other list mappers, a null list maps to null despite the non-nullable return
         /// type. Callers must handle a null Licenses value. An empty list stays empty.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses> MapIProductQuery_Products_Items_LicensesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses> MapIProductQuery_Products_Items_LicensesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? list)
         {
             if(list == null)
             {
                 return null!;
             }
             
-            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses>();
+            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses>();
             foreach (global::Dorbeza.CosmosV2.State.IProductLicenseData item in list)
             {
                 var parsedValue = MapNonNullableIProductQuery_Products_Items_Licenses(item);
@@ -349,16 +349,16 @@ namespace Dorbeza.CosmosV2.State
         /// Dispatches on the licence data class: purchase, subscription or usage-based. Any other
         /// class throws NotSupportedException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(global::Dorbeza.CosmosV2.State.IProductLicenseData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(global::Dorbeza.CosmosV2.State.IProductLicenseData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses retVal;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses retVal;
             if(data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData modelold)
             {
-                global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_retVal_1_;
+                global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_retVal_1_;
                 // A purchase licence may have no price, and the mapper then returns null.
                 MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_retVal_1_ = MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(modelold.Price);
                 
-                retVal = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(
                   modelold.__typename ?? throw new ArgumentNullException(), 
                   modelold.Id ?? throw new ArgumentNullException(), 
                   MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_retVal_1_);
@@ -373,12 +373,12 @@ namespace Dorbeza.CosmosV2.State
                     throw new ArgumentNullException();
                 }
                 
-                global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 ProductSubscriptionLicense_retVal_1_;
+                global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 ProductSubscriptionLicense_retVal_1_;
                 // Subscription prices map to the _1 price interface. This keeps purchase and
                 // subscription price types distinct even though the shape is the same.
                 ProductSubscriptionLicense_retVal_1_ = MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(modelold0.Price);
                 
-                retVal = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(
                   modelold0.__typename ?? throw new ArgumentNullException(), 
                   modelold0.Id ?? throw new ArgumentNullException(), 
                   modelold0.BillingCycle.Value, 
@@ -389,7 +389,7 @@ namespace Dorbeza.CosmosV2.State
             if(data is global::Dorbeza.CosmosV2.State.ProductUsageBasedLicenseData modelold1)
             {
                 // Usage-based licences carry only their __typename. No Id or price is read.
-                retVal = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(modelold1.__typename ?? throw new ArgumentNullException());
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(modelold1.__typename ?? throw new ArgumentNullException());
             }
             
             else
@@ -404,28 +404,28 @@ namespace Dorbeza.CosmosV2.State
         /// A null price maps to null. A non-null price must be typed "LicensePrices" and must have
         /// a base price. The discount price is optional.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if(data is null)
             {
                 return null!;
             }
             
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price retVal = null!;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price retVal = null!;
             // The null-conditional here cannot change the outcome, because null data has already
             // returned above.
             if(data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
-                global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice retVal_BasePrice_2_;
+                global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice retVal_BasePrice_2_;
                 
                 // The base price is mapped first, so a missing base price throws even when a
                 // discount is present.
                 retVal_BasePrice_2_ = MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(data.BasePrice ?? throw new ArgumentNullException());
                 
-                global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice retVal_DiscountPrice_2_;
+                global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice retVal_DiscountPrice_2_;
                 retVal_DiscountPrice_2_ = MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(data.DiscountPrice);
                 
-                retVal = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(retVal_BasePrice_2_, retVal_DiscountPrice_2_);
+                retVal = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(retVal_BasePrice_2_, retVal_DiscountPrice_2_);
             }
             else
             {
@@ -438,9 +438,9 @@ namespace Dorbeza.CosmosV2.State
         /// The base price requires Amount and Currency. FormattedPrice and TrialDays stay nullable
         /// and are passed through unchanged.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(global::Dorbeza.CosmosV2.State.LicensePriceData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(global::Dorbeza.CosmosV2.State.LicensePriceData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice retVal = null!;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice retVal = null!;
             if(data.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal))
             {
                 // Amount is a double taken as sent, with no rounding or range check. A price of
@@ -452,7 +452,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new ArgumentNullException();
                 }
                 
-                global::Dorbeza.CosmosV2.State.CurrencyCode? retVal_Currency_ = data.Currency;
+                global::Dorbeza.CosmosV2.CurrencyCode? retVal_Currency_ = data.Currency;
                 
                 if(!retVal_Currency_.HasValue)
                 {
@@ -461,9 +461,9 @@ namespace Dorbeza.CosmosV2.State
                 
                 String? retVal_FormattedPrice_ = data.FormattedPrice;
                 
-                Int32? retVal_TrialDays_ = data.TrialDays;
+                Double? retVal_TrialDays_ = data.TrialDays;
                 
-                retVal = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(retVal_Amount_.Value, retVal_Currency_.Value, retVal_FormattedPrice_, retVal_TrialDays_);
+                retVal = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(retVal_Amount_.Value, retVal_Currency_.Value, retVal_FormattedPrice_, retVal_TrialDays_);
             }
             else
             {
@@ -476,14 +476,14 @@ namespace Dorbeza.CosmosV2.State
         /// The discount price has no currency field of its own. It carries only Amount, which is
         /// required, plus the optional FormattedPrice and TrialDays. A null discount maps to null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(global::Dorbeza.CosmosV2.State.LicensePriceData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(global::Dorbeza.CosmosV2.State.LicensePriceData? data)
         {
             if(data is null)
             {
                 return null!;
             }
             
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice retVal = null!;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice retVal = null!;
             if(data?.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal) == true)
             {
                 global::System.Double? retVal_Amount_ = data.Amount;
@@ -495,9 +495,9 @@ namespace Dorbeza.CosmosV2.State
                 
                 String? retVal_FormattedPrice_ = data.FormattedPrice;
                 
-                Int32? retVal_TrialDays_ = data.TrialDays;
+                Double? retVal_TrialDays_ = data.TrialDays;
                 
-                retVal = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(retVal_Amount_.Value, retVal_FormattedPrice_, retVal_TrialDays_);
+                retVal = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(retVal_Amount_.Value, retVal_FormattedPrice_, retVal_TrialDays_);
             }
             else
             {
@@ -510,25 +510,25 @@ namespace Dorbeza.CosmosV2.State
         /// Same rules as the purchase price mapper, but it builds the _1 result type used by
         /// subscription licences.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if(data is null)
             {
                 return null!;
             }
             
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 retVal = null!;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 retVal = null!;
             if(data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
-                global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice retVal_BasePrice_2_;
+                global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice retVal_BasePrice_2_;
                 
                 // A missing base price throws ArgumentNullException before the nested mapper runs.
                 retVal_BasePrice_2_ = MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(data.BasePrice ?? throw new ArgumentNullException());
                 
-                global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice retVal_DiscountPrice_2_;
+                global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice retVal_DiscountPrice_2_;
                 retVal_DiscountPrice_2_ = MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(data.DiscountPrice);
                 
-                retVal = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(retVal_BasePrice_2_, retVal_DiscountPrice_2_);
+                retVal = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(retVal_BasePrice_2_, retVal_DiscountPrice_2_);
             }
             else
             {
@@ -541,14 +541,14 @@ namespace Dorbeza.CosmosV2.State
         /// Application assets must be present as a list. A null list throws and an empty list
         /// yields an empty list.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData> list)
         {
             if(list == null)
             {
                 throw new ArgumentNullException();
             }
             
-            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets>();
+            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets>();
             foreach (global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData item in list)
             {
                 var parsedValue = MapNonNullableIProductQuery_Products_Items_AppAssets(item);
@@ -563,12 +563,12 @@ namespace Dorbeza.CosmosV2.State
         /// An asset must state its type. PackageFileSize is an optional Int32 and Version is an
         /// optional string, and neither is validated.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets retVal = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets retVal = null!;
             if(data.__typename.Equals("ApplicationAssetInfo", global::System.StringComparison.Ordinal))
             {
-                global::Dorbeza.CosmosV2.State.ApplicationAssetType? retVal_AssetType_ = data.AssetType;
+                global::Dorbeza.CosmosV2.ApplicationAssetType? retVal_AssetType_ = data.AssetType;
                 
                 if(!retVal_AssetType_.HasValue)
                 {
@@ -577,11 +577,11 @@ namespace Dorbeza.CosmosV2.State
                 
                 // Int32 caps a package size at 2,147,483,647 bytes, about 2 GiB. Any larger value
                 // would have to fail earlier, during deserialisation.
-                Int32? retVal_PackageFileSize_ = data.PackageFileSize;
+                Double? retVal_PackageFileSize_ = data.PackageFileSize;
                 
                 String? retVal_Version_ = data.Version;
                 
-                retVal = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(retVal_AssetType_.Value, retVal_PackageFileSize_, retVal_Version_);
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(retVal_AssetType_.Value, retVal_PackageFileSize_, retVal_Version_);
             }
             else
             {
@@ -594,14 +594,14 @@ namespace Dorbeza.CosmosV2.State
         /// Missing Windows settings map to null. When present, the settings must be typed
         /// "WinAppProps", and both ApplicationId and DisplayInstallerUi may be null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps MapIProductQuery_Products_Items_WinProps(global::Dorbeza.CosmosV2.State.WinAppPropsData? data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps MapIProductQuery_Products_Items_WinProps(global::Dorbeza.CosmosV2.State.WinAppPropsData? data)
         {
             if(data is null)
             {
                 return null!;
             }
             
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps retVal = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps retVal = null!;
             if(data?.__typename.Equals("WinAppProps", global::System.StringComparison.Ordinal) == true)
             {
                 String? retVal_ApplicationId_ = data.ApplicationId;
@@ -610,7 +610,7 @@ namespace Dorbeza.CosmosV2.State
                 // no default is chosen here.
                 Boolean? retVal_DisplayInstallerUi_ = data.DisplayInstallerUi;
                 
-                retVal = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_WinProps_WinAppProps(retVal_ApplicationId_, retVal_DisplayInstallerUi_);
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_WinProps_WinAppProps(retVal_ApplicationId_, retVal_DisplayInstallerUi_);
             }
             else
             {
@@ -623,14 +623,14 @@ namespace Dorbeza.CosmosV2.State
         /// Plugin assets must be present as a list. Order is kept, and one bad entry aborts the
         /// whole mapping.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
         {
             if(list == null)
             {
                 throw new ArgumentNullException();
             }
             
-            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets>();
+            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets>();
             foreach (global::Dorbeza.CosmosV2.State.PluginAssetInfoData item in list)
             {
                 var parsedValue = MapNonNullableIProductQuery_Products_Items_PluginAssets(item);
@@ -645,23 +645,23 @@ namespace Dorbeza.CosmosV2.State
         /// Same rules as application assets, but for the PluginAssetType enum and the
         /// "PluginAssetInfo" type name.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets retVal = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets retVal = null!;
             if(data.__typename.Equals("PluginAssetInfo", global::System.StringComparison.Ordinal))
             {
-                global::Dorbeza.CosmosV2.State.PluginAssetType? retVal_AssetType_ = data.AssetType;
+                global::Dorbeza.CosmosV2.PluginAssetType? retVal_AssetType_ = data.AssetType;
                 
                 if(!retVal_AssetType_.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
-                Int32? retVal_PackageFileSize_ = data.PackageFileSize;
+                Double? retVal_PackageFileSize_ = data.PackageFileSize;
                 
                 String? retVal_Version_ = data.Version;
                 
-                retVal = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(retVal_AssetType_.Value, retVal_PackageFileSize_, retVal_Version_);
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(retVal_AssetType_.Value, retVal_PackageFileSize_, retVal_Version_);
             }
             else
             {
@@ -674,21 +674,21 @@ namespace Dorbeza.CosmosV2.State
         /// Plugin install settings must be typed "WinEffectProps". A "WinAppProps" object here
         /// throws NotSupportedException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1 MapIProductQuery_Products_Items_WinProps_1(global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1 MapIProductQuery_Products_Items_WinProps_1(global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
         {
             if(data is null)
             {
                 return null!;
             }
             
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1 retVal = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1 retVal = null!;
             if(data?.__typename.Equals("WinEffectProps", global::System.StringComparison.Ordinal) == true)
             {
                 String? retVal_ApplicationId_ = data.ApplicationId;
                 
                 Boolean? retVal_DisplayInstallerUi_ = data.DisplayInstallerUi;
                 
-                retVal = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_WinProps_WinEffectProps(retVal_ApplicationId_, retVal_DisplayInstallerUi_);
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_WinProps_WinEffectProps(retVal_ApplicationId_, retVal_DisplayInstallerUi_);
             }
             else
             {
@@ -700,14 +700,14 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// Tutorial assets must be present as a list, and a null list throws.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets> MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.TutorialAssetInfoData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets> MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.TutorialAssetInfoData> list)
         {
             if(list == null)
             {
                 throw new ArgumentNullException();
             }
             
-            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets>();
+            var retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets>();
             foreach (global::Dorbeza.CosmosV2.State.TutorialAssetInfoData item in list)
             {
                 var parsedValue = MapNonNullableIProductQuery_Products_Items_TutorialAssets(item);
@@ -722,14 +722,14 @@ namespace Dorbeza.CosmosV2.State
         /// FileSize is passed through with no null check and keeps whatever type the data class
         /// declares.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets MapNonNullableIProductQuery_Products_Items_TutorialAssets(global::Dorbeza.CosmosV2.State.TutorialAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets MapNonNullableIProductQuery_Products_Items_TutorialAssets(global::Dorbeza.CosmosV2.State.TutorialAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets retVal = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets retVal = null!;
             if(data.__typename.Equals("TutorialAssetInfo", global::System.StringComparison.Ordinal))
             {
                 var retVal_FileSize_ = data.FileSize;
                 
-                retVal = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_TutorialAssets_TutorialAssetInfo(retVal_FileSize_);
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_TutorialAssets_TutorialAssetInfo(retVal_FileSize_);
             }
             else
             {

@@ -13,7 +13,7 @@ namespace Dorbeza.CosmosV2.State
     /// NotSupportedException.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-    public class AppsPageResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.AppsPageResult>
+    public class AppsPageResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.AppsPageResult>
     {
         /// <summary>
         /// The factory holds no state, so one instance can serve any number of Create calls.
@@ -23,7 +23,7 @@ namespace Dorbeza.CosmosV2.State
         }
 
         /// <summary>
-        /// Creates a new instance of <see cref = "global::Dorbeza.CosmosV2.State.AppsPageResult" />.
+        /// Creates a new instance of <see cref = "global::Dorbeza.CosmosV2.AppsPageResult" />.
         /// </summary>
         /// <param name = "dataInfo">
         /// The result info.
@@ -31,7 +31,7 @@ namespace Dorbeza.CosmosV2.State
         /// <param name = "snapshot">
         /// The result snapshot.
         /// </param>
-        public global::Dorbeza.CosmosV2.State.AppsPageResult Create(
+        public global::Dorbeza.CosmosV2.AppsPageResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -46,7 +46,7 @@ namespace Dorbeza.CosmosV2.State
             // The whole tree is mapped eagerly here, so any missing required value anywhere in
             // sections, cards, products, licences or prices throws out of Create. No partial
             // AppsPageResult is produced.
-            return new global::Dorbeza.CosmosV2.State.AppsPageResult(
+            return new global::Dorbeza.CosmosV2.AppsPageResult(
                 MapNonNullableIAppsPage_Product_pages_configuration(
                     typedInfo.Product_pages_configuration));
         }
@@ -57,15 +57,15 @@ namespace Dorbeza.CosmosV2.State
         /// missing AppsPageSections list throws ArgumentNullException. Either one aborts the whole
         /// result.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IAppsPage_Product_pages_configuration MapNonNullableIAppsPage_Product_pages_configuration(
+        private global::Dorbeza.CosmosV2.IAppsPage_Product_pages_configuration MapNonNullableIAppsPage_Product_pages_configuration(
             global::Dorbeza.CosmosV2.State.ProductPagesConfigurationData data)
         {
-            global::Dorbeza.CosmosV2.State.IAppsPage_Product_pages_configuration? AppsPage_Product_pages_configuration = null;
+            global::Dorbeza.CosmosV2.IAppsPage_Product_pages_configuration? AppsPage_Product_pages_configuration = null;
             // The string must match the schema type name exactly, so a change in case on the
             // server side leads to NotSupportedException.
             if (data.__typename.Equals("ProductPagesConfiguration", global::System.StringComparison.Ordinal))
             {
-                AppsPage_Product_pages_configuration = new global::Dorbeza.CosmosV2.State.AppsPage_Product_pages_configuration_ProductPagesConfiguration(
+                AppsPage_Product_pages_configuration = new global::Dorbeza.CosmosV2.AppsPage_Product_pages_configuration_ProductPagesConfiguration(
                     MapNonNullableIAppsPage_Product_pages_configuration_AppsPageSectionsNonNullableArray(
                         data.AppsPageSections ?? throw new global::System.ArgumentNullException()));
             }
@@ -82,7 +82,7 @@ namespace Dorbeza.CosmosV2.State
         /// The first item that fails mapping throws out of the loop, so no partial list is ever
         /// returned.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IAppsPage_Product_pages_configuration_AppsPageSections> MapNonNullableIAppsPage_Product_pages_configuration_AppsPageSectionsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IAppsPage_Product_pages_configuration_AppsPageSections> MapNonNullableIAppsPage_Product_pages_configuration_AppsPageSectionsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductPageSectionData> list)
         {
             if (list == null)
@@ -90,7 +90,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IAppsPage_Product_pages_configuration_AppsPageSections>();
+            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IAppsPage_Product_pages_configuration_AppsPageSections>();
             foreach (var item in list)
             {
                 read_list.Add(MapNonNullableIAppsPage_Product_pages_configuration_AppsPageSections(item));
@@ -103,10 +103,10 @@ namespace Dorbeza.CosmosV2.State
         /// NotSupportedException. The two kinds deliberately use different card-list mappers, which
         /// produce separate result types.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IAppsPage_Product_pages_configuration_AppsPageSections MapNonNullableIAppsPage_Product_pages_configuration_AppsPageSections(
+        private global::Dorbeza.CosmosV2.IAppsPage_Product_pages_configuration_AppsPageSections MapNonNullableIAppsPage_Product_pages_configuration_AppsPageSections(
             global::Dorbeza.CosmosV2.State.IProductPageSectionData data)
         {
-            global::Dorbeza.CosmosV2.State.IAppsPage_Product_pages_configuration_AppsPageSections AppsPage_Product_pages_configuration_AppsPageSections;
+            global::Dorbeza.CosmosV2.IAppsPage_Product_pages_configuration_AppsPageSections AppsPage_Product_pages_configuration_AppsPageSections;
             if (data is global::Dorbeza.CosmosV2.State.ProductPageSectionDynamicData dynamicData)
             {
                 // The three nullable enum fields are checked before the constructor call. The
@@ -130,7 +130,7 @@ namespace Dorbeza.CosmosV2.State
                 // __typename and Title are required. SelfContainedTitle, IsShuffled, PartnerId,
                 // OnSaleFilter and ProductType are passed through even when null. Cards go through
                 // the non-"_1" card mapper.
-                AppsPage_Product_pages_configuration_AppsPageSections = new global::Dorbeza.CosmosV2.State.AppsPage_Product_pages_configuration_AppsPageSections_ProductPageSectionDynamic(
+                AppsPage_Product_pages_configuration_AppsPageSections = new global::Dorbeza.CosmosV2.AppsPage_Product_pages_configuration_AppsPageSections_ProductPageSectionDynamic(
                     dynamicData.__typename ?? throw new global::System.ArgumentNullException(),
                     dynamicData.Title ?? throw new global::System.ArgumentNullException(),
                     dynamicData.SelfContainedTitle,
@@ -157,7 +157,7 @@ namespace Dorbeza.CosmosV2.State
 
                     // Cards go through the "_1" card mapper, so they become the "_1" card types
                     // that regular sections expect.
-                    AppsPage_Product_pages_configuration_AppsPageSections = new global::Dorbeza.CosmosV2.State.AppsPage_Product_pages_configuration_AppsPageSections_ProductPageSectionRegular(
+                    AppsPage_Product_pages_configuration_AppsPageSections = new global::Dorbeza.CosmosV2.AppsPage_Product_pages_configuration_AppsPageSections_ProductPageSectionRegular(
                         regularData.__typename ?? throw new global::System.ArgumentNullException(),
                         regularData.Title ?? throw new global::System.ArgumentNullException(),
                         regularData.SelfContainedTitle,
@@ -179,7 +179,7 @@ namespace Dorbeza.CosmosV2.State
         /// A null card list throws, while an empty one yields an empty list, so a section with no
         /// cards is valid.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCardsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCardsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData> list)
         {
             if (list == null)
@@ -187,7 +187,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards>();
+            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards>();
             foreach (var item in list)
             {
                 read_list.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards(item));
@@ -200,13 +200,13 @@ namespace Dorbeza.CosmosV2.State
         /// product. Element-pack cards additionally need ElementPackProps and hero cards need
         /// HeroProps; compact, large and regular cards carry nothing extra.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards(
             global::Dorbeza.CosmosV2.State.IProductCardData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards HomePage_Product_pages_configuration_HomePageSections_ProductCards;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards HomePage_Product_pages_configuration_HomePageSections_ProductCards;
             if (data is global::Dorbeza.CosmosV2.State.ProductCardCompactData compactData)
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact(
                     compactData.__typename ?? throw new global::System.ArgumentNullException(),
                     compactData.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     compactData.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -220,7 +220,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     // Element-pack props are required for this card kind; the mapper below throws
                     // if either of its URLs is missing.
-                    HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardElementPack(
+                    HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardElementPack(
                         elementPackData.__typename ?? throw new global::System.ArgumentNullException(),
                         elementPackData.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                         elementPackData.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -236,7 +236,7 @@ namespace Dorbeza.CosmosV2.State
                     {
                         // Hero props are required for this card kind, although inside them only
                         // Text is mandatory.
-                        HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardHero(
+                        HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardHero(
                             heroData.__typename ?? throw new global::System.ArgumentNullException(),
                             heroData.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                             heroData.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -250,7 +250,7 @@ namespace Dorbeza.CosmosV2.State
                     {
                         if (data is global::Dorbeza.CosmosV2.State.ProductCardLargeData largeData)
                         {
-                            HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardLarge(
+                            HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardLarge(
                                 largeData.__typename ?? throw new global::System.ArgumentNullException(),
                                 largeData.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                                 largeData.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -262,7 +262,7 @@ namespace Dorbeza.CosmosV2.State
                         {
                             if (data is global::Dorbeza.CosmosV2.State.ProductCardRegularData regularData2)
                             {
-                                HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardRegular(
+                                HomePage_Product_pages_configuration_HomePageSections_ProductCards = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardRegular(
                                     regularData2.__typename ?? throw new global::System.ArgumentNullException(),
                                     regularData2.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                                     regularData2.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -290,10 +290,10 @@ namespace Dorbeza.CosmosV2.State
         /// branch checks ProductType.HasValue before building, which turns a missing enum into
         /// ArgumentNullException rather than an InvalidOperationException from .Value.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product(
             global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product;
             if (data is global::Dorbeza.CosmosV2.State.ProductApiData apiData)
             {
                 if (!apiData.ProductType.HasValue)
@@ -303,7 +303,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // An API product carries only the common product fields. Subtitle is optional and
                 // Licenses may be null, as allowed by the licence list mapper.
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductApi(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductApi(
                     apiData.__typename ?? throw new global::System.ArgumentNullException(),
                     apiData.Id ?? throw new global::System.ArgumentNullException(),
                     apiData.ProductType!.Value,
@@ -324,7 +324,7 @@ namespace Dorbeza.CosmosV2.State
 
                     // Application products additionally need a non-null AppAssets list. WinProps
                     // is optional and, if present, must be a "WinAppProps" object.
-                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductApplication(
+                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductApplication(
                         applicationData.__typename ?? throw new global::System.ArgumentNullException(),
                         applicationData.Id ?? throw new global::System.ArgumentNullException(),
                         applicationData.ProductType!.Value,
@@ -349,7 +349,7 @@ namespace Dorbeza.CosmosV2.State
 
                         // Element-pack products need a non-null Previews list and a LatestVersion.
                         // A missing LatestVersion throws even though other products may omit it.
-                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductElementPack(
+                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductElementPack(
                             elementPackData.__typename ?? throw new global::System.ArgumentNullException(),
                             elementPackData.Id ?? throw new global::System.ArgumentNullException(),
                             elementPackData.ProductType!.Value,
@@ -373,7 +373,7 @@ namespace Dorbeza.CosmosV2.State
 
                             // Library products require LatestVersion, but DownloadSize is optional
                             // and passed through as is.
-                            HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductLibrary(
+                            HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductLibrary(
                                 libraryData.__typename ?? throw new global::System.ArgumentNullException(),
                                 libraryData.Id ?? throw new global::System.ArgumentNullException(),
                                 libraryData.ProductType!.Value,
@@ -397,7 +397,7 @@ namespace Dorbeza.CosmosV2.State
                                 // Plugin products use the WinEffectProps mapper ("_1"), not the
                                 // application one. A plugin whose WinProps carries the
                                 // "WinAppProps" type name throws NotSupportedException.
-                                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductPlugin(
+                                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductPlugin(
                                     pluginData.__typename ?? throw new global::System.ArgumentNullException(),
                                     pluginData.Id ?? throw new global::System.ArgumentNullException(),
                                     pluginData.ProductType!.Value,
@@ -422,7 +422,7 @@ namespace Dorbeza.CosmosV2.State
 
                                     // Project products carry only the common fields, with no
                                     // assets or extra properties.
-                                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductProject(
+                                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductProject(
                                         projectData.__typename ?? throw new global::System.ArgumentNullException(),
                                         projectData.Id ?? throw new global::System.ArgumentNullException(),
                                         projectData.ProductType!.Value,
@@ -443,7 +443,7 @@ namespace Dorbeza.CosmosV2.State
 
                                         // Tutorial products additionally need a non-null
                                         // TutorialAssets list.
-                                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductTutorial(
+                                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductTutorial(
                                             tutorialData.__typename ?? throw new global::System.ArgumentNullException(),
                                             tutorialData.Id ?? throw new global::System.ArgumentNullException(),
                                             tutorialData.ProductType!.Value,
@@ -475,13 +475,13 @@ namespace Dorbeza.CosmosV2.State
         /// Partner is mandatory for every product kind. Its type name must be exactly "PartnerInfo"
         /// and Name must be present.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner(
             global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner = null;
             if (data.__typename.Equals("PartnerInfo", global::System.StringComparison.Ordinal))
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner_PartnerInfo(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner_PartnerInfo(
                     data.Name ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -498,7 +498,7 @@ namespace Dorbeza.CosmosV2.State
         /// sent" (null) apart from "no licences" (empty). Each item inside is still required and
         /// mapped strictly.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_LicensesNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_LicensesNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? list)
         {
             if (list == null)
@@ -506,7 +506,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>();
+            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>();
             foreach (var item in list)
             {
                 read_list.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses(item));
@@ -519,13 +519,13 @@ namespace Dorbeza.CosmosV2.State
         /// price. A subscription needs an Id and BillingCycle. A usage-based licence carries only
         /// its type name.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses(
             global::Dorbeza.CosmosV2.State.IProductLicenseData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses;
             if (data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData purchaseData)
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductPurchaseLicense(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductPurchaseLicense(
                     purchaseData.__typename ?? throw new global::System.ArgumentNullException(),
                     purchaseData.Id ?? throw new global::System.ArgumentNullException(),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(
@@ -542,7 +542,7 @@ namespace Dorbeza.CosmosV2.State
                         throw new global::System.ArgumentNullException();
                     }
 
-                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductSubscriptionLicense(
+                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductSubscriptionLicense(
                         subscriptionData.__typename ?? throw new global::System.ArgumentNullException(),
                         subscriptionData.Id ?? throw new global::System.ArgumentNullException(),
                         subscriptionData.BillingCycle!.Value,
@@ -553,7 +553,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     if (data is global::Dorbeza.CosmosV2.State.ProductUsageBasedLicenseData usageBasedData)
                     {
-                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductUsageBasedLicense(
+                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductUsageBasedLicense(
                             usageBasedData.__typename ?? throw new global::System.ArgumentNullException());
                     }
                     else
@@ -570,7 +570,7 @@ namespace Dorbeza.CosmosV2.State
         /// A null price is allowed and maps to null. A non-null price must be typed "LicensePrices"
         /// and have a BasePrice; only the discount inside it is optional.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(
             global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data == null)
@@ -578,12 +578,12 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price = null;
             // The null-conditional here never changes the outcome, because null was already
             // returned above. The test is effectively a plain ordinal type-name match.
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
                     MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
                         data.BasePrice ?? throw new global::System.ArgumentNullException()),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
@@ -602,13 +602,13 @@ namespace Dorbeza.CosmosV2.State
         /// ArgumentNullException and fails the whole page load. FormattedPrice and TrialDays may be
         /// null and are passed through as they are.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
             global::Dorbeza.CosmosV2.State.LicensePriceData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice = null;
             if (data.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal))
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
                     data.Amount ?? throw new global::System.ArgumentNullException(),
                     data.Currency ?? throw new global::System.ArgumentNullException(),
                     data.FormattedPrice,
@@ -627,7 +627,7 @@ namespace Dorbeza.CosmosV2.State
         /// checked here because currency is not carried on the discount. A null discount is allowed
         /// and yields null, so a base price with no discount maps cleanly.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
             global::Dorbeza.CosmosV2.State.LicensePriceData? data)
         {
             if (data == null)
@@ -635,10 +635,10 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice = null;
             if (data?.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal) == true)
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
                     data.Amount ?? throw new global::System.ArgumentNullException(),
                     data.FormattedPrice,
                     data.TrialDays);
@@ -656,7 +656,7 @@ namespace Dorbeza.CosmosV2.State
         /// and discount mappers but returns the "_1" price type. Purchase licences must keep using
         /// the other one, because the two result types are not interchangeable.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(
             global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data == null)
@@ -664,10 +664,10 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 = null;
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
                     MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
                         data.BasePrice ?? throw new global::System.ArgumentNullException()),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
@@ -686,7 +686,7 @@ namespace Dorbeza.CosmosV2.State
         /// "ApplicationAssetInfo" with an AssetType, while PackageFileSize and Version stay
         /// optional.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData> list)
         {
             if (list == null)
@@ -694,7 +694,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets>();
+            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets>();
             foreach (var item in list)
             {
                 read_list.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets(item));
@@ -702,14 +702,14 @@ namespace Dorbeza.CosmosV2.State
             return read_list;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets(
             global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets = null;
             // Ordinal comparison means that only the exact schema name is accepted.
             if (data.__typename.Equals("ApplicationAssetInfo", global::System.StringComparison.Ordinal))
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets_ApplicationAssetInfo(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets_ApplicationAssetInfo(
                     data.AssetType ?? throw new global::System.ArgumentNullException(),
                     data.PackageFileSize,
                     data.Version);
@@ -726,7 +726,7 @@ namespace Dorbeza.CosmosV2.State
         /// Null WinProps is allowed and maps to null. A present value must be typed "WinAppProps",
         /// and ApplicationId and DisplayInstallerUi are passed through even when null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps(
             global::Dorbeza.CosmosV2.State.WinAppPropsData? data)
         {
             if (data == null)
@@ -734,10 +734,10 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps = null;
             if (data?.__typename.Equals("WinAppProps", global::System.StringComparison.Ordinal) == true)
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinAppProps(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinAppProps(
                     data.ApplicationId,
                     data.DisplayInstallerUi);
             }
@@ -753,7 +753,7 @@ namespace Dorbeza.CosmosV2.State
         /// Previews are required as a list, but each entry may be audio, image or video. Every
         /// entry must carry an AssetFileUrl.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PreviewsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PreviewsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductPreviewData> list)
         {
             if (list == null)
@@ -761,7 +761,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews>();
+            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews>();
             foreach (var item in list)
             {
                 read_list.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews(item));
@@ -773,27 +773,27 @@ namespace Dorbeza.CosmosV2.State
         /// The three preview kinds share one shape (a file URL) but map to distinct result types,
         /// so callers can tell them apart by type. Any other kind throws.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews(
             global::Dorbeza.CosmosV2.State.IProductPreviewData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews;
             if (data is global::Dorbeza.CosmosV2.State.ProductPreviewAudioData audioData)
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewAudio(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewAudio(
                     audioData.AssetFileUrl ?? throw new global::System.ArgumentNullException());
             }
             else
             {
                 if (data is global::Dorbeza.CosmosV2.State.ProductPreviewImageData imageData)
                 {
-                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewImage(
+                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewImage(
                         imageData.AssetFileUrl ?? throw new global::System.ArgumentNullException());
                 }
                 else
                 {
                     if (data is global::Dorbeza.CosmosV2.State.ProductPreviewVideoData videoData)
                     {
-                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewVideo(
+                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewVideo(
                             videoData.AssetFileUrl ?? throw new global::System.ArgumentNullException());
                     }
                     else
@@ -810,7 +810,7 @@ namespace Dorbeza.CosmosV2.State
         /// Plugin assets mirror application assets: AssetType is required, and size and version are
         /// optional.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
         {
             if (list == null)
@@ -818,7 +818,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets>();
+            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets>();
             foreach (var item in list)
             {
                 read_list.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets(item));
@@ -826,14 +826,14 @@ namespace Dorbeza.CosmosV2.State
             return read_list;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets(
             global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets = null;
             // Ordinal comparison means that only the exact schema name is accepted.
             if (data.__typename.Equals("PluginAssetInfo", global::System.StringComparison.Ordinal))
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets_PluginAssetInfo(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets_PluginAssetInfo(
                     data.AssetType ?? throw new global::System.ArgumentNullException(),
                     data.PackageFileSize,
                     data.Version);
@@ -850,7 +850,7 @@ namespace Dorbeza.CosmosV2.State
         /// This mapper applies only to plugin WinProps. A null value yields null, and a present
         /// value must be typed "WinEffectProps".
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1(
             global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
         {
             if (data == null)
@@ -858,10 +858,10 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1 = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1 = null;
             if (data?.__typename.Equals("WinEffectProps", global::System.StringComparison.Ordinal) == true)
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1 = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinEffectProps(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1 = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinEffectProps(
                     data.ApplicationId,
                     data.DisplayInstallerUi);
             }
@@ -877,7 +877,7 @@ namespace Dorbeza.CosmosV2.State
         /// The tutorial asset list must be non-null. Each entry keeps only FileSize, which may be
         /// null.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.TutorialAssetInfoData> list)
         {
             if (list == null)
@@ -885,7 +885,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets>();
+            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets>();
             foreach (var item in list)
             {
                 read_list.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets(item));
@@ -893,14 +893,14 @@ namespace Dorbeza.CosmosV2.State
             return read_list;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets(
             global::Dorbeza.CosmosV2.State.TutorialAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets? HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets = null;
             // Ordinal comparison means that only the exact schema name is accepted.
             if (data.__typename.Equals("TutorialAssetInfo", global::System.StringComparison.Ordinal))
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets_TutorialAssetInfo(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets_TutorialAssetInfo(
                     data.FileSize);
             }
             else
@@ -915,13 +915,13 @@ namespace Dorbeza.CosmosV2.State
         /// Both the card image URL and the card video URL are required. A pack card missing either
         /// one throws.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps(
             global::Dorbeza.CosmosV2.State.ProductCardElementPackPropsData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps? HomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps? HomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps = null;
             if (data.__typename.Equals("ProductCardElementPackProps", global::System.StringComparison.Ordinal))
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps_ProductCardElementPackProps(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps_ProductCardElementPackProps(
                     data.CardImageUrl ?? throw new global::System.ArgumentNullException(),
                     data.CardVideoUrl ?? throw new global::System.ArgumentNullException());
             }
@@ -937,13 +937,13 @@ namespace Dorbeza.CosmosV2.State
         /// Only Text is required. ImageFileUrl and VideoFileUrl may both be null, so a hero card
         /// can end up with text alone.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps(
             global::Dorbeza.CosmosV2.State.ProductCardHeroPropsData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps? HomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps? HomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps = null;
             if (data.__typename.Equals("ProductCardHeroProps", global::System.StringComparison.Ordinal))
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps_ProductCardHeroProps(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps_ProductCardHeroProps(
                     data.ImageFileUrl,
                     data.Text ?? throw new global::System.ArgumentNullException(),
                     data.VideoFileUrl);
@@ -960,7 +960,7 @@ namespace Dorbeza.CosmosV2.State
         /// This is the regular-section counterpart of the card list mapper above, with the same
         /// rule: null throws and empty is allowed.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1NonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1NonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData> list)
         {
             if (list == null)
@@ -968,7 +968,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1>();
+            var read_list = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1>();
             foreach (var item in list)
             {
                 read_list.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1(item));
@@ -982,13 +982,13 @@ namespace Dorbeza.CosmosV2.State
         /// also be added to the other. Otherwise the same server card works in a dynamic section
         /// and throws NotSupportedException in a regular one, or the reverse.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1(
             global::Dorbeza.CosmosV2.State.IProductCardData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 HomePage_Product_pages_configuration_HomePageSections_ProductCards_1;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 HomePage_Product_pages_configuration_HomePageSections_ProductCards_1;
             if (data is global::Dorbeza.CosmosV2.State.ProductCardCompactData compactData)
             {
-                HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1(
+                HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1(
                     compactData.__typename ?? throw new global::System.ArgumentNullException(),
                     compactData.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     compactData.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -1000,7 +1000,7 @@ namespace Dorbeza.CosmosV2.State
             {
                 if (data is global::Dorbeza.CosmosV2.State.ProductCardElementPackData elementPackData)
                 {
-                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardElementPack_1(
+                    HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardElementPack_1(
                         elementPackData.__typename ?? throw new global::System.ArgumentNullException(),
                         elementPackData.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                         elementPackData.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -1014,7 +1014,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     if (data is global::Dorbeza.CosmosV2.State.ProductCardHeroData heroData)
                     {
-                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardHero_1(
+                        HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardHero_1(
                             heroData.__typename ?? throw new global::System.ArgumentNullException(),
                             heroData.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                             heroData.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -1028,7 +1028,7 @@ namespace Dorbeza.CosmosV2.State
                     {
                         if (data is global::Dorbeza.CosmosV2.State.ProductCardLargeData largeData)
                         {
-                            HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardLarge_1(
+                            HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardLarge_1(
                                 largeData.__typename ?? throw new global::System.ArgumentNullException(),
                                 largeData.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                                 largeData.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -1042,7 +1042,7 @@ namespace Dorbeza.CosmosV2.State
                             // the result type differs.
                             if (data is global::Dorbeza.CosmosV2.State.ProductCardRegularData regularData)
                             {
-                                HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardRegular_1(
+                                HomePage_Product_pages_configuration_HomePageSections_ProductCards_1 = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardRegular_1(
                                     regularData.__typename ?? throw new global::System.ArgumentNullException(),
                                     regularData.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                                     regularData.IconImageUrl ?? throw new global::System.ArgumentNullException(),

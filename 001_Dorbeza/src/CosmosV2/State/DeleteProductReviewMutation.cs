@@ -17,7 +17,7 @@ namespace Dorbeza.CosmosV2.State
         {
             if (dataInfo is DeleteProductReviewResultInfo typedDataInfo)
             {
-                return new global::Dorbeza.CosmosV2.State.DeleteProductReviewResult(
+                return new global::Dorbeza.CosmosV2.DeleteProductReviewResult(
                     typedDataInfo.ProductReviews_deleteCustomerReview);
 
             }

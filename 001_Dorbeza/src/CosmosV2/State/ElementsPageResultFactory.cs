@@ -9,27 +9,27 @@ namespace Dorbeza.CosmosV2.State
     [GeneratedCode("StrawberryShake", "15.1.10.0")]
     public class ElementsPageResultFactory
         : global::StrawberryShake.IOperationResultDataFactory
-            <global::Dorbeza.CosmosV2.State.ElementsPageResult>
+            <global::Dorbeza.CosmosV2.ElementsPageResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         /// <inheritdoc />
-        public global::Dorbeza.CosmosV2.State.ElementsPageResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Dorbeza.CosmosV2.ElementsPageResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is not global::Dorbeza.CosmosV2.State.ElementsPageResultInfo obj)
             {
                 throw new global::System.ArgumentException("ElementsPageResultInfo expected.");
             }
 
-            return new global::Dorbeza.CosmosV2.State.ElementsPageResult(MapNonNullableIElementsPage_Product_pages_configuration(obj.Product_pages_configuration));
+            return new global::Dorbeza.CosmosV2.ElementsPageResult(MapNonNullableIElementsPage_Product_pages_configuration(obj.Product_pages_configuration));
         }
 
-        private global::Dorbeza.CosmosV2.State.IElementsPage_Product_pages_configuration MapNonNullableIElementsPage_Product_pages_configuration(
+        private global::Dorbeza.CosmosV2.IElementsPage_Product_pages_configuration MapNonNullableIElementsPage_Product_pages_configuration(
             global::Dorbeza.CosmosV2.State.ProductPagesConfigurationData data)
         {
-            global::Dorbeza.CosmosV2.State.IElementsPage_Product_pages_configuration target = default !;
+            global::Dorbeza.CosmosV2.IElementsPage_Product_pages_configuration target = default !;
             if (data.__typename.Equals(@"ProductPagesConfiguration", global::System.StringComparison.Ordinal))
             {
-                target = new global::Dorbeza.CosmosV2.State.ElementsPage_Product_pages_configuration_ProductPagesConfiguration(MapNonNullableIElementsPage_Product_pages_configuration_ElementsPageSectionsNonNullableArray(data.ElementsPageSections ?? throw new global::System.ArgumentNullException()));
+                target = new global::Dorbeza.CosmosV2.ElementsPage_Product_pages_configuration_ProductPagesConfiguration(MapNonNullableIElementsPage_Product_pages_configuration_ElementsPageSectionsNonNullableArray(data.ElementsPageSections ?? throw new global::System.ArgumentNullException()));
             }
             else
             {
@@ -38,7 +38,7 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IElementsPage_Product_pages_configuration_ElementsPageSections> MapNonNullableIElementsPage_Product_pages_configuration_ElementsPageSectionsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IElementsPage_Product_pages_configuration_ElementsPageSections> MapNonNullableIElementsPage_Product_pages_configuration_ElementsPageSectionsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductPageSectionData> list)
         {
             if (list is null)
@@ -46,7 +46,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IElementsPage_Product_pages_configuration_ElementsPageSections> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IElementsPage_Product_pages_configuration_ElementsPageSections>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IElementsPage_Product_pages_configuration_ElementsPageSections> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IElementsPage_Product_pages_configuration_ElementsPageSections>();
 
             foreach (global::Dorbeza.CosmosV2.State.IProductPageSectionData item0 in list)
             {
@@ -55,10 +55,10 @@ namespace Dorbeza.CosmosV2.State
             return target0;
         }
 
-        private global::Dorbeza.CosmosV2.State.IElementsPage_Product_pages_configuration_ElementsPageSections MapNonNullableIElementsPage_Product_pages_configuration_ElementsPageSections(
+        private global::Dorbeza.CosmosV2.IElementsPage_Product_pages_configuration_ElementsPageSections MapNonNullableIElementsPage_Product_pages_configuration_ElementsPageSections(
             global::Dorbeza.CosmosV2.State.IProductPageSectionData data)
         {
-            global::Dorbeza.CosmosV2.State.IElementsPage_Product_pages_configuration_ElementsPageSections target = default !;
+            global::Dorbeza.CosmosV2.IElementsPage_Product_pages_configuration_ElementsPageSections target = default !;
             if (data is global::Dorbeza.CosmosV2.State.ProductPageSectionDynamicData data0)
             {
                 if (data0.DynamicCardStyle is null)
@@ -73,7 +73,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.ElementsPage_Product_pages_configuration_ElementsPageSections_ProductPageSectionDynamic(
+                target = new global::Dorbeza.CosmosV2.ElementsPage_Product_pages_configuration_ElementsPageSections_ProductPageSectionDynamic(
                     data0.__typename ?? throw new global::System.ArgumentNullException(),
                     data0.Title ?? throw new global::System.ArgumentNullException(),
                     data0.SelfContainedTitle,
@@ -92,7 +92,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.ElementsPage_Product_pages_configuration_ElementsPageSections_ProductPageSectionRegular(
+                target = new global::Dorbeza.CosmosV2.ElementsPage_Product_pages_configuration_ElementsPageSections_ProductPageSectionRegular(
                     data1.__typename ?? throw new global::System.ArgumentNullException(),
                     data1.Title ?? throw new global::System.ArgumentNullException(),
                     data1.SelfContainedTitle,
@@ -107,7 +107,7 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCardsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCardsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData> list)
         {
             if (list is null)
@@ -115,7 +115,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards>();
 
             foreach (global::Dorbeza.CosmosV2.State.IProductCardData item0 in list)
             {
@@ -124,13 +124,13 @@ namespace Dorbeza.CosmosV2.State
             return target0;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards(
             global::Dorbeza.CosmosV2.State.IProductCardData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards target = default !;
             if (data is global::Dorbeza.CosmosV2.State.ProductCardCompactData data0)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact(
                     data0.__typename ?? throw new global::System.ArgumentNullException(),
                     data0.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data0.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -139,7 +139,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductCardElementPackData data1)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardElementPack(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardElementPack(
                     data1.__typename ?? throw new global::System.ArgumentNullException(),
                     data1.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data1.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -149,7 +149,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductCardHeroData data2)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardHero(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardHero(
                     data2.__typename ?? throw new global::System.ArgumentNullException(),
                     data2.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data2.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -159,7 +159,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductCardLargeData data3)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardLarge(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardLarge(
                     data3.__typename ?? throw new global::System.ArgumentNullException(),
                     data3.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data3.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -168,7 +168,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductCardRegularData data4)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardRegular(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardRegular(
                     data4.__typename ?? throw new global::System.ArgumentNullException(),
                     data4.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data4.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -182,17 +182,17 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product(
             global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product target = default !;
             if (data is global::Dorbeza.CosmosV2.State.ProductApiData data0)
             {
                 if (data0.ProductType is null)
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductApi(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductApi(
                     data0.__typename ?? throw new global::System.ArgumentNullException(),
                     data0.Id ?? throw new global::System.ArgumentNullException(),
                     data0.ProductType.Value,
@@ -206,7 +206,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductApplication(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductApplication(
                     data1.__typename ?? throw new global::System.ArgumentNullException(),
                     data1.Id ?? throw new global::System.ArgumentNullException(),
                     data1.ProductType.Value,
@@ -222,7 +222,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductElementPack(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductElementPack(
                     data2.__typename ?? throw new global::System.ArgumentNullException(),
                     data2.Id ?? throw new global::System.ArgumentNullException(),
                     data2.ProductType.Value,
@@ -238,7 +238,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductLibrary(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductLibrary(
                     data3.__typename ?? throw new global::System.ArgumentNullException(),
                     data3.Id ?? throw new global::System.ArgumentNullException(),
                     data3.ProductType.Value,
@@ -254,7 +254,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductPlugin(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductPlugin(
                     data4.__typename ?? throw new global::System.ArgumentNullException(),
                     data4.Id ?? throw new global::System.ArgumentNullException(),
                     data4.ProductType.Value,
@@ -270,7 +270,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductProject(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductProject(
                     data5.__typename ?? throw new global::System.ArgumentNullException(),
                     data5.Id ?? throw new global::System.ArgumentNullException(),
                     data5.ProductType.Value,
@@ -284,7 +284,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductTutorial(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductTutorial(
                     data6.__typename ?? throw new global::System.ArgumentNullException(),
                     data6.Id ?? throw new global::System.ArgumentNullException(),
                     data6.ProductType.Value,
@@ -300,13 +300,13 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner(
             global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner target = default !;
             if (data.__typename.Equals(@"PartnerInfo", global::System.StringComparison.Ordinal))
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner_PartnerInfo(data.Name ?? throw new global::System.ArgumentNullException());
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner_PartnerInfo(data.Name ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -315,7 +315,7 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_LicensesNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_LicensesNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? list)
         {
             if (list is null)
@@ -323,7 +323,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>();
 
             foreach (global::Dorbeza.CosmosV2.State.IProductLicenseData item0 in list)
             {
@@ -332,13 +332,13 @@ namespace Dorbeza.CosmosV2.State
             return target0;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses(
             global::Dorbeza.CosmosV2.State.IProductLicenseData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses target = default !;
             if (data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData data0)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductPurchaseLicense(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductPurchaseLicense(
                     data0.__typename ?? throw new global::System.ArgumentNullException(),
                     data0.Id ?? throw new global::System.ArgumentNullException(),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(data0.Price));
@@ -349,7 +349,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductSubscriptionLicense(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductSubscriptionLicense(
                     data1.__typename ?? throw new global::System.ArgumentNullException(),
                     data1.Id ?? throw new global::System.ArgumentNullException(),
                     data1.BillingCycle.Value,
@@ -357,7 +357,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductUsageBasedLicenseData data2)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductUsageBasedLicense(data2.__typename ?? throw new global::System.ArgumentNullException());
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductUsageBasedLicense(data2.__typename ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -366,17 +366,17 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(
             global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price target = default !;
             if (data?.__typename.Equals(@"LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
                     MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(data.BasePrice ?? throw new global::System.ArgumentNullException()),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(data.DiscountPrice));
             }
@@ -387,10 +387,10 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
             global::Dorbeza.CosmosV2.State.LicensePriceData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice target = default !;
             if (data.__typename.Equals(@"LicensePrice", global::System.StringComparison.Ordinal))
             {
                 if (data.Amount is null)
@@ -401,7 +401,7 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
                     data.Amount.GetValueOrDefault(),
                     data.Currency.Value,
                     data.FormattedPrice,
@@ -414,21 +414,21 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
             global::Dorbeza.CosmosV2.State.LicensePriceData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice target = default !;
             if (data?.__typename.Equals(@"LicensePrice", global::System.StringComparison.Ordinal) == true)
             {
                 if (data.Amount is null)
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
                     data.Amount.GetValueOrDefault(),
                     data.FormattedPrice,
                     data.TrialDays);
@@ -440,17 +440,17 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(
             global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 target = default !;
             if (data?.__typename.Equals(@"LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
                     MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(data.BasePrice ?? throw new global::System.ArgumentNullException()),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(data.DiscountPrice));
             }
@@ -461,7 +461,7 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData> list)
         {
             if (list is null)
@@ -469,7 +469,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets>();
 
             foreach (global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData item0 in list)
             {
@@ -478,17 +478,17 @@ namespace Dorbeza.CosmosV2.State
             return target0;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets(
             global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets target = default !;
             if (data.__typename.Equals(@"ApplicationAssetInfo", global::System.StringComparison.Ordinal))
             {
                 if (data.AssetType is null)
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets_ApplicationAssetInfo(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets_ApplicationAssetInfo(
                     data.AssetType.GetValueOrDefault(),
                     data.PackageFileSize,
                     data.Version);
@@ -500,17 +500,17 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps(
             global::Dorbeza.CosmosV2.State.WinAppPropsData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps target = default !;
             if (data?.__typename.Equals(@"WinAppProps", global::System.StringComparison.Ordinal) == true)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinAppProps(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinAppProps(
                     data.ApplicationId,
                     data.DisplayInstallerUi);
             }
@@ -521,7 +521,7 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PreviewsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PreviewsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductPreviewData> list)
         {
             if (list is null)
@@ -529,7 +529,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews>();
 
             foreach (global::Dorbeza.CosmosV2.State.IProductPreviewData item0 in list)
             {
@@ -538,21 +538,21 @@ namespace Dorbeza.CosmosV2.State
             return target0;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews(
             global::Dorbeza.CosmosV2.State.IProductPreviewData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews target = default !;
             if (data is global::Dorbeza.CosmosV2.State.ProductPreviewAudioData data0)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewAudio(data0.AssetFileUrl ?? throw new global::System.ArgumentNullException());
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewAudio(data0.AssetFileUrl ?? throw new global::System.ArgumentNullException());
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductPreviewImageData data1)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewImage(data1.AssetFileUrl ?? throw new global::System.ArgumentNullException());
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewImage(data1.AssetFileUrl ?? throw new global::System.ArgumentNullException());
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductPreviewVideoData data2)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewVideo(data2.AssetFileUrl ?? throw new global::System.ArgumentNullException());
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewVideo(data2.AssetFileUrl ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -561,7 +561,7 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
         {
             if (list is null)
@@ -569,7 +569,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets>();
 
             foreach (global::Dorbeza.CosmosV2.State.PluginAssetInfoData item0 in list)
             {
@@ -578,17 +578,17 @@ namespace Dorbeza.CosmosV2.State
             return target0;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets(
             global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets target = default !;
             if (data.__typename.Equals(@"PluginAssetInfo", global::System.StringComparison.Ordinal))
             {
                 if (data.AssetType is null)
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets_PluginAssetInfo(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets_PluginAssetInfo(
                     data.AssetType.GetValueOrDefault(),
                     data.PackageFileSize,
                     data.Version);
@@ -600,17 +600,17 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1(
             global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1 target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1 target = default !;
             if (data?.__typename.Equals(@"WinEffectProps", global::System.StringComparison.Ordinal) == true)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinEffectProps(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinEffectProps(
                     data.ApplicationId,
                     data.DisplayInstallerUi);
             }
@@ -621,7 +621,7 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.TutorialAssetInfoData> list)
         {
             if (list is null)
@@ -629,7 +629,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets>();
 
             foreach (global::Dorbeza.CosmosV2.State.TutorialAssetInfoData item0 in list)
             {
@@ -638,13 +638,13 @@ namespace Dorbeza.CosmosV2.State
             return target0;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets(
             global::Dorbeza.CosmosV2.State.TutorialAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets target = default !;
             if (data.__typename.Equals(@"TutorialAssetInfo", global::System.StringComparison.Ordinal))
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets_TutorialAssetInfo(data.FileSize);
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets_TutorialAssetInfo(data.FileSize);
             }
             else
             {
@@ -653,13 +653,13 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps(
             global::Dorbeza.CosmosV2.State.ProductCardElementPackPropsData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps target = default !;
             if (data.__typename.Equals(@"ProductCardElementPackProps", global::System.StringComparison.Ordinal))
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps_ProductCardElementPackProps(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps_ProductCardElementPackProps(
                     data.CardImageUrl ?? throw new global::System.ArgumentNullException(),
                     data.CardVideoUrl ?? throw new global::System.ArgumentNullException());
             }
@@ -670,13 +670,13 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps(
             global::Dorbeza.CosmosV2.State.ProductCardHeroPropsData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps target = default !;
             if (data.__typename.Equals(@"ProductCardHeroProps", global::System.StringComparison.Ordinal))
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps_ProductCardHeroProps(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps_ProductCardHeroProps(
                     data.ImageFileUrl,
                     data.Text ?? throw new global::System.ArgumentNullException(),
                     data.VideoFileUrl);
@@ -688,7 +688,7 @@ namespace Dorbeza.CosmosV2.State
             return target;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1NonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1NonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData> list)
         {
             if (list is null)
@@ -696,7 +696,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1> target0 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1>();
 
             foreach (global::Dorbeza.CosmosV2.State.IProductCardData item0 in list)
             {
@@ -705,13 +705,13 @@ namespace Dorbeza.CosmosV2.State
             return target0;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1(
             global::Dorbeza.CosmosV2.State.IProductCardData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 target = default !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 target = default !;
             if (data is global::Dorbeza.CosmosV2.State.ProductCardCompactData data0)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1(
                     data0.__typename ?? throw new global::System.ArgumentNullException(),
                     data0.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data0.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -720,7 +720,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductCardElementPackData data1)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardElementPack_1(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardElementPack_1(
                     data1.__typename ?? throw new global::System.ArgumentNullException(),
                     data1.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data1.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -730,7 +730,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductCardHeroData data2)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardHero_1(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardHero_1(
                     data2.__typename ?? throw new global::System.ArgumentNullException(),
                     data2.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data2.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -740,7 +740,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductCardLargeData data3)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardLarge_1(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardLarge_1(
                     data3.__typename ?? throw new global::System.ArgumentNullException(),
                     data3.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data3.IconImageUrl ?? throw new global::System.ArgumentNullException(),
@@ -749,7 +749,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductCardRegularData data4)
             {
-                target = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardRegular_1(
+                target = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardRegular_1(
                     data4.__typename ?? throw new global::System.ArgumentNullException(),
                     data4.CoverImageUrl ?? throw new global::System.ArgumentNullException(),
                     data4.IconImageUrl ?? throw new global::System.ArgumentNullException(),

@@ -16,11 +16,11 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// The argument is stored without a null check, so a missing configuration stays null.
         /// </summary>
-        public HomePageResultInfo(global::Dorbeza.CosmosV2.ProductPagesConfigurationData product_Pages_Configuration)
+        public HomePageResultInfo(global::Dorbeza.CosmosV2.State.ProductPagesConfigurationData product_Pages_Configuration)
         {
             Product_pages_configuration = product_Pages_Configuration;
         }
 
-        public global::Dorbeza.CosmosV2.ProductPagesConfigurationData Product_pages_configuration { get; }
+        public global::Dorbeza.CosmosV2.State.ProductPagesConfigurationData Product_pages_configuration { get; }
     }
 }

@@ -13,7 +13,7 @@ namespace Dorbeza.CosmosV2.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class ProductQueryResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.ProductQueryResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.ProductQueryResult>
     {
         public ProductQueryResultFactory()
         {
@@ -23,7 +23,7 @@ namespace Dorbeza.CosmosV2.State
         /// Only ProductQueryResultInfo is accepted; any other info type throws ArgumentException
         /// rather than giving an empty result. The snapshot parameter is not read here.
         /// </summary>
-        public global::Dorbeza.CosmosV2.State.ProductQueryResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Dorbeza.CosmosV2.ProductQueryResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is ProductQueryResultInfo info)
             {
@@ -37,16 +37,16 @@ namespace Dorbeza.CosmosV2.State
         /// Both lists are required. A null Items or InvalidProductRefs throws before anything is
         /// built, so an empty answer has to arrive as empty lists, not as missing ones.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products MapNonNullableIProductQuery_Products(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products MapNonNullableIProductQuery_Products(
             global::Dorbeza.CosmosV2.State.ProductsResponseData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products? value = default;
+            global::Dorbeza.CosmosV2.IProductQuery_Products? value = default;
 
 
             // this is a union type need to check if data is matches the type name
             if (data.__typename.Equals("ProductsResponse", global::System.StringComparison.Ordinal))
             {
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_ProductsResponse(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_ProductsResponse(
                     MapNonNullableIProductQuery_Products_ItemsNonNullableArray(data.Items ?? throw new System.ArgumentNullException()),
                     MapNonNullableIProductQuery_Products_InvalidProductRefsNonNullableArray(data.InvalidProductRefs ?? throw new System.ArgumentNullException()));
             }
@@ -63,7 +63,7 @@ namespace Dorbeza.CosmosV2.State
         /// The output keeps the input order and length. A single bad item throws and discards every
         /// item mapped before it.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items> MapNonNullableIProductQuery_Products_ItemsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items> MapNonNullableIProductQuery_Products_ItemsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductData> list)
         {
             if (list is null)
@@ -71,7 +71,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items>();
+            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items>();
 
             foreach (global::Dorbeza.CosmosV2.State.IProductData item in list)
             {
@@ -87,10 +87,10 @@ namespace Dorbeza.CosmosV2.State
         /// branch. Each branch requires __typename, Id, ProductType, ProductVersionType,
         /// IconImageUrl and Title; Subtitle may be null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items MapNonNullableIProductQuery_Products_Items(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items MapNonNullableIProductQuery_Products_Items(
             global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items value;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items value;
 
             if (data is global::Dorbeza.CosmosV2.State.ProductApiData productApiData)
             {
@@ -107,7 +107,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_ProductApi(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_ProductApi(
                     productApiData.__typename ?? throw new System.ArgumentNullException(),
                     productApiData.Id ?? throw new System.ArgumentNullException(),
                     productApiData.ProductType.Value,
@@ -130,7 +130,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_ProductApplication(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_ProductApplication(
                     productApplicationData.__typename ?? throw new System.ArgumentNullException(),
                     productApplicationData.Id ?? throw new System.ArgumentNullException(),
                     productApplicationData.ProductType.Value,
@@ -155,7 +155,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_ProductElementPack(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_ProductElementPack(
                     productElementPackData.__typename ?? throw new System.ArgumentNullException(),
                     productElementPackData.Id ?? throw new System.ArgumentNullException(),
                     productElementPackData.ProductType.Value,
@@ -179,7 +179,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_ProductLibrary(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_ProductLibrary(
                     productLibraryData.__typename ?? throw new System.ArgumentNullException(),
                     productLibraryData.Id ?? throw new System.ArgumentNullException(),
                     productLibraryData.ProductType.Value,
@@ -204,7 +204,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_ProductPlugin(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_ProductPlugin(
                     productPluginData.__typename ?? throw new System.ArgumentNullException(),
                     productPluginData.Id ?? throw new System.ArgumentNullException(),
                     productPluginData.ProductType.Value,
@@ -229,7 +229,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_ProductProject(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_ProductProject(
                     productProjectData.__typename ?? throw new System.ArgumentNullException(),
                     productProjectData.Id ?? throw new System.ArgumentNullException(),
                     productProjectData.ProductType.Value,
@@ -252,7 +252,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_ProductTutorial(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_ProductTutorial(
                     productTutorialData.__typename ?? throw new System.ArgumentNullException(),
                     productTutorialData.Id ?? throw new System.ArgumentNullException(),
                     productTutorialData.ProductType.Value,
@@ -276,16 +276,16 @@ namespace Dorbeza.CosmosV2.State
         /// Partner is required. The data is dereferenced without a null check, so a null Partner
         /// throws NullReferenceException, not ArgumentNullException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(
             global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner? value = default;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner? value = default;
 
 
             // this is a union type need to check if data is matches the type name
             if (data.__typename.Equals("PartnerInfo", global::System.StringComparison.Ordinal))
             {
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Partner_PartnerInfo(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Partner_PartnerInfo(
                     data.Name ?? throw new System.ArgumentNullException());
             }
             else
@@ -299,7 +299,7 @@ namespace Dorbeza.CosmosV2.State
         /// Unlike the other list mappers, a null list returns null here instead of throwing.
         /// Individual entries are still required.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses>? MapIProductQuery_Products_Items_LicensesNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses>? MapIProductQuery_Products_Items_LicensesNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? list)
         {
             if (list is null)
@@ -307,7 +307,7 @@ namespace Dorbeza.CosmosV2.State
                 return default;
             }
 
-            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses>();
+            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses>();
 
             foreach (global::Dorbeza.CosmosV2.State.IProductLicenseData item in list)
             {
@@ -321,14 +321,14 @@ namespace Dorbeza.CosmosV2.State
         /// Purchase and subscription licenses carry an Id and a price; usage-based licenses carry
         /// only __typename. An unknown license data class throws.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(
             global::Dorbeza.CosmosV2.State.IProductLicenseData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses value;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses value;
 
             if (data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData productPurchaseLicenseData)
             {
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(
                     productPurchaseLicenseData.__typename ?? throw new System.ArgumentNullException(),
                     productPurchaseLicenseData.Id ?? throw new System.ArgumentNullException(),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(productPurchaseLicenseData.Price));
@@ -342,7 +342,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(
                     productSubscriptionLicenseData.__typename ?? throw new System.ArgumentNullException(),
                     productSubscriptionLicenseData.Id ?? throw new System.ArgumentNullException(),
                     productSubscriptionLicenseData.BillingCycle.Value,
@@ -350,7 +350,7 @@ namespace Dorbeza.CosmosV2.State
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductUsageBasedLicenseData productUsageBasedLicenseData)
             {
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(
                     productUsageBasedLicenseData.__typename ?? throw new System.ArgumentNullException());
             }
             else
@@ -366,7 +366,7 @@ namespace Dorbeza.CosmosV2.State
         /// "LicensePrices" throws. The type names used here come from the home page query, so
         /// purchase and subscription prices share those types.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(
             global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data is null)
@@ -374,13 +374,13 @@ namespace Dorbeza.CosmosV2.State
                 return default;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? value = default;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? value = default;
 
 
             // this is a nullable union type need to check if data is null
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
-                value = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
+                value = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
                     MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(data.BasePrice ?? throw new System.ArgumentNullException()),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(data.DiscountPrice));
             }
@@ -395,10 +395,10 @@ namespace Dorbeza.CosmosV2.State
         /// Amount and Currency must both be present. GetValueOrDefault only unwraps them here,
         /// because the checks above rule out null. FormattedPrice and TrialDays may be null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
             global::Dorbeza.CosmosV2.State.LicensePriceData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice value;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice value;
 
             if (data.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal))
             {
@@ -412,7 +412,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
+                value = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
                     data.Amount.GetValueOrDefault(),
                     data.Currency.GetValueOrDefault(),
                     data.FormattedPrice,
@@ -430,7 +430,7 @@ namespace Dorbeza.CosmosV2.State
         /// A discount carries an Amount but no Currency, so the currency shown has to come from the
         /// base price.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
             global::Dorbeza.CosmosV2.State.LicensePriceData? data)
         {
             if (data is null)
@@ -438,7 +438,7 @@ namespace Dorbeza.CosmosV2.State
                 return default;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? value = default;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? value = default;
 
 
             // this is a nullable union type need to check if data is null
@@ -449,7 +449,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
+                value = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
                     data.Amount.GetValueOrDefault(),
                     data.FormattedPrice,
                     data.TrialDays);
@@ -465,7 +465,7 @@ namespace Dorbeza.CosmosV2.State
         /// This is the same mapping as the purchase price but builds the _1 types used by
         /// subscription licenses. A change to one should be matched in the other.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(
             global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data is null)
@@ -473,13 +473,13 @@ namespace Dorbeza.CosmosV2.State
                 return default;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? value = default;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? value = default;
 
 
             // this is a nullable union type need to check if data is null
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
-                value = new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
+                value = new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
                     MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(data.BasePrice ?? throw new System.ArgumentNullException()),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(data.DiscountPrice));
             }
@@ -494,7 +494,7 @@ namespace Dorbeza.CosmosV2.State
         /// Assets are required, and each entry needs an AssetType. PackageFileSize and Version may
         /// be null.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData> list)
         {
             if (list is null)
@@ -502,7 +502,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets>();
+            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets>();
 
             foreach (global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData item in list)
             {
@@ -512,10 +512,10 @@ namespace Dorbeza.CosmosV2.State
             return result;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(
             global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets? value = default;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets? value = default;
 
 
             // this is a union type need to check if data is matches the type name
@@ -526,7 +526,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(
                     data.AssetType.GetValueOrDefault(),
                     data.PackageFileSize,
                     data.Version);
@@ -542,7 +542,7 @@ namespace Dorbeza.CosmosV2.State
         /// A null WinProps gives null. Otherwise the __typename must be exactly "WinAppProps", and
         /// ApplicationId and DisplayInstallerUi pass through unchecked.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps? MapIProductQuery_Products_Items_WinProps(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps? MapIProductQuery_Products_Items_WinProps(
             global::Dorbeza.CosmosV2.State.WinAppPropsData? data)
         {
             if (data is null)
@@ -550,13 +550,13 @@ namespace Dorbeza.CosmosV2.State
                 return default;
             }
 
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps? value = default;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps? value = default;
 
 
             // this is a nullable union type need to check if data is null
             if (data?.__typename.Equals("WinAppProps", global::System.StringComparison.Ordinal) == true)
             {
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_WinProps_WinAppProps(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_WinProps_WinAppProps(
                     data.ApplicationId,
                     data.DisplayInstallerUi);
             }
@@ -567,7 +567,7 @@ namespace Dorbeza.CosmosV2.State
             return value;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
         {
             if (list is null)
@@ -575,7 +575,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets>();
+            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets>();
 
             foreach (global::Dorbeza.CosmosV2.State.PluginAssetInfoData item in list)
             {
@@ -585,10 +585,10 @@ namespace Dorbeza.CosmosV2.State
             return result;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(
             global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets? value = default;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets? value = default;
 
 
             // this is a union type need to check if data is matches the type name
@@ -599,7 +599,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(
                     data.AssetType.GetValueOrDefault(),
                     data.PackageFileSize,
                     data.Version);
@@ -615,7 +615,7 @@ namespace Dorbeza.CosmosV2.State
         /// This mirrors the app WinProps mapping, but for effects it expects the exact name
         /// "WinEffectProps".
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1? MapIProductQuery_Products_Items_WinProps_1(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1? MapIProductQuery_Products_Items_WinProps_1(
             global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
         {
             if (data is null)
@@ -623,13 +623,13 @@ namespace Dorbeza.CosmosV2.State
                 return default;
             }
 
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1? value = default;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1? value = default;
 
 
             // this is a nullable union type need to check if data is null
             if (data?.__typename.Equals("WinEffectProps", global::System.StringComparison.Ordinal) == true)
             {
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_WinProps_WinEffectProps(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_WinProps_WinEffectProps(
                     data.ApplicationId,
                     data.DisplayInstallerUi);
             }
@@ -640,7 +640,7 @@ namespace Dorbeza.CosmosV2.State
             return value;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets> MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets> MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.TutorialAssetInfoData> list)
         {
             if (list is null)
@@ -648,7 +648,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets>();
+            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets>();
 
             foreach (global::Dorbeza.CosmosV2.State.TutorialAssetInfoData item in list)
             {
@@ -661,16 +661,16 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// A tutorial asset keeps only FileSize, which may be null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets MapNonNullableIProductQuery_Products_Items_TutorialAssets(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets MapNonNullableIProductQuery_Products_Items_TutorialAssets(
             global::Dorbeza.CosmosV2.State.TutorialAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets? value = default;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets? value = default;
 
 
             // this is a union type need to check if data is matches the type name
             if (data.__typename.Equals("TutorialAssetInfo", global::System.StringComparison.Ordinal))
             {
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_TutorialAssets_TutorialAssetInfo(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_TutorialAssets_TutorialAssetInfo(
                     data.FileSize);
             }
             else
@@ -684,7 +684,7 @@ namespace Dorbeza.CosmosV2.State
         /// These are references the server could not resolve. The list is required but may be
         /// empty.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_InvalidProductRefs> MapNonNullableIProductQuery_Products_InvalidProductRefsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_InvalidProductRefs> MapNonNullableIProductQuery_Products_InvalidProductRefsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ProductRefData> list)
         {
             if (list is null)
@@ -692,7 +692,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_InvalidProductRefs>();
+            var result = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_InvalidProductRefs>();
 
             foreach (global::Dorbeza.CosmosV2.State.ProductRefData item in list)
             {
@@ -702,10 +702,10 @@ namespace Dorbeza.CosmosV2.State
             return result;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_InvalidProductRefs MapNonNullableIProductQuery_Products_InvalidProductRefs(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_InvalidProductRefs MapNonNullableIProductQuery_Products_InvalidProductRefs(
             global::Dorbeza.CosmosV2.State.ProductRefData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_InvalidProductRefs? value = default;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_InvalidProductRefs? value = default;
 
 
             // this is a union type need to check if data is matches the type name
@@ -725,7 +725,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // ProductType is unwrapped with GetValueOrDefault; the HasValue check above
                 // guarantees this never falls back to a default value.
-                value = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_InvalidProductRefs_ProductRef(
+                value = new global::Dorbeza.CosmosV2.ProductQuery_Products_InvalidProductRefs_ProductRef(
                     data.ProductId,
                     data.ProductType.GetValueOrDefault());
             }

@@ -9,7 +9,7 @@ namespace Dorbeza.CosmosV2.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class ProductUpdatesResultFactory
-        : IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.ProductUpdatesResult>
+        : IOperationResultDataFactory<global::Dorbeza.CosmosV2.ProductUpdatesResult>
         , IOperationResultDataFactory
     {
          public ProductUpdatesResultFactory()
@@ -20,7 +20,7 @@ namespace Dorbeza.CosmosV2.State
         /// The snapshot is never read here, so passing null is fine. Any info type other than
         /// ProductUpdatesResultInfo is rejected with ArgumentException.
         /// </summary>
-        public global::Dorbeza.CosmosV2.State.ProductUpdatesResult Create(
+        public global::Dorbeza.CosmosV2.ProductUpdatesResult Create(
             IOperationResultDataInfo dataInfo,
             IEntityStoreSnapshot snapshot = null)
         {
@@ -29,7 +29,7 @@ namespace Dorbeza.CosmosV2.State
                 // Products goes to a NonNullable mapper that dereferences it without a null check,
                 // so a null Products ends in NullReferenceException rather than
                 // ArgumentNullException.
-                return new global::Dorbeza.CosmosV2.State.ProductUpdatesResult(MapNonNullableIProductUpdates_Products(typedInfo.Products));
+                return new global::Dorbeza.CosmosV2.ProductUpdatesResult(MapNonNullableIProductUpdates_Products(typedInfo.Products));
             }
 
             throw new global::System.ArgumentException("ProductUpdatesResultInfo expected.");
@@ -39,9 +39,9 @@ namespace Dorbeza.CosmosV2.State
         /// The __typename must be exactly "ProductsResponse" under ordinal comparison, so a case
         /// difference such as "productsResponse" ends in NotSupportedException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductUpdates_Products MapNonNullableIProductUpdates_Products(global::Dorbeza.CosmosV2.State.ProductsResponseData data)
+        private global::Dorbeza.CosmosV2.IProductUpdates_Products MapNonNullableIProductUpdates_Products(global::Dorbeza.CosmosV2.State.ProductsResponseData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductUpdates_Products result = null;
+            global::Dorbeza.CosmosV2.IProductUpdates_Products result = null;
 
             // A null __typename throws NullReferenceException here, because Equals is called on it
             // directly.
@@ -49,7 +49,7 @@ namespace Dorbeza.CosmosV2.State
             {
                 // Items and InvalidProductRefs are both required. An empty list is accepted and
                 // maps to an empty result list, but null throws.
-                result = new Dorbeza.CosmosV2.State.ProductUpdates_Products_ProductsResponse(
+                result = new Dorbeza.CosmosV2.ProductUpdates_Products_ProductsResponse(
                     items: MapNonNullableIProductUpdates_Products_ItemsNonNullableArray(data.Items ?? throw new ArgumentNullException()),
                     invalidProductRefs: MapNonNullableIProductUpdates_Products_InvalidProductRefsNonNullableArray(data.InvalidProductRefs ?? throw new ArgumentNullException())
                 );
@@ -64,7 +64,7 @@ namespace Dorbeza.CosmosV2.State
         /// Maps the items one to one, keeping their order and any duplicates. A single unmappable
         /// element aborts the whole list with no partial result.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductUpdates_Products_Items> MapNonNullableIProductUpdates_Products_ItemsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductUpdates_Products_Items> MapNonNullableIProductUpdates_Products_ItemsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductData> list)
         {
             if (list is null)
@@ -72,8 +72,8 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductUpdates_Products_Items> result =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductUpdates_Products_Items>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductUpdates_Products_Items> result =
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductUpdates_Products_Items>();
             foreach (global::Dorbeza.CosmosV2.State.IProductData element in list)
             {
                 result.Add(MapNonNullableIProductUpdates_Products_Items(element));
@@ -86,9 +86,9 @@ namespace Dorbeza.CosmosV2.State
         /// Picks the result class by the runtime type of the data, not by __typename. A type
         /// outside these seven falls through to NotSupportedException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductUpdates_Products_Items MapNonNullableIProductUpdates_Products_Items(global::Dorbeza.CosmosV2.State.IProductData data)
+        private global::Dorbeza.CosmosV2.IProductUpdates_Products_Items MapNonNullableIProductUpdates_Products_Items(global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductUpdates_Products_Items result;
+            global::Dorbeza.CosmosV2.IProductUpdates_Products_Items result;
 
             // ProductType and ProductVersionType are checked before the constructor call, so
             // reading .Value afterwards cannot throw InvalidOperationException.
@@ -107,7 +107,7 @@ namespace Dorbeza.CosmosV2.State
                 // The partner is passed unchecked and is read directly by its mapper, so a null
                 // partner throws NullReferenceException. Licenses, by contrast, may be null and
                 // stays null.
-                result = new global::Dorbeza.CosmosV2.State.ProductUpdates_Products_Items_ProductApi(
+                result = new global::Dorbeza.CosmosV2.ProductUpdates_Products_Items_ProductApi(
                     __typename: typedData_1.__typename ?? throw new ArgumentNullException(),
                     id: typedData_1.Id ?? throw new ArgumentNullException(),
                     productType: typedData_1.ProductType.Value,
@@ -134,7 +134,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // Applications also carry appAssets, which is required and throws on null,
                 // winProps, which is optional and becomes null, and whatIsNew, which may be null.
-                result = new global::Dorbeza.CosmosV2.State.ProductUpdates_Products_Items_ProductApplication(
+                result = new global::Dorbeza.CosmosV2.ProductUpdates_Products_Items_ProductApplication(
                     __typename: typedData_2.__typename ?? throw new ArgumentNullException(),
                     id: typedData_2.Id ?? throw new ArgumentNullException(),
                     productType: typedData_2.ProductType.Value,
@@ -164,7 +164,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // Element packs require latestVersion, while whatIsNew is passed through
                 // unchecked.
-                result = new global::Dorbeza.CosmosV2.State.ProductUpdates_Products_Items_ProductElementPack(
+                result = new global::Dorbeza.CosmosV2.ProductUpdates_Products_Items_ProductElementPack(
                     __typename: typedData_3.__typename ?? throw new ArgumentNullException(),
                     id: typedData_3.Id ?? throw new ArgumentNullException(),
                     productType: typedData_3.ProductType.Value,
@@ -193,7 +193,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // Libraries add downloadSize, passed through as is, on top of the element-pack
                 // fields.
-                result = new global::Dorbeza.CosmosV2.State.ProductUpdates_Products_Items_ProductLibrary(
+                result = new global::Dorbeza.CosmosV2.ProductUpdates_Products_Items_ProductLibrary(
                     __typename: typedData_4.__typename ?? throw new ArgumentNullException(),
                     id: typedData_4.Id ?? throw new ArgumentNullException(),
                     productType: typedData_4.ProductType.Value,
@@ -223,7 +223,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // Plugins map winProps through the WinEffectProps variant, so a WinAppProps
                 // __typename here throws NotSupportedException.
-                result = new global::Dorbeza.CosmosV2.State.ProductUpdates_Products_Items_ProductPlugin(
+                result = new global::Dorbeza.CosmosV2.ProductUpdates_Products_Items_ProductPlugin(
                     __typename: typedData_5.__typename ?? throw new ArgumentNullException(),
                     id: typedData_5.Id ?? throw new ArgumentNullException(),
                     productType: typedData_5.ProductType.Value,
@@ -253,7 +253,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // Projects and tutorials carry only the base fields that every product kind
                 // shares.
-                result = new global::Dorbeza.CosmosV2.State.ProductUpdates_Products_Items_ProductProject(
+                result = new global::Dorbeza.CosmosV2.ProductUpdates_Products_Items_ProductProject(
                     __typename: typedData_6.__typename ?? throw new ArgumentNullException(),
                     id: typedData_6.Id ?? throw new ArgumentNullException(),
                     productType: typedData_6.ProductType.Value,
@@ -278,7 +278,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new global::Dorbeza.CosmosV2.State.ProductUpdates_Products_Items_ProductTutorial(
+                result = new global::Dorbeza.CosmosV2.ProductUpdates_Products_Items_ProductTutorial(
                     __typename: typedData_7.__typename ?? throw new ArgumentNullException(),
                     id: typedData_7.Id ?? throw new ArgumentNullException(),
                     productType: typedData_7.ProductType.Value,
@@ -297,13 +297,13 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// The partner's __typename must be exactly "PartnerInfo", and its name is required.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(global::Dorbeza.CosmosV2.State.PartnerInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner result = null;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner result = null;
 
             if (data.__typename.Equals("PartnerInfo", global::System.StringComparison.Ordinal))
             {
-                result = new Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Partner_PartnerInfo(
+                result = new Dorbeza.CosmosV2.ProductQuery_Products_Items_Partner_PartnerInfo(
                     name: data.Name ?? throw new ArgumentNullException() );
 
                 return result;
@@ -316,7 +316,7 @@ namespace Dorbeza.CosmosV2.State
         /// Unlike the other list mappers, a null license list returns null instead of throwing.
         /// Each element inside the list, however, must still map.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses> MapIProductQuery_Products_Items_LicensesNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses> MapIProductQuery_Products_Items_LicensesNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData> list)
         {
             if (list is null)
@@ -324,8 +324,8 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses> result =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses> result =
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses>();
             foreach (global::Dorbeza.CosmosV2.State.IProductLicenseData element in list)
             {
                 result.Add(MapNonNullableIProductQuery_Products_Items_Licenses(element));
@@ -338,15 +338,15 @@ namespace Dorbeza.CosmosV2.State
         /// License kinds are chosen by runtime type. A usage-based license keeps only its
         /// __typename and has no id and no price.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(global::Dorbeza.CosmosV2.State.IProductLicenseData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(global::Dorbeza.CosmosV2.State.IProductLicenseData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses result;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses result;
 
             // A purchase license's price is optional, but any price that is present must be well
             // formed.
             if (data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData typedData_1)
             {
-                result = new Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(
+                result = new Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(
                     __typename: typedData_1.__typename ?? throw new ArgumentNullException(),
                     id: typedData_1.Id ?? throw new ArgumentNullException(),
                     price: MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(typedData_1.Price));
@@ -363,7 +363,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(
+                result = new Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(
                     __typename: typedData_2.__typename ?? throw new ArgumentNullException(),
                     id: typedData_2.Id ?? throw new ArgumentNullException(),
                     billingCycle: typedData_2.BillingCycle.Value,
@@ -374,7 +374,7 @@ namespace Dorbeza.CosmosV2.State
 
             if (data is global::Dorbeza.CosmosV2.State.ProductUsageBasedLicenseData typedData_3)
             {
-                result = new Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(
+                result = new Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(
                     __typename: typedData_3.__typename ?? throw new ArgumentNullException() );
 
                 return result;
@@ -387,20 +387,20 @@ namespace Dorbeza.CosmosV2.State
         /// Returns null for an absent price. A price that is present with any __typename other than
         /// "LicensePrices" throws instead of being ignored.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(global::Dorbeza.CosmosV2.State.LicensePricesData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(global::Dorbeza.CosmosV2.State.LicensePricesData data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price result = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price result = null;
 
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
                 // The base price is required and the discount price is optional, so a price with
                 // no discount keeps discountPrice as null.
-                result = new Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
+                result = new Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
                     basePrice: MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
                         data: data.BasePrice ?? throw new ArgumentNullException() ),
                     discountPrice: MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
@@ -416,9 +416,9 @@ namespace Dorbeza.CosmosV2.State
         /// Amount and Currency are both checked first, so GetValueOrDefault never supplies a
         /// substituted zero or default currency. formattedPrice and trialDays may be null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(global::Dorbeza.CosmosV2.State.LicensePriceData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(global::Dorbeza.CosmosV2.State.LicensePriceData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice result = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice result = null;
 
             if (data.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal))
             {
@@ -433,7 +433,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
+                result = new Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
                     amount: data.Amount.GetValueOrDefault(),
                     currency: data.Currency.GetValueOrDefault(),
                     formattedPrice: data.FormattedPrice ,
@@ -448,14 +448,14 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// The discount form requires only Amount, and it carries no currency of its own.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(global::Dorbeza.CosmosV2.State.LicensePriceData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(global::Dorbeza.CosmosV2.State.LicensePriceData data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice result = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice result = null;
 
             if (data?.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal) == true)
             {
@@ -467,7 +467,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // The amount is passed on as given, so the result holds a discount amount only,
                 // with no figure derived from the base price.
-                result = new Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
+                result = new Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
                     amount: data.Amount.GetValueOrDefault(),
                     formattedPrice: data.FormattedPrice ,
                     trialDays: data.TrialDays);
@@ -482,18 +482,18 @@ namespace Dorbeza.CosmosV2.State
         /// Mirrors the purchase price mapper but builds the _1 types used for subscription
         /// licenses. Changes to one should be matched in the other.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(global::Dorbeza.CosmosV2.State.LicensePricesData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(global::Dorbeza.CosmosV2.State.LicensePricesData data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 result = null;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 result = null;
 
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
-                result = new Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
+                result = new Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
                     basePrice: MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
                         data: data.BasePrice ?? throw new ArgumentNullException() ),
                     discountPrice: MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
@@ -508,7 +508,7 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// App assets are required. An empty list is valid, but null throws.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData> list)
         {
             if (list is null)
@@ -516,8 +516,8 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets> result =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets> result =
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets>();
             foreach (global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData element in list)
             {
                 result.Add(MapNonNullableIProductQuery_Products_Items_AppAssets(element));
@@ -526,9 +526,9 @@ namespace Dorbeza.CosmosV2.State
             return result;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets result = null;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets result = null;
 
             if (data.__typename.Equals("ApplicationAssetInfo", global::System.StringComparison.Ordinal))
             {
@@ -540,7 +540,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(
+                result = new Dorbeza.CosmosV2.ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(
                     assetType: data.AssetType.GetValueOrDefault(),
                     packageFileSize: data.PackageFileSize,
                     version: data.Version );
@@ -555,18 +555,18 @@ namespace Dorbeza.CosmosV2.State
         /// Optional Windows props for applications. ApplicationId and DisplayInstallerUi are copied
         /// over without any checks.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps? MapIProductQuery_Products_Items_WinProps(global::Dorbeza.CosmosV2.State.WinAppPropsData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps? MapIProductQuery_Products_Items_WinProps(global::Dorbeza.CosmosV2.State.WinAppPropsData data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps result = null;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps result = null;
 
             if (data?.__typename.Equals("WinAppProps", global::System.StringComparison.Ordinal) == true)
             {
-                result = new Dorbeza.CosmosV2.State.ProductQuery_Products_Items_WinProps_WinAppProps(
+                result = new Dorbeza.CosmosV2.ProductQuery_Products_Items_WinProps_WinAppProps(
                     applicationId: data.ApplicationId ,
                     displayInstallerUi: data.DisplayInstallerUi);
 
@@ -580,7 +580,7 @@ namespace Dorbeza.CosmosV2.State
         /// Plugin assets follow the same rules as app assets, except that the __typename is
         /// "PluginAssetInfo".
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
         {
             if (list is null)
@@ -588,8 +588,8 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets> result =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets> result =
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets>();
             foreach (global::Dorbeza.CosmosV2.State.PluginAssetInfoData element in list)
             {
                 result.Add(MapNonNullableIProductQuery_Products_Items_PluginAssets(element));
@@ -598,9 +598,9 @@ namespace Dorbeza.CosmosV2.State
             return result;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets result = null;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets result = null;
 
             if (data.__typename.Equals("PluginAssetInfo", global::System.StringComparison.Ordinal))
             {
@@ -610,7 +610,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(
+                result = new Dorbeza.CosmosV2.ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(
                     assetType: data.AssetType.GetValueOrDefault(),
                     packageFileSize: data.PackageFileSize,
                     version: data.Version );
@@ -624,18 +624,18 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// The variant used by plugins, which expects the __typename "WinEffectProps".
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1? MapIProductQuery_Products_Items_WinProps_1(global::Dorbeza.CosmosV2.State.WinEffectPropsData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1? MapIProductQuery_Products_Items_WinProps_1(global::Dorbeza.CosmosV2.State.WinEffectPropsData data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1 result = null;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1 result = null;
 
             if (data?.__typename.Equals("WinEffectProps", global::System.StringComparison.Ordinal) == true)
             {
-                result = new Dorbeza.CosmosV2.State.ProductQuery_Products_Items_WinProps_WinEffectProps(
+                result = new Dorbeza.CosmosV2.ProductQuery_Products_Items_WinProps_WinEffectProps(
                     applicationId: data.ApplicationId ,
                     displayInstallerUi: data.DisplayInstallerUi);
 
@@ -650,7 +650,7 @@ namespace Dorbeza.CosmosV2.State
         /// A required list of refs for products the service could not match. An empty list means
         /// every ref was valid.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductUpdates_Products_InvalidProductRefs> MapNonNullableIProductUpdates_Products_InvalidProductRefsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductUpdates_Products_InvalidProductRefs> MapNonNullableIProductUpdates_Products_InvalidProductRefsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ProductRefData> list)
         {
             if (list is null)
@@ -658,8 +658,8 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductUpdates_Products_InvalidProductRefs> result =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductUpdates_Products_InvalidProductRefs>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductUpdates_Products_InvalidProductRefs> result =
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductUpdates_Products_InvalidProductRefs>();
             foreach (global::Dorbeza.CosmosV2.State.ProductRefData element in list)
             {
                 result.Add(MapNonNullableIProductUpdates_Products_InvalidProductRefs(element));
@@ -668,9 +668,9 @@ namespace Dorbeza.CosmosV2.State
             return result;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductUpdates_Products_InvalidProductRefs MapNonNullableIProductUpdates_Products_InvalidProductRefs(global::Dorbeza.CosmosV2.State.ProductRefData data)
+        private global::Dorbeza.CosmosV2.IProductUpdates_Products_InvalidProductRefs MapNonNullableIProductUpdates_Products_InvalidProductRefs(global::Dorbeza.CosmosV2.State.ProductRefData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductUpdates_Products_InvalidProductRefs result = null;
+            global::Dorbeza.CosmosV2.IProductUpdates_Products_InvalidProductRefs result = null;
 
             // ProductId is checked twice, in the explicit if and again in the ?? throw. Both paths
             // throw ArgumentNullException.
@@ -687,7 +687,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ProductUpdates_Products_InvalidProductRefs_ProductRef(
+                result = new Dorbeza.CosmosV2.ProductUpdates_Products_InvalidProductRefs_ProductRef(
                     productId: data.ProductId ?? throw new ArgumentNullException(),
                     productType: data.ProductType.GetValueOrDefault());
 

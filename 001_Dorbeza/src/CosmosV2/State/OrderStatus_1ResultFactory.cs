@@ -11,7 +11,7 @@ namespace Dorbeza.CosmosV2.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
     public class OrderStatus_1ResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.OrderStatus_1Result>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.OrderStatus_1Result>
     {
         public OrderStatus_1ResultFactory()
         {
@@ -20,7 +20,7 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// Throws ArgumentException for any other info type; the snapshot is ignored.
         /// </summary>
-        public global::Dorbeza.CosmosV2.State.OrderStatus_1Result Create(
+        public global::Dorbeza.CosmosV2.OrderStatus_1Result Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
         {
@@ -28,7 +28,7 @@ namespace Dorbeza.CosmosV2.State
                 dataInfo as Dorbeza.CosmosV2.State.OrderStatus_1ResultInfo ??
                 throw new global::System.ArgumentException("OrderStatus_1ResultInfo expected.");
 
-            return new Dorbeza.CosmosV2.State.OrderStatus_1Result(
+            return new Dorbeza.CosmosV2.OrderStatus_1Result(
                 MapOrderStatus_Store_getOrder(typedDataInfo.Store_getOrder));
         }
 
@@ -36,7 +36,7 @@ namespace Dorbeza.CosmosV2.State
         /// A null order is valid and yields a null result, unlike the other factories, which reject
         /// null. A present order must have __typename "Order" and a non-null Status.
         /// </summary>
-        private Dorbeza.CosmosV2.State.IOrderStatus_Store_getOrder? MapOrderStatus_Store_getOrder(global::Dorbeza.CosmosV2.State.OrderData? data)
+        private Dorbeza.CosmosV2.IOrderStatus_Store_getOrder? MapOrderStatus_Store_getOrder(global::Dorbeza.CosmosV2.State.OrderData? data)
         {
             if (data is null)
             {
@@ -45,7 +45,7 @@ namespace Dorbeza.CosmosV2.State
 
             return data.__typename switch
             {
-                "Order" => new global::Dorbeza.CosmosV2.State.OrderStatus_Store_getOrder_Order(
+                "Order" => new global::Dorbeza.CosmosV2.OrderStatus_Store_getOrder_Order(
                     data.Status ?? throw new global::System.ArgumentNullException()
                 ),
                 _ => throw new global::System.NotSupportedException()

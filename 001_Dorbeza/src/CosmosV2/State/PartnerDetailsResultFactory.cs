@@ -14,7 +14,7 @@ namespace Dorbeza.CosmosV2.State
     /// <inheritdoc />
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class PartnerDetailsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.PartnerDetailsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.PartnerDetailsResult>
     {
         /// <inheritdoc />
         public PartnerDetailsResultFactory()
@@ -22,14 +22,14 @@ namespace Dorbeza.CosmosV2.State
         }
 
         /// <inheritdoc />
-        public global::Dorbeza.CosmosV2.State.PartnerDetailsResult Create(
+        public global::Dorbeza.CosmosV2.PartnerDetailsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             // Only PartnerDetailsResultInfo is accepted; snapshot is ignored.
             if (dataInfo is global::Dorbeza.CosmosV2.State.PartnerDetailsResultInfo casted)
             {
-                return new global::Dorbeza.CosmosV2.State.PartnerDetailsResult(
+                return new global::Dorbeza.CosmosV2.PartnerDetailsResult(
                     MapIPartnerDetails_Partner(casted.Partner));
             }
 
@@ -40,7 +40,7 @@ namespace Dorbeza.CosmosV2.State
         /// Null partner data maps to null. Within a partner only Name is required; LogoUrl and
         /// Description pass through even when null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IPartnerDetails_Partner? MapIPartnerDetails_Partner(
+        private global::Dorbeza.CosmosV2.IPartnerDetails_Partner? MapIPartnerDetails_Partner(
             global::Dorbeza.CosmosV2.State.PartnerData? data)
         {
             if (data is null)
@@ -48,11 +48,11 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IPartnerDetails_Partner? retVal = null;
+            global::Dorbeza.CosmosV2.IPartnerDetails_Partner? retVal = null;
 
             if (data?.__typename.Equals("Partner", global::System.StringComparison.Ordinal) == true)
             {
-                retVal = new global::Dorbeza.CosmosV2.State.PartnerDetails_Partner_Partner(
+                retVal = new global::Dorbeza.CosmosV2.PartnerDetails_Partner_Partner(
                     data.LogoUrl,
                     data.Name ?? throw new global::System.ArgumentNullException(),
                     data.Description);

@@ -12,11 +12,11 @@ public class PluginAssetInfoData
 {
     public PluginAssetInfoData(
         string __typename,
-        global::Dorbeza.CosmosV2.State.PluginAssetType? assetType = default,
+        global::Dorbeza.CosmosV2.PluginAssetType? assetType = default,
         string? packageFileRefreshUrl = default,
         string? version = default,
         double? packageFileSize = default,
-        global::Dorbeza.CosmosV2.State.OperatingSystem? os = default)
+        global::Dorbeza.CosmosV2.OperatingSystem? os = default)
     {
         this.__typename = __typename ?? throw new System.ArgumentNullException(nameof(__typename));
         AssetType = assetType;
@@ -28,9 +28,9 @@ public class PluginAssetInfoData
     }
 
     public string __typename { get; }
-    public global::Dorbeza.CosmosV2.State.PluginAssetType? AssetType { get; }
+    public global::Dorbeza.CosmosV2.PluginAssetType? AssetType { get; }
     public string? PackageFileRefreshUrl { get; }
     public string? Version { get; }
     public double? PackageFileSize { get; }
-    public global::Dorbeza.CosmosV2.State.OperatingSystem? Os { get; }
+    public global::Dorbeza.CosmosV2.OperatingSystem? Os { get; }
 }

@@ -15,11 +15,11 @@ public class ProductApiData : global::Dorbeza.CosmosV2.State.IProductData
     public ProductApiData(
         string __typename,
         string? id = default,
-        global::Dorbeza.CosmosV2.State.ProductType? productType = default,
+        global::Dorbeza.CosmosV2.ProductType? productType = default,
         global::Dorbeza.CosmosV2.State.PartnerInfoData? partner = default,
         string? subtitle = default,
         global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? licenses = default,
-        global::Dorbeza.CosmosV2.State.ProductVersionType? productVersionType = default,
+        global::Dorbeza.CosmosV2.ProductVersionType? productVersionType = default,
         string? iconImageUrl = default,
         string? title = default,
         string? coverImageUrl = default,
@@ -50,11 +50,11 @@ public class ProductApiData : global::Dorbeza.CosmosV2.State.IProductData
 
     public string __typename { get; }
     public string? Id { get; }
-    public global::Dorbeza.CosmosV2.State.ProductType? ProductType { get; }
+    public global::Dorbeza.CosmosV2.ProductType? ProductType { get; }
     public global::Dorbeza.CosmosV2.State.PartnerInfoData? Partner { get; }
     public string? Subtitle { get; }
     public global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? Licenses { get; }
-    public global::Dorbeza.CosmosV2.State.ProductVersionType? ProductVersionType { get; }
+    public global::Dorbeza.CosmosV2.ProductVersionType? ProductVersionType { get; }
     public string? IconImageUrl { get; }
     public string? Title { get; }
     public string? CoverImageUrl { get; }

@@ -15,14 +15,14 @@ public class ProductPageSectionDynamicData : global::Dorbeza.CosmosV2.State.IPro
         string __typename,
         string? title = default,
         string? selfContainedTitle = default,
-        global::Dorbeza.CosmosV2.State.ProductPageDynamicSectionCardStyle? dynamicCardStyle = default,
+        global::Dorbeza.CosmosV2.ProductPageDynamicSectionCardStyle? dynamicCardStyle = default,
         global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData>? productCards = default,
         bool? isShuffled = default,
-        global::Dorbeza.CosmosV2.State.ProductSearchOrdering? ordering = default,
+        global::Dorbeza.CosmosV2.ProductSearchOrdering? ordering = default,
         string? partnerId = default,
-        global::Dorbeza.CosmosV2.State.ProductSearchPriceFilter? priceFilter = default,
-        global::Dorbeza.CosmosV2.State.ProductSearchOnSaleFilter? onSaleFilter = default,
-        global::Dorbeza.CosmosV2.State.ProductType? productType = default)
+        global::Dorbeza.CosmosV2.ProductSearchPriceFilter? priceFilter = default,
+        global::Dorbeza.CosmosV2.ProductSearchOnSaleFilter? onSaleFilter = default,
+        global::Dorbeza.CosmosV2.ProductType? productType = default)
     {
         // Only __typename is required; any filter left null means that criterion was not applied
         // or not returned.
@@ -44,12 +44,12 @@ public class ProductPageSectionDynamicData : global::Dorbeza.CosmosV2.State.IPro
     public string __typename { get; }
     public string? Title { get; }
     public string? SelfContainedTitle { get; }
-    public global::Dorbeza.CosmosV2.State.ProductPageDynamicSectionCardStyle? DynamicCardStyle { get; }
+    public global::Dorbeza.CosmosV2.ProductPageDynamicSectionCardStyle? DynamicCardStyle { get; }
     public global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData>? ProductCards { get; }
     public bool? IsShuffled { get; }
-    public global::Dorbeza.CosmosV2.State.ProductSearchOrdering? Ordering { get; }
+    public global::Dorbeza.CosmosV2.ProductSearchOrdering? Ordering { get; }
     public string? PartnerId { get; }
-    public global::Dorbeza.CosmosV2.State.ProductSearchPriceFilter? PriceFilter { get; }
-    public global::Dorbeza.CosmosV2.State.ProductSearchOnSaleFilter? OnSaleFilter { get; }
-    public global::Dorbeza.CosmosV2.State.ProductType? ProductType { get; }
+    public global::Dorbeza.CosmosV2.ProductSearchPriceFilter? PriceFilter { get; }
+    public global::Dorbeza.CosmosV2.ProductSearchOnSaleFilter? OnSaleFilter { get; }
+    public global::Dorbeza.CosmosV2.ProductType? ProductType { get; }
 }

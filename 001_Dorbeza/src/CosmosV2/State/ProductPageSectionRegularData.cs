@@ -15,7 +15,7 @@ public class ProductPageSectionRegularData : global::Dorbeza.CosmosV2.State.IPro
         string __typename,
         string? title = default,
         string? selfContainedTitle = default,
-        global::Dorbeza.CosmosV2.State.ProductCardStyle? cardStyle = default,
+        global::Dorbeza.CosmosV2.ProductCardStyle? cardStyle = default,
         global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData>? productCards = default,
         bool? isShuffled = default)
     {
@@ -32,7 +32,7 @@ public class ProductPageSectionRegularData : global::Dorbeza.CosmosV2.State.IPro
     public string __typename { get; }
     public string? Title { get; }
     public string? SelfContainedTitle { get; }
-    public global::Dorbeza.CosmosV2.State.ProductCardStyle? CardStyle { get; }
+    public global::Dorbeza.CosmosV2.ProductCardStyle? CardStyle { get; }
     public global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData>? ProductCards { get; }
     public bool? IsShuffled { get; }
 }

@@ -18,7 +18,7 @@ namespace Dorbeza.CosmosV2.State
         {
             if (dataInfo is ProductReviewsResultInfo typedDataInfo)
             {
-                    return new global::Dorbeza.CosmosV2.State.ProductReviewsResult(
+                    return new global::Dorbeza.CosmosV2.ProductReviewsResult(
                     MapNonNullableIProductReviews_ProductReviews_search(typedDataInfo.ProductReviews_search));
 
             }
@@ -26,15 +26,15 @@ namespace Dorbeza.CosmosV2.State
             throw new global::System.ArgumentException("ProductReviewsResultInfo expected.");
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductReviews_ProductReviews_search MapNonNullableIProductReviews_ProductReviews_search(global::Dorbeza.CosmosV2.Data.Generated.ProductReviewsSearchResultData data)
+        private global::Dorbeza.CosmosV2.IProductReviews_ProductReviews_search MapNonNullableIProductReviews_ProductReviews_search(global::Dorbeza.CosmosV2.State.ProductReviewsSearchResultData data)
         {
                 
         
-            global::Dorbeza.CosmosV2.State.IProductReviews_ProductReviews_search returnValue = null!;
+            global::Dorbeza.CosmosV2.IProductReviews_ProductReviews_search returnValue = null!;
             if(data.__typename.Equals("ProductReviewsSearchResult", global::System.StringComparison.Ordinal))
             {
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.ProductReviews_ProductReviews_search_ProductReviewsSearchResult(
+                    new global::Dorbeza.CosmosV2.ProductReviews_ProductReviews_search_ProductReviewsSearchResult(
                     MapNonNullableIProductReviews_ProductReviews_search_ItemsNonNullableArray(
                     data.Items ?? throw new global::System.ArgumentNullException()),
                     data.TotalCount ?? throw new global::System.ArgumentNullException());
@@ -46,15 +46,15 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
             
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductReviews_ProductReviews_search_Items> MapNonNullableIProductReviews_ProductReviews_search_ItemsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.Data.Generated.ProductReviewData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductReviews_ProductReviews_search_Items> MapNonNullableIProductReviews_ProductReviews_search_ItemsNonNullableArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ProductReviewData>? list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductReviews_ProductReviews_search_Items>();
+            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductReviews_ProductReviews_search_Items>();
             foreach(var elem in list)
             {
                 retList.Add(MapNonNullableIProductReviews_ProductReviews_search_Items(elem));
@@ -62,11 +62,11 @@ namespace Dorbeza.CosmosV2.State
             return retList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductReviews_ProductReviews_search_Items MapNonNullableIProductReviews_ProductReviews_search_Items(global::Dorbeza.CosmosV2.Data.Generated.ProductReviewData data)
+        private global::Dorbeza.CosmosV2.IProductReviews_ProductReviews_search_Items MapNonNullableIProductReviews_ProductReviews_search_Items(global::Dorbeza.CosmosV2.State.ProductReviewData data)
         {
                 
         
-            global::Dorbeza.CosmosV2.State.IProductReviews_ProductReviews_search_Items returnValue = null!;
+            global::Dorbeza.CosmosV2.IProductReviews_ProductReviews_search_Items returnValue = null!;
             if(data.__typename.Equals("ProductReview", global::System.StringComparison.Ordinal))
             {
                 if(data.Id is null)
@@ -78,7 +78,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.ProductReviews_ProductReviews_search_Items_ProductReview(
+                    new global::Dorbeza.CosmosV2.ProductReviews_ProductReviews_search_Items_ProductReview(
                     data.Id,
                     data.ReviewTitle,
                     data.ReviewText,
@@ -98,7 +98,7 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProduct_Product_CurrentUserReview_PartnerResponse? MapIProduct_Product_CurrentUserReview_PartnerResponse(global::Dorbeza.CosmosV2.Data.Generated.ProductReviewPartnerResponseData? data)
+        private global::Dorbeza.CosmosV2.IProduct_Product_CurrentUserReview_PartnerResponse? MapIProduct_Product_CurrentUserReview_PartnerResponse(global::Dorbeza.CosmosV2.State.ProductReviewPartnerResponseData? data)
         {
                 
             if (data == null)
@@ -106,11 +106,11 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IProduct_Product_CurrentUserReview_PartnerResponse returnValue = null!;
+            global::Dorbeza.CosmosV2.IProduct_Product_CurrentUserReview_PartnerResponse returnValue = null!;
             if(data?.__typename.Equals("ProductReviewPartnerResponse", global::System.StringComparison.Ordinal) == true)
             {
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.Product_Product_CurrentUserReview_PartnerResponse_ProductReviewPartnerResponse(
+                    new global::Dorbeza.CosmosV2.Product_Product_CurrentUserReview_PartnerResponse_ProductReviewPartnerResponse(
                     data.ResponseText ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -125,10 +125,10 @@ namespace Dorbeza.CosmosV2.State
     public class ProductReviewsResultInfo 
         : global::StrawberryShake.IOperationResultDataInfo
     {
-        public ProductReviewsResultInfo(global::Dorbeza.CosmosV2.Data.Generated.ProductReviewsSearchResultData productReviews_Search)
+        public ProductReviewsResultInfo(global::Dorbeza.CosmosV2.State.ProductReviewsSearchResultData productReviews_Search)
         {
             ProductReviews_search = productReviews_Search;
         }
-        public global::Dorbeza.CosmosV2.Data.Generated.ProductReviewsSearchResultData ProductReviews_search { get; }
+        public global::Dorbeza.CosmosV2.State.ProductReviewsSearchResultData ProductReviews_search { get; }
     }
 }

@@ -12,7 +12,7 @@ namespace Dorbeza.CosmosV2.State
             IProductSearchInlineResult
         >
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Dorbeza.CosmosV2.State.ProductType> _productTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Dorbeza.CosmosV2.ProductType> _productTypeParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
 
         public ProductSearchInlineBuilder(
@@ -20,7 +20,7 @@ namespace Dorbeza.CosmosV2.State
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
-            _productTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Dorbeza.CosmosV2.State.ProductType>("ProductType") ?? throw new global::System.ArgumentException("No serializer for type `ProductType` found.");
+            _productTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Dorbeza.CosmosV2.ProductType>("ProductType") ?? throw new global::System.ArgumentException("No serializer for type `ProductType` found.");
             _stringParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
         }
 
@@ -95,37 +95,37 @@ namespace Dorbeza.CosmosV2.State
             global::System.String? __typename = obj.Value.GetProperty("__typename").GetString();
             if (__typename?.Equals("ProductApi", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new State.ProductApiData(__typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(State.ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null);
+                return new State.ProductApiData(__typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null);
             }
 
             if (__typename?.Equals("ProductApplication", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new State.ProductApplicationData(__typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(State.ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                return new State.ProductApplicationData(__typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
             }
 
             if (__typename?.Equals("ProductElementPack", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new State.ProductElementPackData(__typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, null, default(State.ProductVersionType?), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                return new State.ProductElementPackData(__typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, null, default(ProductVersionType?), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
             }
 
             if (__typename?.Equals("ProductLibrary", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new State.ProductLibraryData(__typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Double?), default(State.ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null, null, null, null, null, null, null, null, null);
+                return new State.ProductLibraryData(__typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Double?), default(ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null, null, null, null, null, null, null, null, null);
             }
 
             if (__typename?.Equals("ProductPlugin", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new State.ProductPluginData(__typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(State.ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                return new State.ProductPluginData(__typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null, null, null, null, null, null, null, null, null, null);
             }
 
             if (__typename?.Equals("ProductProject", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new State.ProductProjectData(__typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(State.ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null);
+                return new State.ProductProjectData(__typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null);
             }
 
             if (__typename?.Equals("ProductTutorial", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new State.ProductTutorialData(__typename, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(State.ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null, null, null, null);
+                return new State.ProductTutorialData(__typename, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(ProductVersionType?), Deserialize_NonNullableString(obj.GetPropertyOrNull("iconImageUrl")), Deserialize_NonNullableString(obj.GetPropertyOrNull("title")), null, null, null, null, null, null, null, null);
             }
 
             throw new global::System.NotSupportedException();
@@ -147,7 +147,7 @@ namespace Dorbeza.CosmosV2.State
             return _stringParser.Parse(obj.Value.GetString());
         }
 
-        private State.ProductType Deserialize_NonNullableProductType(
+        private ProductType Deserialize_NonNullableProductType(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)

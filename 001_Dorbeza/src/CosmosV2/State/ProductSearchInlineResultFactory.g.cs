@@ -21,10 +21,10 @@ namespace Dorbeza.CosmosV2.State
             return new ProductSearchInlineResult(MapNonNullableIProductSearchInline_Products_search(info.Products_search));
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductSearchInline_Products_search MapNonNullableIProductSearchInline_Products_search(
+        private global::Dorbeza.CosmosV2.IProductSearchInline_Products_search MapNonNullableIProductSearchInline_Products_search(
             global::Dorbeza.CosmosV2.State.ProductsSearchResultData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductSearchInline_Products_search entity;
+            global::Dorbeza.CosmosV2.IProductSearchInline_Products_search entity;
 
             if (data.__typename.Equals("ProductsSearchResult", global::System.StringComparison.Ordinal))
             {
@@ -38,7 +38,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductSearchInline_Products_search_Items> MapNonNullableIProductSearchInline_Products_search_ItemsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductSearchInline_Products_search_Items> MapNonNullableIProductSearchInline_Products_search_ItemsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductData> list)
         {
             if (list is null)
@@ -46,7 +46,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var temp68 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductSearchInline_Products_search_Items>();
+            var temp68 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductSearchInline_Products_search_Items>();
 
             foreach (var temp69 in list)
             {
@@ -56,44 +56,44 @@ namespace Dorbeza.CosmosV2.State
             return temp68;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductSearchInline_Products_search_Items MapNonNullableIProductSearchInline_Products_search_Items(
+        private global::Dorbeza.CosmosV2.IProductSearchInline_Products_search_Items MapNonNullableIProductSearchInline_Products_search_Items(
             global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductSearchInline_Products_search_Items entity;
+            global::Dorbeza.CosmosV2.IProductSearchInline_Products_search_Items entity;
 
             if (data is global::Dorbeza.CosmosV2.State.ProductApiData temp)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearchInline_Products_search_Items_ProductApi(temp.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp.ProductType) ?? throw new global::System.ArgumentNullException(),temp.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp.Title ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearchInline_Products_search_Items_ProductApi(temp.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp.ProductType) ?? throw new global::System.ArgumentNullException(),temp.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp.Title ?? throw new global::System.ArgumentNullException());
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductApplicationData temp70)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearchInline_Products_search_Items_ProductApplication(temp70.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp70.ProductType) ?? throw new global::System.ArgumentNullException(),temp70.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp70.Title ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearchInline_Products_search_Items_ProductApplication(temp70.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp70.ProductType) ?? throw new global::System.ArgumentNullException(),temp70.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp70.Title ?? throw new global::System.ArgumentNullException());
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductElementPackData temp71)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearchInline_Products_search_Items_ProductElementPack(temp71.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp71.ProductType) ?? throw new global::System.ArgumentNullException(),temp71.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp71.Title ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearchInline_Products_search_Items_ProductElementPack(temp71.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp71.ProductType) ?? throw new global::System.ArgumentNullException(),temp71.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp71.Title ?? throw new global::System.ArgumentNullException());
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductLibraryData temp72)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearchInline_Products_search_Items_ProductLibrary(temp72.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp72.ProductType) ?? throw new global::System.ArgumentNullException(),temp72.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp72.Title ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearchInline_Products_search_Items_ProductLibrary(temp72.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp72.ProductType) ?? throw new global::System.ArgumentNullException(),temp72.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp72.Title ?? throw new global::System.ArgumentNullException());
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductPluginData temp74)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearchInline_Products_search_Items_ProductPlugin(temp74.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp74.ProductType) ?? throw new global::System.ArgumentNullException(),temp74.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp74.Title ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearchInline_Products_search_Items_ProductPlugin(temp74.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp74.ProductType) ?? throw new global::System.ArgumentNullException(),temp74.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp74.Title ?? throw new global::System.ArgumentNullException());
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductProjectData temp76)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearchInline_Products_search_Items_ProductProject(temp76.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp76.ProductType) ?? throw new global::System.ArgumentNullException(),temp76.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp76.Title ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearchInline_Products_search_Items_ProductProject(temp76.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp76.ProductType) ?? throw new global::System.ArgumentNullException(),temp76.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp76.Title ?? throw new global::System.ArgumentNullException());
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductTutorialData temp78)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearchInline_Products_search_Items_ProductTutorial(temp78.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp78.ProductType) ?? throw new global::System.ArgumentNullException(),temp78.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp78.Title ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearchInline_Products_search_Items_ProductTutorial(temp78.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp78.ProductType) ?? throw new global::System.ArgumentNullException(),temp78.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp78.Title ?? throw new global::System.ArgumentNullException());
             }
             else
             {

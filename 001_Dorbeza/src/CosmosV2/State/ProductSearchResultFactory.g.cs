@@ -21,10 +21,10 @@ namespace Dorbeza.CosmosV2.State
             return new ProductSearchResult(MapNonNullableIProductSearch_Products_search(info.Products_search));
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductSearch_Products_search MapNonNullableIProductSearch_Products_search(
+        private global::Dorbeza.CosmosV2.IProductSearch_Products_search MapNonNullableIProductSearch_Products_search(
             global::Dorbeza.CosmosV2.State.ProductsSearchResultData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductSearch_Products_search entity;
+            global::Dorbeza.CosmosV2.IProductSearch_Products_search entity;
 
             if (data.__typename.Equals("ProductsSearchResult", global::System.StringComparison.Ordinal))
             {
@@ -38,7 +38,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductSearch_Products_search_Items> MapNonNullableIProductSearch_Products_search_ItemsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductSearch_Products_search_Items> MapNonNullableIProductSearch_Products_search_ItemsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductData> list)
         {
             if (list is null)
@@ -46,7 +46,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var temp1 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductSearch_Products_search_Items>();
+            var temp1 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductSearch_Products_search_Items>();
 
             foreach (var temp2 in list)
             {
@@ -56,44 +56,44 @@ namespace Dorbeza.CosmosV2.State
             return temp1;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductSearch_Products_search_Items MapNonNullableIProductSearch_Products_search_Items(
+        private global::Dorbeza.CosmosV2.IProductSearch_Products_search_Items MapNonNullableIProductSearch_Products_search_Items(
             global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductSearch_Products_search_Items entity;
+            global::Dorbeza.CosmosV2.IProductSearch_Products_search_Items entity;
 
             if (data is global::Dorbeza.CosmosV2.State.ProductApiData temp)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_ProductApi(temp.__typename ?? throw new global::System.ArgumentNullException(),temp.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp.Licenses),((global::Dorbeza.CosmosV2.State.ProductVersionType?)temp.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp.Title ?? throw new global::System.ArgumentNullException(),temp.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp.Subtitle);
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_ProductApi(temp.__typename ?? throw new global::System.ArgumentNullException(),temp.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp.Licenses),((global::Dorbeza.CosmosV2.ProductVersionType?)temp.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp.Title ?? throw new global::System.ArgumentNullException(),temp.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp.Subtitle);
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductApplicationData temp3)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_ProductApplication(temp3.__typename ?? throw new global::System.ArgumentNullException(),temp3.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp3.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp3.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp3.Licenses),((global::Dorbeza.CosmosV2.State.ProductVersionType?)temp3.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp3.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp3.Title ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(temp3.AppAssets),MapIProductQuery_Products_Items_WinProps(temp3.WinProps),temp3.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp3.Subtitle);
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_ProductApplication(temp3.__typename ?? throw new global::System.ArgumentNullException(),temp3.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp3.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp3.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp3.Licenses),((global::Dorbeza.CosmosV2.ProductVersionType?)temp3.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp3.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp3.Title ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(temp3.AppAssets),MapIProductQuery_Products_Items_WinProps(temp3.WinProps),temp3.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp3.Subtitle);
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductElementPackData temp4)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_ProductElementPack(temp4.__typename ?? throw new global::System.ArgumentNullException(),temp4.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp4.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp4.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp4.Licenses),((global::Dorbeza.CosmosV2.State.ProductVersionType?)temp4.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp4.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp4.Title ?? throw new global::System.ArgumentNullException(),temp4.LatestVersion ?? throw new global::System.ArgumentNullException(),temp4.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp4.Subtitle,MapNonNullableIProductSearch_Products_search_Items_PreviewsNonNullableArray(temp4.Previews),temp4.CardImageUrl);
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_ProductElementPack(temp4.__typename ?? throw new global::System.ArgumentNullException(),temp4.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp4.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp4.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp4.Licenses),((global::Dorbeza.CosmosV2.ProductVersionType?)temp4.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp4.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp4.Title ?? throw new global::System.ArgumentNullException(),temp4.LatestVersion ?? throw new global::System.ArgumentNullException(),temp4.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp4.Subtitle,MapNonNullableIProductSearch_Products_search_Items_PreviewsNonNullableArray(temp4.Previews),temp4.CardImageUrl);
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductLibraryData temp5)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_ProductLibrary(temp5.__typename ?? throw new global::System.ArgumentNullException(),temp5.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp5.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp5.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp5.Licenses),((global::Dorbeza.CosmosV2.State.ProductVersionType?)temp5.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp5.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp5.Title ?? throw new global::System.ArgumentNullException(),temp5.LatestVersion ?? throw new global::System.ArgumentNullException(),temp5.DownloadSize,temp5.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp5.Subtitle);
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_ProductLibrary(temp5.__typename ?? throw new global::System.ArgumentNullException(),temp5.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp5.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp5.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp5.Licenses),((global::Dorbeza.CosmosV2.ProductVersionType?)temp5.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp5.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp5.Title ?? throw new global::System.ArgumentNullException(),temp5.LatestVersion ?? throw new global::System.ArgumentNullException(),temp5.DownloadSize,temp5.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp5.Subtitle);
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductPluginData temp7)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_ProductPlugin(temp7.__typename ?? throw new global::System.ArgumentNullException(),temp7.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp7.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp7.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp7.Licenses),((global::Dorbeza.CosmosV2.State.ProductVersionType?)temp7.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp7.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp7.Title ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(temp7.PluginAssets),MapIProductQuery_Products_Items_WinProps_1(temp7.WinProps),temp7.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp7.Subtitle);
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_ProductPlugin(temp7.__typename ?? throw new global::System.ArgumentNullException(),temp7.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp7.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp7.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp7.Licenses),((global::Dorbeza.CosmosV2.ProductVersionType?)temp7.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp7.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp7.Title ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(temp7.PluginAssets),MapIProductQuery_Products_Items_WinProps_1(temp7.WinProps),temp7.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp7.Subtitle);
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductProjectData temp9)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_ProductProject(temp9.__typename ?? throw new global::System.ArgumentNullException(),temp9.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp9.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp9.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp9.Licenses),((global::Dorbeza.CosmosV2.State.ProductVersionType?)temp9.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp9.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp9.Title ?? throw new global::System.ArgumentNullException(),temp9.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp9.Subtitle);
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_ProductProject(temp9.__typename ?? throw new global::System.ArgumentNullException(),temp9.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp9.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp9.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp9.Licenses),((global::Dorbeza.CosmosV2.ProductVersionType?)temp9.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp9.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp9.Title ?? throw new global::System.ArgumentNullException(),temp9.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp9.Subtitle);
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductTutorialData temp11)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_ProductTutorial(temp11.__typename ?? throw new global::System.ArgumentNullException(),temp11.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.ProductType?)temp11.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp11.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp11.Licenses),((global::Dorbeza.CosmosV2.State.ProductVersionType?)temp11.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp11.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp11.Title ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(temp11.TutorialAssets),temp11.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp11.Subtitle);
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_ProductTutorial(temp11.__typename ?? throw new global::System.ArgumentNullException(),temp11.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.ProductType?)temp11.ProductType) ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_Partner(temp11.Partner),MapIProductQuery_Products_Items_LicensesNonNullableArray(temp11.Licenses),((global::Dorbeza.CosmosV2.ProductVersionType?)temp11.ProductVersionType) ?? throw new global::System.ArgumentNullException(),temp11.IconImageUrl ?? throw new global::System.ArgumentNullException(),temp11.Title ?? throw new global::System.ArgumentNullException(),MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(temp11.TutorialAssets),temp11.CoverImageUrl ?? throw new global::System.ArgumentNullException(),temp11.Subtitle);
             }
             else
             {
@@ -102,10 +102,10 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(
             global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner entity;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner entity;
 
             if (data.__typename.Equals("PartnerInfo", global::System.StringComparison.Ordinal))
             {
@@ -119,7 +119,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses>? MapIProductQuery_Products_Items_LicensesNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses>? MapIProductQuery_Products_Items_LicensesNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? list)
         {
             if (list is null)
@@ -127,7 +127,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            var temp13 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses>();
+            var temp13 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses>();
 
             foreach (var temp14 in list)
             {
@@ -137,24 +137,24 @@ namespace Dorbeza.CosmosV2.State
             return temp13;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(
             global::Dorbeza.CosmosV2.State.IProductLicenseData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses entity;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses entity;
 
             if (data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData temp)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(temp.__typename ?? throw new global::System.ArgumentNullException(),temp.Id ?? throw new global::System.ArgumentNullException(),MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(temp.Price));
+                entity = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(temp.__typename ?? throw new global::System.ArgumentNullException(),temp.Id ?? throw new global::System.ArgumentNullException(),MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(temp.Price));
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductSubscriptionLicenseData temp15)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(temp15.__typename ?? throw new global::System.ArgumentNullException(),temp15.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.State.BillingCycle?)temp15.BillingCycle) ?? throw new global::System.ArgumentNullException(),MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(temp15.Price));
+                entity = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(temp15.__typename ?? throw new global::System.ArgumentNullException(),temp15.Id ?? throw new global::System.ArgumentNullException(),((global::Dorbeza.CosmosV2.BillingCycle?)temp15.BillingCycle) ?? throw new global::System.ArgumentNullException(),MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(temp15.Price));
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductUsageBasedLicenseData temp16)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(temp16.__typename ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(temp16.__typename ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -163,7 +163,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(
             global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data is null)
@@ -171,7 +171,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price entity;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price entity;
 
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
@@ -185,14 +185,14 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
             global::Dorbeza.CosmosV2.State.LicensePriceData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice entity;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice entity;
 
             if (data.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal))
             {
-                entity =  new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(((global::System.Nullable<double>)data.Amount) ?? throw new global::System.ArgumentNullException(),((global::System.Nullable<global::Dorbeza.CosmosV2.State.CurrencyCode>)data.Currency) ?? throw new global::System.ArgumentNullException(),data.FormattedPrice,data.TrialDays);
+                entity =  new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(((global::System.Nullable<double>)data.Amount) ?? throw new global::System.ArgumentNullException(),((global::System.Nullable<global::Dorbeza.CosmosV2.CurrencyCode>)data.Currency) ?? throw new global::System.ArgumentNullException(),data.FormattedPrice,data.TrialDays);
             }
             else
             {
@@ -202,7 +202,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(
             global::Dorbeza.CosmosV2.State.LicensePriceData? data)
         {
             if (data is null)
@@ -210,7 +210,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice entity;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice entity;
 
             if (data?.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal) == true)
             {
@@ -224,7 +224,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(
             global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data is null)
@@ -232,7 +232,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 entity;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 entity;
 
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
@@ -246,7 +246,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData> list)
         {
             if (list is null)
@@ -254,7 +254,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var temp18 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets>();
+            var temp18 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets>();
 
             foreach (var temp19 in list)
             {
@@ -264,14 +264,14 @@ namespace Dorbeza.CosmosV2.State
             return temp18;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(
             global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets entity;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets entity;
 
             if (data.__typename.Equals("ApplicationAssetInfo", global::System.StringComparison.Ordinal))
             {
-                entity =  new ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(((global::Dorbeza.CosmosV2.State.ApplicationAssetType?)data.AssetType) ?? throw new global::System.ArgumentNullException(),data.PackageFileSize,data.Version);
+                entity =  new ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(((global::Dorbeza.CosmosV2.ApplicationAssetType?)data.AssetType) ?? throw new global::System.ArgumentNullException(),data.PackageFileSize,data.Version);
             }
             else
             {
@@ -281,7 +281,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps? MapIProductQuery_Products_Items_WinProps(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps? MapIProductQuery_Products_Items_WinProps(
             global::Dorbeza.CosmosV2.State.WinAppPropsData? data)
         {
             if (data is null)
@@ -289,7 +289,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps entity;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps entity;
 
             if (data?.__typename.Equals("WinAppProps", global::System.StringComparison.Ordinal) == true)
             {
@@ -303,7 +303,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductSearch_Products_search_Items_Previews> MapNonNullableIProductSearch_Products_search_Items_PreviewsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductSearch_Products_search_Items_Previews> MapNonNullableIProductSearch_Products_search_Items_PreviewsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductPreviewData> list)
         {
             if (list is null)
@@ -311,7 +311,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var temp21 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductSearch_Products_search_Items_Previews>();
+            var temp21 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductSearch_Products_search_Items_Previews>();
 
             foreach (var temp22 in list)
             {
@@ -321,24 +321,24 @@ namespace Dorbeza.CosmosV2.State
             return temp21;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductSearch_Products_search_Items_Previews MapNonNullableIProductSearch_Products_search_Items_Previews(
+        private global::Dorbeza.CosmosV2.IProductSearch_Products_search_Items_Previews MapNonNullableIProductSearch_Products_search_Items_Previews(
             global::Dorbeza.CosmosV2.State.IProductPreviewData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductSearch_Products_search_Items_Previews entity;
+            global::Dorbeza.CosmosV2.IProductSearch_Products_search_Items_Previews entity;
 
             if (data is global::Dorbeza.CosmosV2.State.ProductPreviewAudioData temp)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_Previews_ProductPreviewAudio(temp.AssetFileUrl ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_Previews_ProductPreviewAudio(temp.AssetFileUrl ?? throw new global::System.ArgumentNullException());
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductPreviewImageData temp23)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_Previews_ProductPreviewImage(temp23.AssetFileUrl ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_Previews_ProductPreviewImage(temp23.AssetFileUrl ?? throw new global::System.ArgumentNullException());
             }
             else
             if (data is global::Dorbeza.CosmosV2.State.ProductPreviewVideoData temp24)
             {
-                entity = new global::Dorbeza.CosmosV2.State.ProductSearch_Products_search_Items_Previews_ProductPreviewVideo(temp24.AssetFileUrl ?? throw new global::System.ArgumentNullException());
+                entity = new global::Dorbeza.CosmosV2.ProductSearch_Products_search_Items_Previews_ProductPreviewVideo(temp24.AssetFileUrl ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -347,7 +347,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
         {
             if (list is null)
@@ -355,7 +355,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var temp25 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets>();
+            var temp25 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets>();
 
             foreach (var temp26 in list)
             {
@@ -365,14 +365,14 @@ namespace Dorbeza.CosmosV2.State
             return temp25;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(
             global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets entity;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets entity;
 
             if (data.__typename.Equals("PluginAssetInfo", global::System.StringComparison.Ordinal))
             {
-                entity =  new ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(((global::Dorbeza.CosmosV2.State.PluginAssetType?)data.AssetType) ?? throw new global::System.ArgumentNullException(),data.PackageFileSize,data.Version);
+                entity =  new ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(((global::Dorbeza.CosmosV2.PluginAssetType?)data.AssetType) ?? throw new global::System.ArgumentNullException(),data.PackageFileSize,data.Version);
             }
             else
             {
@@ -382,7 +382,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1? MapIProductQuery_Products_Items_WinProps_1(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1? MapIProductQuery_Products_Items_WinProps_1(
             global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
         {
             if (data is null)
@@ -390,7 +390,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1 entity;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1 entity;
 
             if (data?.__typename.Equals("WinEffectProps", global::System.StringComparison.Ordinal) == true)
             {
@@ -404,7 +404,7 @@ namespace Dorbeza.CosmosV2.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets> MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets> MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.TutorialAssetInfoData> list)
         {
             if (list is null)
@@ -412,7 +412,7 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var temp27 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets>();
+            var temp27 = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets>();
 
             foreach (var temp28 in list)
             {
@@ -422,10 +422,10 @@ namespace Dorbeza.CosmosV2.State
             return temp27;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets MapNonNullableIProductQuery_Products_Items_TutorialAssets(
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets MapNonNullableIProductQuery_Products_Items_TutorialAssets(
             global::Dorbeza.CosmosV2.State.TutorialAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_TutorialAssets entity;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_TutorialAssets entity;
 
             if (data.__typename.Equals("TutorialAssetInfo", global::System.StringComparison.Ordinal))
             {

@@ -11,7 +11,7 @@ namespace Dorbeza.CosmosV2.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
     public class PurchaseElementsPreviewResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.PurchaseElementsPreviewResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.PurchaseElementsPreviewResult>
     {
         public PurchaseElementsPreviewResultFactory()
         {
@@ -20,7 +20,7 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// Throws ArgumentException for any other info type; the snapshot is ignored.
         /// </summary>
-        public global::Dorbeza.CosmosV2.State.PurchaseElementsPreviewResult Create(
+        public global::Dorbeza.CosmosV2.PurchaseElementsPreviewResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
         {
@@ -28,7 +28,7 @@ namespace Dorbeza.CosmosV2.State
                 dataInfo as Dorbeza.CosmosV2.State.PurchaseElementsPreviewResultInfo ??
                 throw new global::System.ArgumentException("PurchaseElementsPreviewResultInfo expected.");
 
-            return new Dorbeza.CosmosV2.State.PurchaseElementsPreviewResult(
+            return new Dorbeza.CosmosV2.PurchaseElementsPreviewResult(
                 MapPurchaseElementsPreview_Store_checkoutElementsPreview(typedDataInfo.Store_checkoutElementsPreview));
         }
 
@@ -37,11 +37,11 @@ namespace Dorbeza.CosmosV2.State
         /// required, and any missing one throws ArgumentNullException. Arguments are evaluated left
         /// to right, so the first missing field is the one reported.
         /// </summary>
-        private Dorbeza.CosmosV2.State.IPurchaseElementsPreview_Store_checkoutElementsPreview MapPurchaseElementsPreview_Store_checkoutElementsPreview(global::Dorbeza.CosmosV2.State.CheckoutPreviewData data)
+        private Dorbeza.CosmosV2.IPurchaseElementsPreview_Store_checkoutElementsPreview MapPurchaseElementsPreview_Store_checkoutElementsPreview(global::Dorbeza.CosmosV2.State.CheckoutPreviewData data)
         {
             return data.__typename switch
             {
-                "CheckoutPreview" => new global::Dorbeza.CosmosV2.State.PurchaseElementsPreview_Store_checkoutElementsPreview_CheckoutPreview(
+                "CheckoutPreview" => new global::Dorbeza.CosmosV2.PurchaseElementsPreview_Store_checkoutElementsPreview_CheckoutPreview(
                     data.TotalAmount ?? throw new global::System.ArgumentNullException(),
                     data.TotalAmountRaw ?? throw new global::System.ArgumentNullException(),
                     MapPurchaseElementsPreview_Store_checkoutElementsPreview_Tax(data.Tax ?? throw new global::System.ArgumentNullException())
@@ -54,11 +54,11 @@ namespace Dorbeza.CosmosV2.State
         /// Keeps only TaxBehaviour, which must be non-null. Unlike the license preview, this
         /// variant reads no tax breakdown even when the data contains one.
         /// </summary>
-        private Dorbeza.CosmosV2.State.IPurchaseElementsPreview_Store_checkoutElementsPreview_Tax MapPurchaseElementsPreview_Store_checkoutElementsPreview_Tax(global::Dorbeza.CosmosV2.State.TaxInfoData data)
+        private Dorbeza.CosmosV2.IPurchaseElementsPreview_Store_checkoutElementsPreview_Tax MapPurchaseElementsPreview_Store_checkoutElementsPreview_Tax(global::Dorbeza.CosmosV2.State.TaxInfoData data)
         {
             return data.__typename switch
             {
-                "TaxInfo" => new global::Dorbeza.CosmosV2.State.PurchaseElementsPreview_Store_checkoutElementsPreview_Tax_TaxInfo(
+                "TaxInfo" => new global::Dorbeza.CosmosV2.PurchaseElementsPreview_Store_checkoutElementsPreview_Tax_TaxInfo(
                     data.TaxBehaviour ?? throw new global::System.ArgumentNullException()
                 ),
                 _ => throw new global::System.NotSupportedException()

@@ -11,7 +11,7 @@ namespace Dorbeza.CosmosV2.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
     public class PurchaseElementsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.PurchaseElementsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.PurchaseElementsResult>
     {
         public PurchaseElementsResultFactory()
         {
@@ -20,7 +20,7 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// Throws ArgumentException for any other info type; the snapshot is ignored.
         /// </summary>
-        public global::Dorbeza.CosmosV2.State.PurchaseElementsResult Create(
+        public global::Dorbeza.CosmosV2.PurchaseElementsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
         {
@@ -28,7 +28,7 @@ namespace Dorbeza.CosmosV2.State
                 dataInfo as Dorbeza.CosmosV2.State.PurchaseElementsResultInfo ??
                 throw new global::System.ArgumentException("PurchaseElementsResultInfo expected.");
 
-            return new Dorbeza.CosmosV2.State.PurchaseElementsResult(
+            return new Dorbeza.CosmosV2.PurchaseElementsResult(
                 MapPurchaseElements_Store_checkoutElements(typedDataInfo.Store_checkoutElements));
         }
 
@@ -36,11 +36,11 @@ namespace Dorbeza.CosmosV2.State
         /// Accepts only __typename "CheckoutResult" with a non-null Status. Any other type name
         /// throws NotSupportedException.
         /// </summary>
-        private Dorbeza.CosmosV2.State.IPurchaseElements_Store_checkoutElements MapPurchaseElements_Store_checkoutElements(global::Dorbeza.CosmosV2.State.CheckoutResultData data)
+        private Dorbeza.CosmosV2.IPurchaseElements_Store_checkoutElements MapPurchaseElements_Store_checkoutElements(global::Dorbeza.CosmosV2.State.CheckoutResultData data)
         {
             return data.__typename switch
             {
-                "CheckoutResult" => new global::Dorbeza.CosmosV2.State.PurchaseElements_Store_checkoutElements_CheckoutResult(
+                "CheckoutResult" => new global::Dorbeza.CosmosV2.PurchaseElements_Store_checkoutElements_CheckoutResult(
                     data.Status ?? throw new global::System.ArgumentNullException()
                 ),
                 _ => throw new global::System.NotSupportedException()

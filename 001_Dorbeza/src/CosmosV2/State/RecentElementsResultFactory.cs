@@ -15,7 +15,7 @@ namespace Dorbeza.CosmosV2.State
     /// <inheritdoc />
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class RecentElementsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.RecentElementsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.RecentElementsResult>
     {
         /// <inheritdoc />
         public RecentElementsResultFactory()
@@ -23,14 +23,14 @@ namespace Dorbeza.CosmosV2.State
         }
 
         /// <inheritdoc />
-        public global::Dorbeza.CosmosV2.State.RecentElementsResult Create(
+        public global::Dorbeza.CosmosV2.RecentElementsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             // Only RecentElementsResultInfo is accepted; snapshot is ignored.
             if (dataInfo is global::Dorbeza.CosmosV2.State.RecentElementsResultInfo casted)
             {
-                return new global::Dorbeza.CosmosV2.State.RecentElementsResult(
+                return new global::Dorbeza.CosmosV2.RecentElementsResult(
                     MapIRecentElements_Elements_recent_search(casted.Elements_recent_search));
             }
 
@@ -41,7 +41,7 @@ namespace Dorbeza.CosmosV2.State
         /// Uses the same rules as the search mapping: null gives null, the type name must match
         /// exactly, and genres, instruments, tags, count and items are all required.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search? MapIRecentElements_Elements_recent_search(
+        private global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search? MapIRecentElements_Elements_recent_search(
             global::Dorbeza.CosmosV2.State.ElementsSearchResultData? data)
         {
             if (data is null)
@@ -49,7 +49,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search? retVal = null;
+            global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search? retVal = null;
 
             if (data?.__typename.Equals("ElementsSearchResult", global::System.StringComparison.Ordinal) == true)
             {
@@ -74,7 +74,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.RecentElements_Elements_recent_search_ElementsSearchResult(
+                retVal = new global::Dorbeza.CosmosV2.RecentElements_Elements_recent_search_ElementsSearchResult(
                     IList_Genres,
                     IList_Instruments,
                     IList_Tags,
@@ -93,7 +93,7 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// Maps genres in source order; one bad entry fails the whole list.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Genres
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Genres
              > MapNonNullableIRecentElements_Elements_recent_search_GenresNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ElementGenreData
             > list)
         {
@@ -103,7 +103,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var temp240 =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Genres
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Genres
                 >();
 
             foreach (var temp241 in list)
@@ -117,10 +117,10 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// A genre entry needs both a count and a genre value; either missing throws.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Genres
+        private global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Genres
             MapNonNullableIRecentElements_Elements_recent_search_Genres(global::Dorbeza.CosmosV2.State.ElementGenreData data)
         {
-            global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Genres? retVal = null;
+            global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Genres? retVal = null;
 
             if (data.__typename.Equals("ElementGenre", global::System.StringComparison.Ordinal))
             {
@@ -131,7 +131,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.RecentElements_Elements_recent_search_Genres_ElementGenre(
+                retVal = new global::Dorbeza.CosmosV2.RecentElements_Elements_recent_search_Genres_ElementGenre(
                     NotNullInt_ElementsCount.Value,
                     data.Genre ?? throw new global::System.ArgumentNullException());
             }
@@ -147,7 +147,7 @@ namespace Dorbeza.CosmosV2.State
         /// Maps instruments in source order; one bad entry fails the whole list.
         /// </summary>
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Instruments
+            global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Instruments
              > MapNonNullableIRecentElements_Elements_recent_search_InstrumentsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ElementInstrumentData
             > list)
         {
@@ -157,7 +157,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var temp250 =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Instruments
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Instruments
                 >();
 
             foreach (var temp251 in list)
@@ -171,11 +171,11 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// An instrument entry needs both a count and an instrument value; either missing throws.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Instruments
+        private global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Instruments
             MapNonNullableIRecentElements_Elements_recent_search_Instruments(
                 global::Dorbeza.CosmosV2.State.ElementInstrumentData data)
         {
-            global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Instruments? retVal = null;
+            global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Instruments? retVal = null;
 
             if (data.__typename.Equals("ElementInstrument", global::System.StringComparison.Ordinal))
             {
@@ -187,7 +187,7 @@ namespace Dorbeza.CosmosV2.State
                 }
 
                 retVal =
-                    new global::Dorbeza.CosmosV2.State.RecentElements_Elements_recent_search_Instruments_ElementInstrument(
+                    new global::Dorbeza.CosmosV2.RecentElements_Elements_recent_search_Instruments_ElementInstrument(
                         NotNullInt_ElementsCount.Value,
                         data.Instrument ?? throw new global::System.ArgumentNullException());
             }
@@ -203,7 +203,7 @@ namespace Dorbeza.CosmosV2.State
         /// Maps tags in source order; one bad entry fails the whole list.
         /// </summary>
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Tags
+            global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Tags
              > MapNonNullableIRecentElements_Elements_recent_search_TagsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ElementTagData
             > list)
         {
@@ -213,7 +213,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var temp260 =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Tags
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Tags
                 >();
 
             foreach (var temp261 in list)
@@ -227,10 +227,10 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// A tag entry needs both a count and a tag value; either missing throws.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Tags
+        private global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Tags
             MapNonNullableIRecentElements_Elements_recent_search_Tags(global::Dorbeza.CosmosV2.State.ElementTagData data)
         {
-            global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Tags? retVal = null;
+            global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Tags? retVal = null;
 
             if (data.__typename.Equals("ElementTag", global::System.StringComparison.Ordinal))
             {
@@ -241,7 +241,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.RecentElements_Elements_recent_search_Tags_ElementTag(
+                retVal = new global::Dorbeza.CosmosV2.RecentElements_Elements_recent_search_Tags_ElementTag(
                     NotNullInt_ElementsCount.Value,
                     data.Tag ?? throw new global::System.ArgumentNullException());
             }
@@ -257,7 +257,7 @@ namespace Dorbeza.CosmosV2.State
         /// Maps items in source order; an empty list gives an empty result.
         /// </summary>
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Items
+            global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Items
              > MapNonNullableIRecentElements_Elements_recent_search_ItemsNonNullableArray(global::System.Collections.Generic.
             IReadOnlyList<global::Dorbeza.CosmosV2.State.ElementData> list)
         {
@@ -267,7 +267,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var temp270 =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Items
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Items
                 >();
 
             foreach (var temp271 in list)
@@ -282,10 +282,10 @@ namespace Dorbeza.CosmosV2.State
         /// Recent items reuse the search item's key and pack mappers, which are defined privately
         /// in this class, so the key and pack objects built here have the search types.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Items
+        private global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Items
             MapNonNullableIRecentElements_Elements_recent_search_Items(global::Dorbeza.CosmosV2.State.ElementData data)
         {
-            global::Dorbeza.CosmosV2.State.IRecentElements_Elements_recent_search_Items? retVal = null;
+            global::Dorbeza.CosmosV2.IRecentElements_Elements_recent_search_Items? retVal = null;
 
             if (data.__typename.Equals("Element", global::System.StringComparison.Ordinal))
             {
@@ -313,7 +313,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.RecentElements_Elements_recent_search_Items_Element(
+                retVal = new global::Dorbeza.CosmosV2.RecentElements_Elements_recent_search_Items_Element(
                     NotNull_Id,
                     NotNull_Title,
                     Double_Bpm,
@@ -337,7 +337,7 @@ namespace Dorbeza.CosmosV2.State
         /// This is a private copy inside this factory; changing the search factory's version does
         /// not change this one.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_MusicalKey? MapISearchElements_Elements_search_Items_MusicalKey(
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_MusicalKey? MapISearchElements_Elements_search_Items_MusicalKey(
             global::Dorbeza.CosmosV2.State.ElementMusicalKeyData? data)
         {
             if (data is null)
@@ -345,7 +345,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_MusicalKey? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_MusicalKey? retVal = null;
 
             if (data?.__typename.Equals("ElementMusicalKey", global::System.StringComparison.Ordinal) == true)
             {
@@ -363,7 +363,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Items_MusicalKey_ElementMusicalKey(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Items_MusicalKey_ElementMusicalKey(
                     NotNull_MusicalKeyMode_Mode.Value,
                     NotNull_MusicalKeyRoot_Root.Value);
             }
@@ -378,14 +378,14 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// A pack needs Id, IconImageUrl, Title and Partner; only the price is optional.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack
             MapNonNullableISearchElements_Elements_search_Items_Pack(global::Dorbeza.CosmosV2.State.ProductElementPackData data)
         {
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack? retVal = null;
 
             if (data.__typename.Equals("ProductElementPack", global::System.StringComparison.Ordinal))
             {
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Items_Pack_ProductElementPack(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Items_Pack_ProductElementPack(
                     data.Id ?? throw new global::System.ArgumentNullException(),
                     data.IconImageUrl ?? throw new global::System.ArgumentNullException(),
                     data.Title ?? throw new global::System.ArgumentNullException(),
@@ -404,14 +404,14 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// Both Id and Name are required for the partner.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack_Partner
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack_Partner
             MapNonNullableISearchElements_Elements_search_Items_Pack_Partner(global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack_Partner? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack_Partner? retVal = null;
 
             if (data.__typename.Equals("PartnerInfo", global::System.StringComparison.Ordinal))
             {
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Items_Pack_Partner_PartnerInfo(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Items_Pack_Partner_PartnerInfo(
                     data.Id ?? throw new global::System.ArgumentNullException(),
                     data.Name ?? throw new global::System.ArgumentNullException());
             }
@@ -427,7 +427,7 @@ namespace Dorbeza.CosmosV2.State
         /// The price may be absent, but a present price must carry amount, currency and formatted
         /// text.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack_SingleElementPrice? MapISearchElements_Elements_search_Items_Pack_SingleElementPrice(
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack_SingleElementPrice? MapISearchElements_Elements_search_Items_Pack_SingleElementPrice(
             global::Dorbeza.CosmosV2.State.CountryPriceData? data)
         {
             if (data is null)
@@ -435,7 +435,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack_SingleElementPrice? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack_SingleElementPrice? retVal = null;
 
             if (data?.__typename.Equals("CountryPrice", global::System.StringComparison.Ordinal) == true)
             {
@@ -453,7 +453,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Items_Pack_SingleElementPrice_CountryPrice(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Items_Pack_SingleElementPrice_CountryPrice(
                     NotNull_Double_Amount.Value,
                     NotNull_CurrencyCode_Currency.Value,
                     data.FormattedPrice ?? throw new global::System.ArgumentNullException());

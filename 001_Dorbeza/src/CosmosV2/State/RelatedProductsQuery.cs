@@ -18,7 +18,7 @@ namespace Dorbeza.CosmosV2.State
         {
             if (dataInfo is RelatedProductsResultInfo typedDataInfo)
             {
-                    return new global::Dorbeza.CosmosV2.State.RelatedProductsResult(
+                    return new global::Dorbeza.CosmosV2.RelatedProductsResult(
                     MapNonNullableIRelatedProducts_Products_similar_to(typedDataInfo.Products_similar_to));
 
             }
@@ -26,15 +26,15 @@ namespace Dorbeza.CosmosV2.State
             throw new global::System.ArgumentException("RelatedProductsResultInfo expected.");
         }
 
-        private global::Dorbeza.CosmosV2.State.IRelatedProducts_Products_similar_to MapNonNullableIRelatedProducts_Products_similar_to(global::Dorbeza.CosmosV2.Data.Generated.ProductsSearchResultData data)
+        private global::Dorbeza.CosmosV2.IRelatedProducts_Products_similar_to MapNonNullableIRelatedProducts_Products_similar_to(global::Dorbeza.CosmosV2.State.ProductsSearchResultData data)
         {
                 
         
-            global::Dorbeza.CosmosV2.State.IRelatedProducts_Products_similar_to returnValue = null!;
+            global::Dorbeza.CosmosV2.IRelatedProducts_Products_similar_to returnValue = null!;
             if(data.__typename.Equals("ProductsSearchResult", global::System.StringComparison.Ordinal))
             {
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.RelatedProducts_Products_similar_to_ProductsSearchResult(
+                    new global::Dorbeza.CosmosV2.RelatedProducts_Products_similar_to_ProductsSearchResult(
                     MapNonNullableIRelatedProducts_Products_similar_to_ItemsNonNullableArray(
                     data.Items ?? throw new global::System.ArgumentNullException()));
             }
@@ -45,15 +45,15 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
             
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IRelatedProducts_Products_similar_to_Items> MapNonNullableIRelatedProducts_Products_similar_to_ItemsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.Data.Generated.IProductData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IRelatedProducts_Products_similar_to_Items> MapNonNullableIRelatedProducts_Products_similar_to_ItemsNonNullableArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductData>? list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IRelatedProducts_Products_similar_to_Items>();
+            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IRelatedProducts_Products_similar_to_Items>();
             foreach(var elem in list)
             {
                 retList.Add(MapNonNullableIRelatedProducts_Products_similar_to_Items(elem));
@@ -61,12 +61,12 @@ namespace Dorbeza.CosmosV2.State
             return retList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IRelatedProducts_Products_similar_to_Items MapNonNullableIRelatedProducts_Products_similar_to_Items(global::Dorbeza.CosmosV2.Data.Generated.IProductData data)
+        private global::Dorbeza.CosmosV2.IRelatedProducts_Products_similar_to_Items MapNonNullableIRelatedProducts_Products_similar_to_Items(global::Dorbeza.CosmosV2.State.IProductData data)
         {
                 
         
-            global::Dorbeza.CosmosV2.State.IRelatedProducts_Products_similar_to_Items returnValue = null!;
-            if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductApiData localData0)
+            global::Dorbeza.CosmosV2.IRelatedProducts_Products_similar_to_Items returnValue = null!;
+            if(data is global::Dorbeza.CosmosV2.State.ProductApiData localData0)
             {
                 if(localData0.ProductType is null)
                 {
@@ -77,7 +77,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Dorbeza.CosmosV2.State.RelatedProducts_Products_similar_to_Items_ProductApi(
+                returnValue = new global::Dorbeza.CosmosV2.RelatedProducts_Products_similar_to_Items_ProductApi(
                     localData0.__typename ?? throw new global::System.ArgumentNullException(),
                     localData0.Id ?? throw new global::System.ArgumentNullException(),
                     localData0.ProductType.Value,
@@ -88,7 +88,7 @@ namespace Dorbeza.CosmosV2.State
                     localData0.Title ?? throw new global::System.ArgumentNullException(),
                     localData0.Subtitle);
             }
-            else if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductApplicationData localData1)
+            else if(data is global::Dorbeza.CosmosV2.State.ProductApplicationData localData1)
             {
                 if(localData1.ProductType is null)
                 {
@@ -99,7 +99,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Dorbeza.CosmosV2.State.RelatedProducts_Products_similar_to_Items_ProductApplication(
+                returnValue = new global::Dorbeza.CosmosV2.RelatedProducts_Products_similar_to_Items_ProductApplication(
                     localData1.__typename ?? throw new global::System.ArgumentNullException(),
                     localData1.Id ?? throw new global::System.ArgumentNullException(),
                     localData1.ProductType.Value,
@@ -112,7 +112,7 @@ namespace Dorbeza.CosmosV2.State
                     MapIProductQuery_Products_Items_WinProps(localData1.WinProps),
                     localData1.Subtitle);
             }
-            else if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductElementPackData localData2)
+            else if(data is global::Dorbeza.CosmosV2.State.ProductElementPackData localData2)
             {
                 if(localData2.ProductType is null)
                 {
@@ -123,7 +123,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Dorbeza.CosmosV2.State.RelatedProducts_Products_similar_to_Items_ProductElementPack(
+                returnValue = new global::Dorbeza.CosmosV2.RelatedProducts_Products_similar_to_Items_ProductElementPack(
                     localData2.__typename ?? throw new global::System.ArgumentNullException(),
                     localData2.Id ?? throw new global::System.ArgumentNullException(),
                     localData2.ProductType.Value,
@@ -135,7 +135,7 @@ namespace Dorbeza.CosmosV2.State
                     localData2.LatestVersion ?? throw new global::System.ArgumentNullException(),
                     localData2.Subtitle);
             }
-            else if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductLibraryData localData3)
+            else if(data is global::Dorbeza.CosmosV2.State.ProductLibraryData localData3)
             {
                 if(localData3.ProductType is null)
                 {
@@ -146,7 +146,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Dorbeza.CosmosV2.State.RelatedProducts_Products_similar_to_Items_ProductLibrary(
+                returnValue = new global::Dorbeza.CosmosV2.RelatedProducts_Products_similar_to_Items_ProductLibrary(
                     localData3.__typename ?? throw new global::System.ArgumentNullException(),
                     localData3.Id ?? throw new global::System.ArgumentNullException(),
                     localData3.ProductType.Value,
@@ -159,7 +159,7 @@ namespace Dorbeza.CosmosV2.State
                     localData3.DownloadSize,
                     localData3.Subtitle);
             }
-            else if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductPluginData localData4)
+            else if(data is global::Dorbeza.CosmosV2.State.ProductPluginData localData4)
             {
                 if(localData4.ProductType is null)
                 {
@@ -170,7 +170,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Dorbeza.CosmosV2.State.RelatedProducts_Products_similar_to_Items_ProductPlugin(
+                returnValue = new global::Dorbeza.CosmosV2.RelatedProducts_Products_similar_to_Items_ProductPlugin(
                     localData4.__typename ?? throw new global::System.ArgumentNullException(),
                     localData4.Id ?? throw new global::System.ArgumentNullException(),
                     localData4.ProductType.Value,
@@ -183,7 +183,7 @@ namespace Dorbeza.CosmosV2.State
                     MapIProductQuery_Products_Items_WinProps_1(localData4.WinProps),
                     localData4.Subtitle);
             }
-            else if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductProjectData localData5)
+            else if(data is global::Dorbeza.CosmosV2.State.ProductProjectData localData5)
             {
                 if(localData5.ProductType is null)
                 {
@@ -194,7 +194,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Dorbeza.CosmosV2.State.RelatedProducts_Products_similar_to_Items_ProductProject(
+                returnValue = new global::Dorbeza.CosmosV2.RelatedProducts_Products_similar_to_Items_ProductProject(
                     localData5.__typename ?? throw new global::System.ArgumentNullException(),
                     localData5.Id ?? throw new global::System.ArgumentNullException(),
                     localData5.ProductType.Value,
@@ -205,7 +205,7 @@ namespace Dorbeza.CosmosV2.State
                     localData5.Title ?? throw new global::System.ArgumentNullException(),
                     localData5.Subtitle);
             }
-            else if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductTutorialData localData6)
+            else if(data is global::Dorbeza.CosmosV2.State.ProductTutorialData localData6)
             {
                 if(localData6.ProductType is null)
                 {
@@ -216,7 +216,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Dorbeza.CosmosV2.State.RelatedProducts_Products_similar_to_Items_ProductTutorial(
+                returnValue = new global::Dorbeza.CosmosV2.RelatedProducts_Products_similar_to_Items_ProductTutorial(
                     localData6.__typename ?? throw new global::System.ArgumentNullException(),
                     localData6.Id ?? throw new global::System.ArgumentNullException(),
                     localData6.ProductType.Value,
@@ -234,15 +234,15 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(global::Dorbeza.CosmosV2.Data.Generated.PartnerInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner MapNonNullableIProductQuery_Products_Items_Partner(global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
                 
         
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Partner returnValue = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner returnValue = null!;
             if(data.__typename.Equals("PartnerInfo", global::System.StringComparison.Ordinal))
             {
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Partner_PartnerInfo(
+                    new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Partner_PartnerInfo(
                     data.Name ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -252,15 +252,15 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
             
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses>? MapIProductQuery_Products_Items_LicensesNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.Data.Generated.IProductLicenseData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses>? MapIProductQuery_Products_Items_LicensesNonNullableArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? list)
         {
             if (list is null)
             {
                 return null;
             }
 
-            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses>();
+            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses>();
             foreach(var elem in list)
             {
                 retList.Add(MapNonNullableIProductQuery_Products_Items_Licenses(elem));
@@ -268,36 +268,36 @@ namespace Dorbeza.CosmosV2.State
             return retList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(global::Dorbeza.CosmosV2.Data.Generated.IProductLicenseData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(global::Dorbeza.CosmosV2.State.IProductLicenseData data)
         {
                 
         
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_Licenses returnValue = null!;
-            if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductPurchaseLicenseData localData0)
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses returnValue = null!;
+            if(data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData localData0)
             {
 
-                returnValue = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(
+                returnValue = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(
                     localData0.__typename ?? throw new global::System.ArgumentNullException(),
                     localData0.Id ?? throw new global::System.ArgumentNullException(),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(localData0.Price));
             }
-            else if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductSubscriptionLicenseData localData1)
+            else if(data is global::Dorbeza.CosmosV2.State.ProductSubscriptionLicenseData localData1)
             {
                 if(localData1.BillingCycle is null)
                 {
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(
+                returnValue = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(
                     localData1.__typename ?? throw new global::System.ArgumentNullException(),
                     localData1.Id ?? throw new global::System.ArgumentNullException(),
                     localData1.BillingCycle.Value,
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(localData1.Price));
             }
-            else if(data is global::Dorbeza.CosmosV2.Data.Generated.ProductUsageBasedLicenseData localData2)
+            else if(data is global::Dorbeza.CosmosV2.State.ProductUsageBasedLicenseData localData2)
             {
 
-                returnValue = new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(
+                returnValue = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(
                     localData2.__typename ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -307,7 +307,7 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(global::Dorbeza.CosmosV2.Data.Generated.LicensePricesData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
                 
             if (data == null)
@@ -315,11 +315,11 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price returnValue = null!;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price returnValue = null!;
             if(data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
+                    new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
                     MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
                     data.BasePrice ?? throw new global::System.ArgumentNullException()),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(data.DiscountPrice));
@@ -331,11 +331,11 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(global::Dorbeza.CosmosV2.Data.Generated.LicensePriceData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(global::Dorbeza.CosmosV2.State.LicensePriceData data)
         {
                 
         
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice returnValue = null!;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice returnValue = null!;
             if(data.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal))
             {
                 if(data.Amount is null)
@@ -347,7 +347,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
+                    new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice_LicensePrice(
                     data.Amount.Value,
                     data.Currency.Value,
                     data.FormattedPrice,
@@ -360,7 +360,7 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(global::Dorbeza.CosmosV2.Data.Generated.LicensePriceData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(global::Dorbeza.CosmosV2.State.LicensePriceData? data)
         {
                 
             if (data == null)
@@ -368,7 +368,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice returnValue = null!;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice returnValue = null!;
             if(data?.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal) == true)
             {
                 if(data.Amount is null)
@@ -376,7 +376,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
+                    new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice_LicensePrice(
                     data.Amount.Value,
                     data.FormattedPrice,
                     data.TrialDays);
@@ -388,7 +388,7 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(global::Dorbeza.CosmosV2.Data.Generated.LicensePricesData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
                 
             if (data == null)
@@ -396,11 +396,11 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 returnValue = null!;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 returnValue = null!;
             if(data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
+                    new global::Dorbeza.CosmosV2.HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
                     MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(
                     data.BasePrice ?? throw new global::System.ArgumentNullException()),
                     MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(data.DiscountPrice));
@@ -412,15 +412,15 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.Data.Generated.ApplicationAssetInfoData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets> MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData>? list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets>();
+            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets>();
             foreach(var elem in list)
             {
                 retList.Add(MapNonNullableIProductQuery_Products_Items_AppAssets(elem));
@@ -428,11 +428,11 @@ namespace Dorbeza.CosmosV2.State
             return retList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(global::Dorbeza.CosmosV2.Data.Generated.ApplicationAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets MapNonNullableIProductQuery_Products_Items_AppAssets(global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
         {
                 
         
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_AppAssets returnValue = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_AppAssets returnValue = null!;
             if(data.__typename.Equals("ApplicationAssetInfo", global::System.StringComparison.Ordinal))
             {
                 if(data.AssetType is null)
@@ -440,7 +440,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(
+                    new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_AppAssets_ApplicationAssetInfo(
                     data.AssetType.Value,
                     data.PackageFileSize,
                     data.Version);
@@ -452,7 +452,7 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps? MapIProductQuery_Products_Items_WinProps(global::Dorbeza.CosmosV2.Data.Generated.WinAppPropsData? data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps? MapIProductQuery_Products_Items_WinProps(global::Dorbeza.CosmosV2.State.WinAppPropsData? data)
         {
                 
             if (data == null)
@@ -460,11 +460,11 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps returnValue = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps returnValue = null!;
             if(data?.__typename.Equals("WinAppProps", global::System.StringComparison.Ordinal) == true)
             {
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_WinProps_WinAppProps(
+                    new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_WinProps_WinAppProps(
                     data.ApplicationId,
                     data.DisplayInstallerUi);
             }
@@ -475,15 +475,15 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.Data.Generated.PluginAssetInfoData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets> MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData>? list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets>();
+            var retList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets>();
             foreach(var elem in list)
             {
                 retList.Add(MapNonNullableIProductQuery_Products_Items_PluginAssets(elem));
@@ -491,11 +491,11 @@ namespace Dorbeza.CosmosV2.State
             return retList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(global::Dorbeza.CosmosV2.Data.Generated.PluginAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets MapNonNullableIProductQuery_Products_Items_PluginAssets(global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
         {
                 
         
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_PluginAssets returnValue = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets returnValue = null!;
             if(data.__typename.Equals("PluginAssetInfo", global::System.StringComparison.Ordinal))
             {
                 if(data.AssetType is null)
@@ -503,7 +503,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(
+                    new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_PluginAssets_PluginAssetInfo(
                     data.AssetType.Value,
                     data.PackageFileSize,
                     data.Version);
@@ -515,7 +515,7 @@ namespace Dorbeza.CosmosV2.State
             return returnValue;
         }
 
-        private global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1? MapIProductQuery_Products_Items_WinProps_1(global::Dorbeza.CosmosV2.Data.Generated.WinEffectPropsData? data)
+        private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1? MapIProductQuery_Products_Items_WinProps_1(global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
         {
                 
             if (data == null)
@@ -523,11 +523,11 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IProductQuery_Products_Items_WinProps_1 returnValue = null!;
+            global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1 returnValue = null!;
             if(data?.__typename.Equals("WinEffectProps", global::System.StringComparison.Ordinal) == true)
             {
                 returnValue = 
-                    new global::Dorbeza.CosmosV2.State.ProductQuery_Products_Items_WinProps_WinEffectProps(
+                    new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_WinProps_WinEffectProps(
                     data.ApplicationId,
                     data.DisplayInstallerUi);
             }
@@ -543,10 +543,10 @@ namespace Dorbeza.CosmosV2.State
     public class RelatedProductsResultInfo 
         : global::StrawberryShake.IOperationResultDataInfo
     {
-        public RelatedProductsResultInfo(global::Dorbeza.CosmosV2.Data.Generated.ProductsSearchResultData products_Similar_To)
+        public RelatedProductsResultInfo(global::Dorbeza.CosmosV2.State.ProductsSearchResultData products_Similar_To)
         {
             Products_similar_to = products_Similar_To;
         }
-        public global::Dorbeza.CosmosV2.Data.Generated.ProductsSearchResultData Products_similar_to { get; }
+        public global::Dorbeza.CosmosV2.State.ProductsSearchResultData Products_similar_to { get; }
     }
 }

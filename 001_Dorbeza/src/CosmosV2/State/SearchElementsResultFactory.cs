@@ -15,7 +15,7 @@ namespace Dorbeza.CosmosV2.State
     /// <inheritdoc />
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class SearchElementsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.SearchElementsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.SearchElementsResult>
     {
         /// <inheritdoc />
         public SearchElementsResultFactory()
@@ -23,7 +23,7 @@ namespace Dorbeza.CosmosV2.State
         }
 
         /// <inheritdoc />
-        public global::Dorbeza.CosmosV2.State.SearchElementsResult Create(
+        public global::Dorbeza.CosmosV2.SearchElementsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -32,7 +32,7 @@ namespace Dorbeza.CosmosV2.State
             // results are built purely from the info object.
             if (dataInfo is global::Dorbeza.CosmosV2.State.SearchElementsResultInfo casted)
             {
-                return new global::Dorbeza.CosmosV2.State.SearchElementsResult(
+                return new global::Dorbeza.CosmosV2.SearchElementsResult(
                     MapISearchElements_Elements_search(casted.Elements_search));
             }
 
@@ -43,14 +43,14 @@ namespace Dorbeza.CosmosV2.State
         /// A null search result maps to null rather than throwing, so a query that returns no
         /// search object still yields a result whose field is null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search? MapISearchElements_Elements_search(global::Dorbeza.CosmosV2.State.ElementsSearchResultData? data)
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search? MapISearchElements_Elements_search(global::Dorbeza.CosmosV2.State.ElementsSearchResultData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search? retVal = null;
 
             // The type name must match exactly and case-sensitively under ordinal comparison; any
             // other concrete type is rejected with NotSupportedException instead of being mapped
@@ -82,7 +82,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // Items are mapped last, inside the constructor call, so a null items list throws
                 // only after every other required field has passed.
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_ElementsSearchResult(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_ElementsSearchResult(
                     IList_Genres,
                     IList_Instruments,
                     IList_Tags,
@@ -102,7 +102,7 @@ namespace Dorbeza.CosmosV2.State
         /// Keeps source order and length; an empty list gives an empty result, and a single bad
         /// entry throws for the whole list, so no partial list is ever returned.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Genres
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Genres
              > MapNonNullableISearchElements_Elements_search_GenresNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ElementGenreData
             > list)
         {
@@ -112,7 +112,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var temp200 =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Genres
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Genres
                 >();
 
             foreach (var temp201 in list)
@@ -127,10 +127,10 @@ namespace Dorbeza.CosmosV2.State
         /// A genre entry needs both a count and a genre value; a count of zero is kept, while a
         /// missing count or genre throws ArgumentNullException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Genres
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Genres
             MapNonNullableISearchElements_Elements_search_Genres(global::Dorbeza.CosmosV2.State.ElementGenreData data)
         {
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Genres? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Genres? retVal = null;
 
             if (data.__typename.Equals("ElementGenre", global::System.StringComparison.Ordinal))
             {
@@ -141,7 +141,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Genres_ElementGenre(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Genres_ElementGenre(
                     NotNullInt_ElementsCount.Value,
                     data.Genre ?? throw new global::System.ArgumentNullException());
             }
@@ -158,7 +158,7 @@ namespace Dorbeza.CosmosV2.State
         /// whole mapping.
         /// </summary>
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Instruments
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Instruments
              > MapNonNullableISearchElements_Elements_search_InstrumentsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ElementInstrumentData
             > list)
         {
@@ -168,7 +168,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var temp210 =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Instruments
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Instruments
                 >();
 
             foreach (var temp211 in list)
@@ -183,11 +183,11 @@ namespace Dorbeza.CosmosV2.State
         /// An instrument entry needs both a count and an instrument value; either missing throws
         /// ArgumentNullException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Instruments
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Instruments
             MapNonNullableISearchElements_Elements_search_Instruments(
                 global::Dorbeza.CosmosV2.State.ElementInstrumentData data)
         {
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Instruments? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Instruments? retVal = null;
 
             if (data.__typename.Equals("ElementInstrument", global::System.StringComparison.Ordinal))
             {
@@ -198,7 +198,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Instruments_ElementInstrument(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Instruments_ElementInstrument(
                     NotNullInt_ElementsCount.Value,
                     data.Instrument ?? throw new global::System.ArgumentNullException());
             }
@@ -215,7 +215,7 @@ namespace Dorbeza.CosmosV2.State
         /// mapping.
         /// </summary>
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Tags
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Tags
              > MapNonNullableISearchElements_Elements_search_TagsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ElementTagData
             > list)
         {
@@ -225,7 +225,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var temp220 =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Tags
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Tags
                 >();
 
             foreach (var temp221 in list)
@@ -240,10 +240,10 @@ namespace Dorbeza.CosmosV2.State
         /// A tag entry needs both a count and a tag value; either missing throws
         /// ArgumentNullException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Tags
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Tags
             MapNonNullableISearchElements_Elements_search_Tags(global::Dorbeza.CosmosV2.State.ElementTagData data)
         {
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Tags? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Tags? retVal = null;
 
             if (data.__typename.Equals("ElementTag", global::System.StringComparison.Ordinal))
             {
@@ -254,7 +254,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Tags_ElementTag(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Tags_ElementTag(
                     NotNullInt_ElementsCount.Value,
                     data.Tag ?? throw new global::System.ArgumentNullException());
             }
@@ -271,7 +271,7 @@ namespace Dorbeza.CosmosV2.State
         /// result.
         /// </summary>
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items
              > MapNonNullableISearchElements_Elements_search_ItemsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ElementData
             > list)
         {
@@ -281,7 +281,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var temp230 =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items
                 >();
 
             foreach (var temp231 in list)
@@ -297,10 +297,10 @@ namespace Dorbeza.CosmosV2.State
         /// WaveFormAsciiString, Duration and Pack, so the first missing one decides which throw
         /// fires.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items
             MapNonNullableISearchElements_Elements_search_Items(global::Dorbeza.CosmosV2.State.ElementData data)
         {
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items? retVal = null;
 
             if (data.__typename.Equals("Element", global::System.StringComparison.Ordinal))
             {
@@ -332,7 +332,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Items_Element(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Items_Element(
                     NotNull_Id,
                     NotNull_Title,
                     Double_Bpm,
@@ -356,7 +356,7 @@ namespace Dorbeza.CosmosV2.State
         /// Returns null when the key is absent; a present key of any other type throws
         /// NotSupportedException.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_MusicalKey? MapISearchElements_Elements_search_Items_MusicalKey(
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_MusicalKey? MapISearchElements_Elements_search_Items_MusicalKey(
             global::Dorbeza.CosmosV2.State.ElementMusicalKeyData? data)
         {
             if (data is null)
@@ -364,7 +364,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_MusicalKey? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_MusicalKey? retVal = null;
 
             if (data?.__typename.Equals("ElementMusicalKey", global::System.StringComparison.Ordinal) == true)
             {
@@ -382,7 +382,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Items_MusicalKey_ElementMusicalKey(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Items_MusicalKey_ElementMusicalKey(
                     NotNull_MusicalKeyMode_Mode.Value,
                     NotNull_MusicalKeyRoot_Root.Value);
             }
@@ -398,14 +398,14 @@ namespace Dorbeza.CosmosV2.State
         /// A pack needs Id, IconImageUrl, Title and Partner; only the single element price may be
         /// missing.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack
             MapNonNullableISearchElements_Elements_search_Items_Pack(global::Dorbeza.CosmosV2.State.ProductElementPackData data)
         {
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack? retVal = null;
 
             if (data.__typename.Equals("ProductElementPack", global::System.StringComparison.Ordinal))
             {
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Items_Pack_ProductElementPack(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Items_Pack_ProductElementPack(
                     data.Id ?? throw new global::System.ArgumentNullException(),
                     data.IconImageUrl ?? throw new global::System.ArgumentNullException(),
                     data.Title ?? throw new global::System.ArgumentNullException(),
@@ -424,14 +424,14 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// A partner reached through a pack must carry both Id and Name.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack_Partner
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack_Partner
             MapNonNullableISearchElements_Elements_search_Items_Pack_Partner(global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack_Partner? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack_Partner? retVal = null;
 
             if (data.__typename.Equals("PartnerInfo", global::System.StringComparison.Ordinal))
             {
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Items_Pack_Partner_PartnerInfo(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Items_Pack_Partner_PartnerInfo(
                     data.Id ?? throw new global::System.ArgumentNullException(),
                     data.Name ?? throw new global::System.ArgumentNullException());
             }
@@ -447,7 +447,7 @@ namespace Dorbeza.CosmosV2.State
         /// The price is optional as a whole, but a present price must carry amount, currency and
         /// formatted text together; any one missing throws.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack_SingleElementPrice? MapISearchElements_Elements_search_Items_Pack_SingleElementPrice(
+        private global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack_SingleElementPrice? MapISearchElements_Elements_search_Items_Pack_SingleElementPrice(
             global::Dorbeza.CosmosV2.State.CountryPriceData? data)
         {
             if (data is null)
@@ -455,7 +455,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.ISearchElements_Elements_search_Items_Pack_SingleElementPrice? retVal = null;
+            global::Dorbeza.CosmosV2.ISearchElements_Elements_search_Items_Pack_SingleElementPrice? retVal = null;
 
             if (data?.__typename.Equals("CountryPrice", global::System.StringComparison.Ordinal) == true)
             {
@@ -473,7 +473,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.SearchElements_Elements_search_Items_Pack_SingleElementPrice_CountryPrice(
+                retVal = new global::Dorbeza.CosmosV2.SearchElements_Elements_search_Items_Pack_SingleElementPrice_CountryPrice(
                     NotNull_Double_Amount.Value,
                     NotNull_CurrencyCode_Currency.Value,
                     data.FormattedPrice ?? throw new global::System.ArgumentNullException());

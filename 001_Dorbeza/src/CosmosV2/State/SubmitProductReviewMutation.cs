@@ -17,7 +17,7 @@ namespace Dorbeza.CosmosV2.State
         {
             if (dataInfo is SubmitProductReviewResultInfo typedDataInfo)
             {
-                return new global::Dorbeza.CosmosV2.State.SubmitProductReviewResult(
+                return new global::Dorbeza.CosmosV2.SubmitProductReviewResult(
                     typedDataInfo.ProductReviews_submit);
 
             }

@@ -3,27 +3,27 @@ using System.CodeDom.Compiler;
 namespace Dorbeza.CosmosV2.State
 {
     [GeneratedCode("StrawberryShake", "15.1.10.0")]
-    public class ValvaRenPageResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.ValvaRenPageResult>
+    public class ValvaRenPageResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.ValvaRenPageResult>
     {
         public ValvaRenPageResultFactory()
         {
         }
 
-        public global::Dorbeza.CosmosV2.State.ValvaRenPageResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Dorbeza.CosmosV2.ValvaRenPageResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is global::Dorbeza.CosmosV2.State.ValvaRenPageResultInfo resultInfo)
             {
-                return new global::Dorbeza.CosmosV2.State.ValvaRenPageResult(MapNonNullableIValvaRenPage_Product_pages_configuration(resultInfo.Product_pages_configuration));
+                return new global::Dorbeza.CosmosV2.ValvaRenPageResult(MapNonNullableIValvaRenPage_Product_pages_configuration(resultInfo.Product_pages_configuration));
             }
             throw new global::System.ArgumentException("ValvaRenPageResultInfo expected.");
         }
 
-        private global::Dorbeza.CosmosV2.State.IValvaRenPage_Product_pages_configuration MapNonNullableIValvaRenPage_Product_pages_configuration(global::Dorbeza.CosmosV2.State.ProductPagesConfigurationData data)
+        private global::Dorbeza.CosmosV2.IValvaRenPage_Product_pages_configuration MapNonNullableIValvaRenPage_Product_pages_configuration(global::Dorbeza.CosmosV2.State.ProductPagesConfigurationData data)
         {
-            global::Dorbeza.CosmosV2.State.IValvaRenPage_Product_pages_configuration field = null !;
+            global::Dorbeza.CosmosV2.IValvaRenPage_Product_pages_configuration field = null !;
             if (data.__typename.Equals("ProductPagesConfiguration", global::System.StringComparison.Ordinal))
             {
-                field = new global::Dorbeza.CosmosV2.State.ValvaRenPage_Product_pages_configuration_ProductPagesConfiguration(
+                field = new global::Dorbeza.CosmosV2.ValvaRenPage_Product_pages_configuration_ProductPagesConfiguration(
                     MapNonNullableIValvaRenPage_Product_pages_configuration_LibrariesPageSectionsNonNullableArray(data.LibrariesPageSections ?? throw new global::System.ArgumentNullException()));
             }
             else
@@ -33,13 +33,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IValvaRenPage_Product_pages_configuration_LibrariesPageSections> MapNonNullableIValvaRenPage_Product_pages_configuration_LibrariesPageSectionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductPageSectionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IValvaRenPage_Product_pages_configuration_LibrariesPageSections> MapNonNullableIValvaRenPage_Product_pages_configuration_LibrariesPageSectionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductPageSectionData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IValvaRenPage_Product_pages_configuration_LibrariesPageSections>();
+            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IValvaRenPage_Product_pages_configuration_LibrariesPageSections>();
             foreach (var item in list)
             {
                 initialList.Add(MapNonNullableIValvaRenPage_Product_pages_configuration_LibrariesPageSections(item));
@@ -47,9 +47,9 @@ namespace Dorbeza.CosmosV2.State
             return initialList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IValvaRenPage_Product_pages_configuration_LibrariesPageSections MapNonNullableIValvaRenPage_Product_pages_configuration_LibrariesPageSections(global::Dorbeza.CosmosV2.State.IProductPageSectionData data)
+        private global::Dorbeza.CosmosV2.IValvaRenPage_Product_pages_configuration_LibrariesPageSections MapNonNullableIValvaRenPage_Product_pages_configuration_LibrariesPageSections(global::Dorbeza.CosmosV2.State.IProductPageSectionData data)
         {
-            global::Dorbeza.CosmosV2.State.IValvaRenPage_Product_pages_configuration_LibrariesPageSections field;
+            global::Dorbeza.CosmosV2.IValvaRenPage_Product_pages_configuration_LibrariesPageSections field;
             if (data is global::Dorbeza.CosmosV2.State.ProductPageSectionDynamicData dynamicData)
             {
                 if (!dynamicData.DynamicCardStyle.HasValue)
@@ -98,13 +98,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCardsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCardsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards>();
+            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards>();
             foreach (var item in list)
             {
                 initialList.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards(item));
@@ -112,9 +112,9 @@ namespace Dorbeza.CosmosV2.State
             return initialList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards(global::Dorbeza.CosmosV2.State.IProductCardData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards(global::Dorbeza.CosmosV2.State.IProductCardData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards field;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards field;
             if (data is global::Dorbeza.CosmosV2.State.ProductCardCompactData compactData)
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact(
@@ -169,9 +169,9 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product(global::Dorbeza.CosmosV2.State.IProductData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product(global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product field;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product field;
             if (data is global::Dorbeza.CosmosV2.State.ProductApiData apiData)
             {
                 if (!apiData.ProductType.HasValue)
@@ -286,9 +286,9 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner(global::Dorbeza.CosmosV2.State.PartnerInfoData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner(global::Dorbeza.CosmosV2.State.PartnerInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner field = null !;
             if (data.__typename.Equals("PartnerInfo", global::System.StringComparison.Ordinal))
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Partner_PartnerInfo(
@@ -301,13 +301,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_LicensesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_LicensesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductLicenseData>? list)
         {
             if (list == null)
             {
                 return null;
             }
-            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>();
+            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses>();
             foreach (var item in list)
             {
                 initialList.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses(item));
@@ -315,9 +315,9 @@ namespace Dorbeza.CosmosV2.State
             return initialList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses(global::Dorbeza.CosmosV2.State.IProductLicenseData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses(global::Dorbeza.CosmosV2.State.IProductLicenseData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses field;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses field;
             if (data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData purchaseData)
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_ProductPurchaseLicense(
@@ -349,13 +349,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data == null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price field = null !;
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices(
@@ -371,9 +371,9 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(global::Dorbeza.CosmosV2.State.LicensePriceData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice(global::Dorbeza.CosmosV2.State.LicensePriceData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_BasePrice field = null !;
             if (data.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal))
             {
                 var value = data.Amount;
@@ -399,13 +399,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(global::Dorbeza.CosmosV2.State.LicensePriceData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice(global::Dorbeza.CosmosV2.State.LicensePriceData? data)
         {
             if (data == null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_DiscountPrice field = null !;
             if (data?.__typename.Equals("LicensePrice", global::System.StringComparison.Ordinal) == true)
             {
                 var value = data.Amount;
@@ -425,13 +425,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(global::Dorbeza.CosmosV2.State.LicensePricesData? data)
         {
             if (data == null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 field = null !;
             if (data?.__typename.Equals("LicensePrices", global::System.StringComparison.Ordinal) == true)
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_LicensePrices_1(
@@ -447,13 +447,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets>();
+            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets>();
             foreach (var item in list)
             {
                 initialList.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets(item));
@@ -461,9 +461,9 @@ namespace Dorbeza.CosmosV2.State
             return initialList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets(global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets(global::Dorbeza.CosmosV2.State.ApplicationAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_AppAssets field = null !;
             if (data.__typename.Equals("ApplicationAssetInfo", global::System.StringComparison.Ordinal))
             {
                 var value = data.AssetType;
@@ -483,13 +483,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps(global::Dorbeza.CosmosV2.State.WinAppPropsData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps(global::Dorbeza.CosmosV2.State.WinAppPropsData? data)
         {
             if (data == null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps field = null !;
             if (data?.__typename.Equals("WinAppProps", global::System.StringComparison.Ordinal) == true)
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinAppProps(
@@ -503,13 +503,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PreviewsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductPreviewData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PreviewsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductPreviewData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews>();
+            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews>();
             foreach (var item in list)
             {
                 initialList.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews(item));
@@ -517,9 +517,9 @@ namespace Dorbeza.CosmosV2.State
             return initialList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews(global::Dorbeza.CosmosV2.State.IProductPreviewData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews(global::Dorbeza.CosmosV2.State.IProductPreviewData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews field;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews field;
             if (data is global::Dorbeza.CosmosV2.State.ProductPreviewAudioData audioData)
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Previews_ProductPreviewAudio(
@@ -542,13 +542,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets>();
+            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets>();
             foreach (var item in list)
             {
                 initialList.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets(item));
@@ -556,9 +556,9 @@ namespace Dorbeza.CosmosV2.State
             return initialList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets(global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets(global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_PluginAssets field = null !;
             if (data.__typename.Equals("PluginAssetInfo", global::System.StringComparison.Ordinal))
             {
                 var value = data.AssetType;
@@ -578,13 +578,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1(global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1? MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1(global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
         {
             if (data == null)
             {
                 return null;
             }
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1 field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_1 field = null !;
             if (data?.__typename.Equals("WinEffectProps", global::System.StringComparison.Ordinal) == true)
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_WinProps_WinEffectProps(
@@ -598,13 +598,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.TutorialAssetInfoData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.TutorialAssetInfoData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets>();
+            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets>();
             foreach (var item in list)
             {
                 initialList.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets(item));
@@ -612,9 +612,9 @@ namespace Dorbeza.CosmosV2.State
             return initialList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets(global::Dorbeza.CosmosV2.State.TutorialAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets(global::Dorbeza.CosmosV2.State.TutorialAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets field = null !;
             if (data.__typename.Equals("TutorialAssetInfo", global::System.StringComparison.Ordinal))
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_TutorialAssets_TutorialAssetInfo(
@@ -627,9 +627,9 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps(global::Dorbeza.CosmosV2.State.ProductCardElementPackPropsData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps(global::Dorbeza.CosmosV2.State.ProductCardElementPackPropsData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps field = null !;
             if (data.__typename.Equals("ProductCardElementPackProps", global::System.StringComparison.Ordinal))
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_ElementPackProps_ProductCardElementPackProps(
@@ -643,9 +643,9 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps(global::Dorbeza.CosmosV2.State.ProductCardHeroPropsData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps(global::Dorbeza.CosmosV2.State.ProductCardHeroPropsData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps field = null !;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps field = null !;
             if (data.__typename.Equals("ProductCardHeroProps", global::System.StringComparison.Ordinal))
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_HeroProps_ProductCardHeroProps(
@@ -660,13 +660,13 @@ namespace Dorbeza.CosmosV2.State
             return field;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1> MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IProductCardData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1>();
+            var initialList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1>();
             foreach (var item in list)
             {
                 initialList.Add(MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1(item));
@@ -674,9 +674,9 @@ namespace Dorbeza.CosmosV2.State
             return initialList;
         }
 
-        private global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1(global::Dorbeza.CosmosV2.State.IProductCardData data)
+        private global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 MapNonNullableIHomePage_Product_pages_configuration_HomePageSections_ProductCards_1(global::Dorbeza.CosmosV2.State.IProductCardData data)
         {
-            global::Dorbeza.CosmosV2.State.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 field;
+            global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_1 field;
             if (data is global::Dorbeza.CosmosV2.State.ProductCardCompactData compactData)
             {
                 field = new HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardCompact_1(

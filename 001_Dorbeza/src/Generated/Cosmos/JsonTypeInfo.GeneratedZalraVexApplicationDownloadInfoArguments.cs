@@ -6,8 +6,8 @@ namespace Dorbeza.Generated.Cosmos
     /// Contains JSON type information for the specified types.
     /// </summary>
     [JsonSourceGenerationOptions(WriteIndented = false)]
-    [JsonSerializable(typeof(global::Dorbeza.Models.Cosmos.ApplicationDownloadInfoArguments))]
-    [JsonSerializable(typeof(global::Dorbeza.Models.GraphQL.GraphQLRequest<global::Dorbeza.Models.Cosmos.ApplicationDownloadInfoArguments>))]
+    [JsonSerializable(typeof(global::Dorbeza.Generated.Cosmos.ApplicationDownloadInfoArguments))]
+    [JsonSerializable(typeof(global::Dorbeza.Models.GraphQL.GraphQLRequest<global::Dorbeza.Generated.Cosmos.ApplicationDownloadInfoArguments>))]
     public partial class ApplicationDownloadInfoArgumentsContext : JsonSerializerContext
     {
     }

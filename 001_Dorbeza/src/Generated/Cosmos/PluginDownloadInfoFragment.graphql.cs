@@ -19,4 +19,20 @@ namespace Dorbeza.Generated.Cosmos
         [JsonPropertyName("minSupportedVersion")]
         public global::Dorbeza.Generated.Cosmos.OsVersion MinSupportedVersion { get; set; }
     }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute(
+        "ZalraVex.CosmosGenerator",
+        "1.0.0"
+    )]
+    public partial class PluginDownloadInfoFragment_PluginAssetInfo
+    {
+        [JsonPropertyName("assetType")]
+        public required global::Dorbeza.Generated.Cosmos.PluginAssetType AssetType { get; set; }
+
+        [JsonPropertyName("packageFileRefreshUrl")]
+        public required string PackageFileRefreshUrl { get; set; }
+
+        [JsonPropertyName("version")]
+        public string? Version { get; set; }
+    }
 }

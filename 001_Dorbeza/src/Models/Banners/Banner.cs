@@ -2,7 +2,7 @@ using System.Text.Json.Serialization;
 using Microsoft.UI;
 using Microsoft.UI.Xaml.Media;
 using Dorbeza.Generated.Cosmos;
-using CommunityToolkit.WinUI.Helpers;
+using ColorHelper = CommunityToolkit.WinUI.Helpers.ColorHelper;
 
 namespace Dorbeza.Models.Banners;
 

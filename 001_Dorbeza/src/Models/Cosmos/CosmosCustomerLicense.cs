@@ -18,8 +18,8 @@ public readonly partial record struct CosmosCustomerLicense
     
     private static string CachePath => Path.Combine(Constants.AppDataPath, ".licensecache_v2");
 
-    [GenerateShape]
-    private partial class CosmosCustomerLicenseCollectionShape : IShapeable<Dictionary<CosmosID, CosmosCustomerLicense[]>>;
+    [GenerateShapeFor<Dictionary<CosmosID, CosmosCustomerLicense[]>>]
+    private partial class CosmosCustomerLicenseCollectionShape;
     
     /// <summary>
     /// These Order values set the field layout of the cache file and must line up with the

@@ -35,6 +35,16 @@ public partial class CosmosLicenseHolder : ObservableObject
 
         ResetVariant(productVariant);
     }
+
+    public CosmosLicenseHolder(IEnumerable<IProductLicense>? licenses, ProductVariant productVariant)
+        : this((licenses ?? []).Select(CosmosLicense.From).Where(x => x is not null), productVariant)
+    {
+    }
+
+    public CosmosLicenseHolder(IEnumerable<Generated.Cosmos.ProductLicense>? licenses, ProductVariant productVariant)
+        : this((licenses ?? []).Select(CosmosLicense.From).Where(x => x is not null), productVariant)
+    {
+    }
     
     public CosmosLicense? TryGetFreeLicense()
     {

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using CommunityToolkit.Mvvm.ComponentModel;
-using Dorbeza.Coordinators;
 
 namespace Dorbeza.Models.GraphQL;
 
