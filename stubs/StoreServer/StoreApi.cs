@@ -47,6 +47,7 @@ public sealed partial class StoreApi
         Operations["GetBanner"] = GetBanner;
         Operations["HomePage"] = HomePage;
         Operations["AnalyticsTrackEvent"] = AnalyticsTrackEvent;
+        AddGeneratedClientOperations();
     }
 
     public static JsonObject LoadData(string? dataFile = null)
@@ -156,4 +157,7 @@ public sealed partial class StoreApi
 
     [GeneratedRegex(@"^\s*(query|mutation|subscription)\s*(\w*)")]
     private static partial Regex OperationHeader();
+
+    /// <summary>The operations only the generated (StrawberryShake) client sends, in StoreApi.Generated.cs.</summary>
+    partial void AddGeneratedClientOperations();
 }

@@ -68,7 +68,7 @@ public partial class CosmosLicenseHolder : ObservableObject
         _variant = variant;
 
         if (_variant == ProductVariant.Inreview ||
-            _variant == ProductVariant.Unknown)
+            !Enum.IsDefined(_variant))
         {
             IsFree  = true;
             IsPaid = false;
