@@ -23,9 +23,9 @@ namespace Dorbeza
         public static LanguageInfo DefaultLanguage { get; } = new LanguageInfo("en-US");
         /// <summary>
         /// Takes the first preferred language of the user; the list is assumed to hold at least one
-        /// entry.
+        /// entry. Off Windows (tests) there is no WinRT, so the UI culture stands in.
         /// </summary>
-        public static LanguageInfo SystemLanguage { get; } = new LanguageInfo(GlobalizationPreferences.Languages[0]);
+        public static LanguageInfo SystemLanguage { get; } = new LanguageInfo(System.OperatingSystem.IsWindows() ? GlobalizationPreferences.Languages[0] : CultureInfo.CurrentUICulture.Name);
 
         private static CountryCode? _systemCountry;
         private static readonly object _systemCountryLock = new();

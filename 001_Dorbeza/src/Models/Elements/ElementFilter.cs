@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using Dorbeza.CosmosV2;
-using Dorbeza.Irma.Online;
 using Dorbeza.Models.Elements;
 using System;
 using System.Collections.ObjectModel;

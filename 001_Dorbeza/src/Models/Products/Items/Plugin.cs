@@ -8,6 +8,7 @@ using Dorbeza.Models.Cosmos;
 using Dorbeza.Models.Products.Stubs;
 using Dorbeza.Models.Store;
 using ZalraVex.Core;
+using OperatingSystem = Dorbeza.CosmosV2.OperatingSystem;
 
 namespace Dorbeza.Models.Products.Items;
 

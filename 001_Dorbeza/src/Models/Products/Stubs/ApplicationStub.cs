@@ -6,6 +6,8 @@ using Dorbeza.Generated.Cosmos;
 using Dorbeza.Models.Cosmos;
 using ZalraVex.Core;
 using ApplicationAssetType = Dorbeza.Generated.Cosmos.ApplicationAssetType;
+using ProductType = Dorbeza.CosmosV2.ProductType;
+using ProductVariant = Dorbeza.CosmosV2.ProductVariant;
 
 namespace Dorbeza.Models.Products.Stubs;
 

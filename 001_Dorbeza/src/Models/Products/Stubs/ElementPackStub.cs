@@ -4,6 +4,8 @@ using Dorbeza.Extensions;
 using Dorbeza.Generated.Cosmos;
 using Dorbeza.Models.Cosmos;
 using ZalraVex.Core;
+using ProductType = Dorbeza.CosmosV2.ProductType;
+using ProductVariant = Dorbeza.CosmosV2.ProductVariant;
 
 namespace Dorbeza.Models.Products.Stubs;
 

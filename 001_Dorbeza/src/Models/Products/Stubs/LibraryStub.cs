@@ -2,7 +2,10 @@ using System;
 using Dorbeza.CosmosV2;
 using Dorbeza.Extensions;
 using Dorbeza.Generated.Cosmos;
+using Dorbeza.Models.Cosmos;
 using ZalraVex.Core;
+using ProductType = Dorbeza.CosmosV2.ProductType;
+using ProductVariant = Dorbeza.CosmosV2.ProductVariant;
 
 namespace Dorbeza.Models.Products.Stubs;
 

@@ -8,6 +8,8 @@ using Dorbeza.Models.Cosmos;
 using Dorbeza.Generated.Cosmos;
 using ZalraVex.Core;
 using ProductCardBaseFields_Product = Dorbeza.Generated.Cosmos.ProductCardBaseFields_Product;
+using ProductType = Dorbeza.CosmosV2.ProductType;
+using ProductVariant = Dorbeza.CosmosV2.ProductVariant;
 
 #endregion
 

@@ -5,6 +5,7 @@ using System.Linq;
 using Dorbeza.CosmosV2;
 using Dorbeza.Extensions;
 using Dorbeza.Models.Cosmos;
+using ZalraVex.Core;
 
 #endregion
 
