@@ -12,7 +12,6 @@ using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.UI.Xaml.Media;
-using Microsoft.Xaml.Interactivity;
 
 namespace Dorbeza.Composition
 {

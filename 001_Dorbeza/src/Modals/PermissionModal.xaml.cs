@@ -1,6 +1,4 @@
-using Dorbeza.Models.Cookies;
 using Dorbeza.Models.Navigation;
-using Dorbeza.Models.Permissions;
 using Dorbeza.ViewModels.Modals;
 using Dorbeza.Views;
 using Microsoft.UI.Xaml.Controls;

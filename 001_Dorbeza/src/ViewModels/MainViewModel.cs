@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging;
 using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.Windows.AppLifecycle;
@@ -11,7 +12,6 @@ using Dorbeza.Models.Navigation;
 using Dorbeza.Models.Theming;
 using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
-using Dorbeza.ViewModels.Banners;
 using Dorbeza.ViewModels.Modals;
 using Dorbeza.Views;
 using System;

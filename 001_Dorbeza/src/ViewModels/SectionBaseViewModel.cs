@@ -6,7 +6,6 @@ using Microsoft.Extensions.Logging;
 
 using Dorbeza.Extensions;
 using Dorbeza.Helpers;
-using Dorbeza.Messages;
 using Dorbeza.Models;
 using Dorbeza.Models.Sections;
 using Dorbeza.Services;

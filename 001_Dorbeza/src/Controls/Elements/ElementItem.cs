@@ -17,17 +17,14 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Dorbeza.Helpers;
 
 using Dorbeza.Models;
-using Dorbeza.Controls.Toolbar;
 
 using Dorbeza.MvvmMessages;
-using Dorbeza.Collections;
 using Dorbeza.Models.Products;
 using Dorbeza.Models.Products.Stubs;
 using CommunityToolkit.WinUI.Animations;
 using Windows.ApplicationModel.DataTransfer;
 using Windows.Foundation;
 using Dorbeza.Extensions;
-using Dorbeza.Collections.Generic;
 using Dorbeza.Converters;
 using Dorbeza.Services;
 

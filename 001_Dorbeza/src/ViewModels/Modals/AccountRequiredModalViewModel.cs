@@ -3,7 +3,6 @@ using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging;
 using ZalraVex.Core.Auth;
 using Dorbeza.Helpers;
-using Dorbeza.Models.Logging;
 using Dorbeza.Models.Navigation;
 using Dorbeza.Models.Products.Stubs;
 using Dorbeza.MvvmMessages;

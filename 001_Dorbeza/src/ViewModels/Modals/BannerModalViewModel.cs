@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Extensions.Logging;
 using Dorbeza.Models.Banners;
-using Dorbeza.Models.Logging;
 using Dorbeza.Models.Navigation;
 using Dorbeza.Services;
 using System;

@@ -8,7 +8,7 @@ using Microsoft.UI.Xaml.Controls;
 using Dorbeza.CosmosV2;
 using Dorbeza.Extensions;
 using Dorbeza.Helpers;
-using Dorbeza.Interop.ZalraVexAnalytics;
+using static Dorbeza.Interop.ZalraVexAnalytics;
 using Dorbeza.Models;
 using Dorbeza.Models.Cosmos;
 using Dorbeza.Models.Navigation;

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging;
 using Dorbeza.CosmosV2;
 using Dorbeza.Extensions;
@@ -19,7 +20,7 @@ using ZalraVex.Core;
 
 namespace Dorbeza.ViewModels.Modals
 {
-    public class SubmitReviewModalViewModel : ObservableModalViewModel<SubmitReviewModalViewModel.SubmitReviewModalArgs>
+    public partial class SubmitReviewModalViewModel : ObservableModalViewModel<SubmitReviewModalViewModel.SubmitReviewModalArgs>
     {
         #region Args
 
@@ -73,8 +74,6 @@ namespace Dorbeza.ViewModels.Modals
         }
 
         [ObservableProperty]
-        [NotifyPropertyChangedFor("IsPositiveGlyph")]
-        [NotifyPropertyChangedFor("IsPositiveText")]
         [NotifyPropertyChangedFor(nameof(PositiveSelectedGlyph))]
         [NotifyPropertyChangedFor(nameof(NegativeSelectedGlyph))]
         public partial bool? IsPositive { get; set; }
@@ -396,7 +395,7 @@ namespace Dorbeza.ViewModels.Modals
                 await Task.Run(async () => (await _cosmosApi.SubmitProductReview.ExecuteAsync(
                    ProductId.Id, ProductId.Type,
                    ProductVersion?.ToShortString(),
-                   (bool)IsPositive ? ProductRating.POSITIVE : ProductRating.NEGATIVE,
+                   (bool)IsPositive ? ProductRating.Like : ProductRating.Dislike,
                    reviewInput,
                    Author
                )).EnsureNoErrors());
@@ -432,7 +431,7 @@ namespace Dorbeza.ViewModels.Modals
                 ProductReviewCache.Cache cache = _productReviewCache.GetValue(ProductId.Id) ?? new ProductReviewCache.Cache();
                 cache.UserHasReviewed = true;
 
-                _productReviewCache.UpdateCache(CacheUpdateMode.Write, ProductId.Id, cache);
+                _productReviewCache.UpdateCache(CacheUpdateMode.AddOrUpdate, ProductId.Id, cache);
                 await _productReviewCache.SaveToDiskAsync();
 
                 // Cleared before dismissing because CanDismiss is false while IsLoading is true;

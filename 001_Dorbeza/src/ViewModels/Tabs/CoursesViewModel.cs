@@ -7,7 +7,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 
 using Dorbeza.CosmosV2;
-using Dorbeza.Interop.ZalraVexAnalytics;
+using static Dorbeza.Interop.ZalraVexAnalytics;
 using Dorbeza.Models;
 using Dorbeza.Models.Cosmos;
 using Dorbeza.Models.Products;

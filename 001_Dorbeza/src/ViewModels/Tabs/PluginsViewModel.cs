@@ -2,10 +2,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
-using Dorbeza.Attributes;
 using Dorbeza.CosmosV2;
 using Dorbeza.Extensions;
-using Dorbeza.Interop.ZalraVexAnalytics;
+using static Dorbeza.Interop.ZalraVexAnalytics;
 using Dorbeza.Models.Sections;
 using Dorbeza.Services;
 
