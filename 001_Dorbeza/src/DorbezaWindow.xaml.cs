@@ -58,6 +58,49 @@ public class DorbezaWindow : Window
     /// </summary>
     public static bool IsWindowVisible { get; private set; }
 
+    private readonly GCHandle _subclassHandle;
+
+    public DorbezaWindow()
+    {
+        _logger = App.Current.Services.GetRequiredService<ILogger<DorbezaWindow>>();
+        _activationLock = new object();
+
+        Title = "ZalraVex";
+        SystemBackdrop = new MicaBackdrop();
+        ExtendsContentIntoTitleBar = true;
+        AppWindow.Title = "ZalraVex";
+        AppWindow.SetIcon("Assets/logo.ico");
+
+        Activated += DorbezaWindow_Activated;
+        Closed += DorbezaWindow_Closed;
+        AppWindow.Closing += AppWindow_Closing;
+
+        // WindowSubClass finds this window again through the GCHandle passed as its reference data;
+        // the handle lives as long as the window.
+        _subclassHandle = GCHandle.Alloc(this);
+        unsafe
+        {
+            Windows.Win32.PInvoke.SetWindowSubclass(new Windows.Win32.Foundation.HWND(Handle), &WindowSubClass, 0, (nuint)(nint)GCHandle.ToIntPtr(_subclassHandle));
+        }
+
+        NotifyIcon.CreateNotifyIcon(App.Current.Services);
+    }
+
+    /// <summary>
+    /// Shows or clears the attention badge on the taskbar button.
+    /// </summary>
+    public void ShowTaskbarBadge(bool showBadge)
+    {
+        if (showBadge)
+        {
+            Microsoft.Windows.BadgeNotifications.BadgeNotificationManager.Current.SetBadgeAsGlyph(Microsoft.Windows.BadgeNotifications.BadgeNotificationGlyph.Attention);
+        }
+        else
+        {
+            Microsoft.Windows.BadgeNotifications.BadgeNotificationManager.Current.ClearBadge();
+        }
+    }
+
     /// <summary>
     /// Entry point for the first activation: parses the platform arguments, then runs startup with
     /// them.

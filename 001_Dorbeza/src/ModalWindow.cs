@@ -1,5 +1,6 @@
 using Microsoft.UI;
 using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using System.Runtime.InteropServices;
 using Windows.Win32;
 using Windows.Win32.Foundation;
@@ -10,6 +11,20 @@ public class ModalWindow : Window
 {
     private const uint WmSysCommand = 0x0112;
     private const uint ScMaximize = 0xF030;
+
+    /// <summary>
+    /// The view sits in a ScrollView, which NavigationService reads back to size the window; the
+    /// subclass keeps the window from being maximized.
+    /// </summary>
+    public ModalWindow(string title, UserControl view)
+    {
+        Content = new ScrollView { Content = view };
+        SetTitle(title);
+        unsafe
+        {
+            PInvoke.SetWindowSubclass(new HWND(WinRT.Interop.WindowNative.GetWindowHandle(this)), &WindowSubClass, 0, 0);
+        }
+    }
 
     /// <summary>
     /// Sets both the Window title and the AppWindow title so the two stay in step.

@@ -83,6 +83,7 @@ public sealed partial class StoreApi
         {
         }
 
+RequestUser.Value = UserOf(context.Request.Headers.Authorization.ToString());
         var (status, body) = request is null
             ? (400, Error("The request is not a JSON GraphQL request.", "BAD_REQUEST"))
             : Execute(request, HttpMethods.IsGet(context.Request.Method));

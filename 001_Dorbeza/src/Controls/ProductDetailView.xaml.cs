@@ -471,11 +471,3 @@ public partial class DataTemplates
         }
     }
 }
-public sealed class Divider : Control
-{
-    public Divider()
-    {
-        base.DefaultStyleKey = typeof(Divider);
-        base.IsTabStop = false;
-    }
-}

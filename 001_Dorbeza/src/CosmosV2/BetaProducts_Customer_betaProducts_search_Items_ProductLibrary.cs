@@ -5,7 +5,7 @@ namespace Dorbeza.CosmosV2;
 /// replace each other in sets and caches.
 /// </summary>
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-public class BetaProducts_Customer_betaProducts_search_Items_ProductLibrary : global::System.IEquatable<BetaProducts_Customer_betaProducts_search_Items_ProductLibrary>, global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items, global::Dorbeza.CosmosV2.IProductLibraryStub, global::Dorbeza.CosmosV2.IProductBaseStub
+public class BetaProducts_Customer_betaProducts_search_Items_ProductLibrary : global::System.IEquatable<BetaProducts_Customer_betaProducts_search_Items_ProductLibrary>, global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items, global::Dorbeza.CosmosV2.IInReviewProducts_Customer_inReviewProducts_search_Items, global::Dorbeza.CosmosV2.IProductLibraryStub, global::Dorbeza.CosmosV2.IProductBaseStub
 {
     public BetaProducts_Customer_betaProducts_search_Items_ProductLibrary(string __typename, string id, global::Dorbeza.CosmosV2.ProductType productType, global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner partner, global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses> licenses, global::Dorbeza.CosmosV2.ProductVersionType productVersionType, string iconImageUrl, string title, string? latestVersion, double? downloadSize)
     {

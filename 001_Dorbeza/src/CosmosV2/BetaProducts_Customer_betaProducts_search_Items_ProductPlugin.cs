@@ -5,7 +5,7 @@ namespace Dorbeza.CosmosV2;
 /// properties alongside the shared product fields.
 /// </summary>
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-public class BetaProducts_Customer_betaProducts_search_Items_ProductPlugin : global::System.IEquatable<BetaProducts_Customer_betaProducts_search_Items_ProductPlugin>, global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items, global::Dorbeza.CosmosV2.IProductPluginStub, global::Dorbeza.CosmosV2.IProductBaseStub
+public class BetaProducts_Customer_betaProducts_search_Items_ProductPlugin : global::System.IEquatable<BetaProducts_Customer_betaProducts_search_Items_ProductPlugin>, global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items, global::Dorbeza.CosmosV2.IInReviewProducts_Customer_inReviewProducts_search_Items, global::Dorbeza.CosmosV2.IProductPluginStub, global::Dorbeza.CosmosV2.IProductBaseStub
 {
     public BetaProducts_Customer_betaProducts_search_Items_ProductPlugin(string __typename, string id, global::Dorbeza.CosmosV2.ProductType productType, global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner partner, global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses> licenses, global::Dorbeza.CosmosV2.ProductVersionType productVersionType, string iconImageUrl, string title, global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_PluginAssets> pluginAssets, global::Dorbeza.CosmosV2.IProductQuery_Products_Items_WinProps_1? winProps)
     {

@@ -4,7 +4,7 @@ namespace Dorbeza.CosmosV2;
 /// Immutable search result for a project product, with only the fields shared by all product kinds.
 /// </summary>
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-public class BetaProducts_Customer_betaProducts_search_Items_ProductProject : global::System.IEquatable<BetaProducts_Customer_betaProducts_search_Items_ProductProject>, global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items, global::Dorbeza.CosmosV2.IProductBaseStub
+public class BetaProducts_Customer_betaProducts_search_Items_ProductProject : global::System.IEquatable<BetaProducts_Customer_betaProducts_search_Items_ProductProject>, global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items, global::Dorbeza.CosmosV2.IInReviewProducts_Customer_inReviewProducts_search_Items, global::Dorbeza.CosmosV2.IProductBaseStub
 {
     public BetaProducts_Customer_betaProducts_search_Items_ProductProject(string __typename, string id, global::Dorbeza.CosmosV2.ProductType productType, global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Partner partner, global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses> licenses, global::Dorbeza.CosmosV2.ProductVersionType productVersionType, string iconImageUrl, string title)
     {

@@ -237,9 +237,15 @@ namespace Dorbeza.CosmosV2
         bool? ProductReviews_submit { get; }
     }
 
-    public interface IUpdateMarketingPreferenceResult;
+    public interface IUpdateMarketingPreferenceResult
+    {
+        bool? Customer_updatePreferences { get; }
+    }
 
-    public interface IUpdateSharingWithPartnersPreferenceResult;
+    public interface IUpdateSharingWithPartnersPreferenceResult
+    {
+        bool? Customer_updatePreferences { get; }
+    }
 
     public interface IValvaRenPage_Product_pages_configuration_LibrariesPageSections : IProductPageSectionFields
     {

@@ -1,6 +1,6 @@
 namespace Dorbeza.CosmosV2
 {
-    public class BetaProducts_Customer_betaProducts_search_Items_ProductApi : IBetaProducts_Customer_betaProducts_search_Items, IProductBaseStub
+    public class BetaProducts_Customer_betaProducts_search_Items_ProductApi : IBetaProducts_Customer_betaProducts_search_Items, IInReviewProducts_Customer_inReviewProducts_search_Items, IProductBaseStub
     {
         public BetaProducts_Customer_betaProducts_search_Items_ProductApi(string __typename, string id, ProductType productType, IProductQuery_Products_Items_Partner partner, IReadOnlyList<IProductQuery_Products_Items_Licenses>? licenses, ProductVersionType productVersionType, string iconImageUrl, string title)
         {
@@ -31,7 +31,7 @@ namespace Dorbeza.CosmosV2
         public string Title { get; }
     }
 
-    public class BetaProducts_Customer_betaProducts_search_Items_ProductApplication : IBetaProducts_Customer_betaProducts_search_Items, IProductApplicationStub, IProductBaseStub
+    public class BetaProducts_Customer_betaProducts_search_Items_ProductApplication : IBetaProducts_Customer_betaProducts_search_Items, IInReviewProducts_Customer_inReviewProducts_search_Items, IProductApplicationStub, IProductBaseStub
     {
         public BetaProducts_Customer_betaProducts_search_Items_ProductApplication(string __typename, string id, ProductType productType, IProductQuery_Products_Items_Partner partner, IReadOnlyList<IProductQuery_Products_Items_Licenses>? licenses, ProductVersionType productVersionType, string iconImageUrl, string title, IReadOnlyList<IProductQuery_Products_Items_AppAssets>? appAssets, IProductQuery_Products_Items_WinProps? winProps)
         {
@@ -68,7 +68,7 @@ namespace Dorbeza.CosmosV2
         public IProductQuery_Products_Items_WinProps? WinProps { get; }
     }
 
-    public class BetaProducts_Customer_betaProducts_search_Items_ProductElementPack : IBetaProducts_Customer_betaProducts_search_Items
+    public class BetaProducts_Customer_betaProducts_search_Items_ProductElementPack : IBetaProducts_Customer_betaProducts_search_Items, IInReviewProducts_Customer_inReviewProducts_search_Items
     {
         public BetaProducts_Customer_betaProducts_search_Items_ProductElementPack(string __typename, string id, ProductType productType, IProductQuery_Products_Items_Partner partner, IReadOnlyList<IProductQuery_Products_Items_Licenses> licenses, ProductVersionType productVersionType, string iconImageUrl, string title, string latestVersion)
         {
@@ -102,7 +102,7 @@ namespace Dorbeza.CosmosV2
         public string LatestVersion { get; }
     }
 
-    public class BetaProducts_Customer_betaProducts_search_Items_ProductTutorial : IBetaProducts_Customer_betaProducts_search_Items, IProductTutorialStub, IProductBaseStub
+    public class BetaProducts_Customer_betaProducts_search_Items_ProductTutorial : IBetaProducts_Customer_betaProducts_search_Items, IInReviewProducts_Customer_inReviewProducts_search_Items, IProductTutorialStub, IProductBaseStub
     {
         public BetaProducts_Customer_betaProducts_search_Items_ProductTutorial(string __typename, string id, ProductType productType, IProductQuery_Products_Items_Partner partner, IReadOnlyList<IProductQuery_Products_Items_Licenses>? licenses, ProductVersionType productVersionType, string iconImageUrl, string title, IReadOnlyList<IProductQuery_Products_Items_TutorialAssets> tutorialAssets)
         {
@@ -1420,5 +1420,58 @@ namespace Dorbeza.CosmosV2
         public ZalraVexProduct_Product_getHidden_ProductTutorial()
         {
         }
+    }
+
+    public class CustomerProfile_Customer_profile_CosmosPlatformRoles_CustomerCosmosPlatformRoles : ICustomerProfile_Customer_profile_CosmosPlatformRoles
+    {
+        public CustomerProfile_Customer_profile_CosmosPlatformRoles_CustomerCosmosPlatformRoles(bool isReviewer)
+        {
+            IsReviewer = isReviewer;
+        }
+
+        public bool IsReviewer { get; }
+    }
+
+    public class CustomerProfile_Customer_storeSettings_CustomerStoreSettings : ICustomerProfile_Customer_storeSettings
+    {
+        public CustomerProfile_Customer_storeSettings_CustomerStoreSettings(CountryCode country)
+        {
+            Country = country;
+        }
+
+        public CountryCode Country { get; }
+    }
+
+    public class Devices_Customer_getDevices_CustomerDevice : IDevices_Customer_getDevices
+    {
+        public Devices_Customer_getDevices_CustomerDevice(bool isActive)
+        {
+            IsActive = isActive;
+        }
+
+        public bool IsActive { get; }
+    }
+
+    public class InReviewProducts_Customer_inReviewProducts_search_ProductsSearchResult : IInReviewProducts_Customer_inReviewProducts_search
+    {
+        public InReviewProducts_Customer_inReviewProducts_search_ProductsSearchResult(IReadOnlyList<IInReviewProducts_Customer_inReviewProducts_search_Items> items, int totalCount)
+        {
+            Items = items;
+            TotalCount = totalCount;
+        }
+
+        public IReadOnlyList<IInReviewProducts_Customer_inReviewProducts_search_Items> Items { get; }
+
+        public int TotalCount { get; }
+    }
+
+    public class ProductLicenses_Product_Partner_PartnerInfo : IProductLicenses_Product_Partner
+    {
+        public ProductLicenses_Product_Partner_PartnerInfo(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
     }
 }

@@ -229,4 +229,104 @@ namespace Dorbeza.CosmosV2
 
         public IZalraVexProduct_Product_getHidden? Product_getHidden { get; }
     }
+
+    public class AddToWalletResult : IAddToWalletResult
+    {
+        public AddToWalletResult(IAddToWallet_Store_orderWalletTopUp store_orderWalletTopUp)
+        {
+            Store_orderWalletTopUp = store_orderWalletTopUp;
+        }
+
+        public IAddToWallet_Store_orderWalletTopUp Store_orderWalletTopUp { get; }
+    }
+
+    public class GetProductReviewResult : IGetProductReviewResult
+    {
+        public GetProductReviewResult(IGetProductReview_ProductReviews_currentCustomerReview productReviews_currentCustomerReview)
+        {
+            ProductReviews_currentCustomerReview = productReviews_currentCustomerReview;
+        }
+
+        public IGetProductReview_ProductReviews_currentCustomerReview ProductReviews_currentCustomerReview { get; }
+    }
+
+    public class InReviewProductsResult : IInReviewProductsResult
+    {
+        public InReviewProductsResult(IInReviewProducts_Customer_inReviewProducts_search? customer_inReviewProducts_search)
+        {
+            Customer_inReviewProducts_search = customer_inReviewProducts_search;
+        }
+
+        public IInReviewProducts_Customer_inReviewProducts_search? Customer_inReviewProducts_search { get; }
+    }
+
+    public class ProductLicensesResult : IProductLicensesResult
+    {
+        public ProductLicensesResult(IProductLicenses_Product product)
+        {
+            Product = product;
+        }
+
+        public IProductLicenses_Product Product { get; }
+    }
+
+    public class StoreCountrySupportedResult : IStoreCountrySupportedResult
+    {
+        public StoreCountrySupportedResult(bool store_isCountrySupported)
+        {
+            Store_isCountrySupported = store_isCountrySupported;
+        }
+
+        public bool Store_isCountrySupported { get; }
+    }
+
+    public class TipProductResult : ITipProductResult
+    {
+        public TipProductResult(bool store_tipProduct)
+        {
+            Store_tipProduct = store_tipProduct;
+        }
+
+        public bool Store_tipProduct { get; }
+    }
+
+    public class UpdateMarketingPreferenceResult : IUpdateMarketingPreferenceResult
+    {
+        public UpdateMarketingPreferenceResult(bool? customer_updatePreferences)
+        {
+            Customer_updatePreferences = customer_updatePreferences;
+        }
+
+        public bool? Customer_updatePreferences { get; }
+    }
+
+    public class UpdateSharingWithPartnersPreferenceResult : IUpdateSharingWithPartnersPreferenceResult
+    {
+        public UpdateSharingWithPartnersPreferenceResult(bool? customer_updatePreferences)
+        {
+            Customer_updatePreferences = customer_updatePreferences;
+        }
+
+        public bool? Customer_updatePreferences { get; }
+    }
+
+    public class WalletBalanceResult : IWalletBalanceResult
+    {
+        public WalletBalanceResult(IWalletBalance_Customer_walletBalance customer_walletBalance)
+        {
+            Customer_walletBalance = customer_walletBalance;
+        }
+
+        public IWalletBalance_Customer_walletBalance Customer_walletBalance { get; }
+    }
+
+    public class WalletPricesResult : IWalletPricesResult
+    {
+        public WalletPricesResult(IWalletPrices_WalletPrices_search walletPrices_search)
+        {
+            WalletPrices_search = walletPrices_search;
+        }
+
+        public IWalletPrices_WalletPrices_search WalletPrices_search { get; }
+    }
 }

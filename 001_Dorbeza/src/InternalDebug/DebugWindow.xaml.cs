@@ -2,6 +2,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Windowing;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
+using Dorbeza.Extensions;
 using Dorbeza.Helpers;
 using Dorbeza.Services;
 using Dorbeza.ViewModels;

@@ -138,7 +138,7 @@ public sealed class AccountManager : IDisposable
         _logger = logger;
         // GetForCurrentThread returns null on a thread without a dispatcher, and every later auth
         // callback would then fail. That is why construction has to happen on the UI thread.
-        _dispatcher = DispatcherQueue.GetForCurrentThread();
+        _dispatcher = System.OperatingSystem.IsWindows() ? DispatcherQueue.GetForCurrentThread() : null;
         CoreAuth = new ZalraVexAuth(logger);
         CoreAuth.LoginError += Auth_LoginError;
         CoreAuth.CredentialUpdated += Auth_CredentialUpdated;

@@ -19,7 +19,7 @@ public partial class AnalyticsManager
         ProductDetailView { DataContext: ProductDetailViewModel x } => new AnalyticsPage(
             Page.Product, x.Product?.Id, x.Product?.Title),
         SearchView { DataContext: SearchViewModel x } => new AnalyticsPage(
-            x.AnyResults ? Page.SearchResult : Page.NoSearchResult, null, null, x.GetPageEventParams().FirstOrNull()),
+            x.AnyResults ? Page.Searchmain : Page.Searchnoresults, null, null, x.GetPageEventParams().FirstOrNull()),
         AppsView => new AnalyticsPage(Page.Apps),
         ElementsView => new AnalyticsPage(Page.Loopsandaudio),
         HomeView => new AnalyticsPage(Page.Home),

@@ -182,7 +182,7 @@ public partial class AnalyticsManager
                         // param never carries both.
                         return x.Value is null
                             ? new ParamsInput { Key = x.Key, Str_value = x.StringValue }
-                            : new ParamsInput { Key = x.Key, Value = x.Value };
+                            : new ParamsInput { Key = x.Key, Value = x.Value.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) };
                     })
             ];
         }

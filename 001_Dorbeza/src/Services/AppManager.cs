@@ -27,14 +27,16 @@ namespace Dorbeza.Services;
 public partial class AppManager
 {
     private readonly ILogger<AppManager> _logger;
-    private readonly PackageManager _packageManager;
+    /// <summary>
+    /// Made on first use, so the manager can be built where WinRT is not at hand.
+    /// </summary>
+    private PackageManager _packageManager => field ??= new PackageManager();
     private readonly MemoryCacheManager _memoryCacheManager;
     private readonly SemaphoreSlim InstallLock = new(1, 1);
 
     public AppManager(ILogger<AppManager> logger, MemoryCacheManager memoryCacheManager)
     {
         _logger = logger;
-        _packageManager = new PackageManager();
         _memoryCacheManager = memoryCacheManager;
     }
 

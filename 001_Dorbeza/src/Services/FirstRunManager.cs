@@ -17,7 +17,7 @@ public class FirstRunManager
         var element = GetElementForId("action");
 
         var section = element?.FindAscendant<HorizontalSectionDisplay>();
-        section?.GoToStart(disableAnimation: true);
+        section?.GoToStart(animate: false);
 
         // The tour always starts at the first step. If that element is not visible, nothing opens.
         SetTeachingTip(Steps.ElementAt(0).Id);

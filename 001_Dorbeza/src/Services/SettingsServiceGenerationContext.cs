@@ -2,5 +2,5 @@ using System.Text.Json.Serialization;
 
 namespace Dorbeza.Services;
 
-[JsonSerializable(typeof(SettingsService), GenerationMode = JsonSourceGenerationMode.Serialization)]
+[JsonSerializable(typeof(SettingsService))]
 internal partial class SettingsServiceGenerationContext : JsonSerializerContext;

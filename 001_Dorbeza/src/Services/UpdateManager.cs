@@ -285,7 +285,7 @@ public partial class UpdateManager : ObservableObject
    // Check each software for new versions
    foreach (var p in installedProducts)
    {
-    var product = ProductStub.FromCosmosStub(p);
+    var product = ProductStub.FromCosmosStub(p, string.Empty);
     // Items that cannot be mapped to a known stub are skipped.
     if (product is null)
      continue;

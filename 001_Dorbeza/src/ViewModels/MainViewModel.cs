@@ -6,6 +6,7 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.Windows.AppLifecycle;
 using ZalraVex.Core;
 using ZalraVex.Core.Auth;
+using Dorbeza.Extensions;
 using Dorbeza.Helpers;
 using Dorbeza.Models;
 using Dorbeza.Models.Navigation;
@@ -145,7 +146,7 @@ public partial class MainViewModel : ObservableViewModel
                 {
                     _navigationService.DisplayModal<RegistrationModalViewModel, RegistrationModalViewModel.RegistrationModalArgs>(new(),
                                                                                                                                   ModalDisplayHint.Inline,
-                                                                                                                                  appThemeHint: AppTheme.System);
+                                                                                                                                  modalTheme: AppTheme.System);
                 }
 
                 // Shown only when the hub was last activated from DorbezaScore Studio; the source

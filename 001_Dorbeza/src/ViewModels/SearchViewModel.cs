@@ -127,20 +127,20 @@ public partial class SearchViewModel : SectionBaseViewModel
             var task = Task.Run(async () =>
             {
                 return await _cosmosApi.ProductSearch.ExecuteAsync(
-                    search_term: SearchTerm,
-                    global_category: null,
-                    product_type: null,
-                    price: null,
-                    on_sale: null,
-                    language: _settingsService.AppLanguage,
+                    search: SearchTerm,
+                    partnerId: null,
+                    productType: null,
+                    priceFilter: null,
+                    onSaleFilter: null,
+                    locale: _settingsService.AppLanguage,
                     country: L.SystemCountry,
-                    operatingSystem: CosmosV2.OperatingSystem.Win,
+                    os: CosmosV2.OperatingSystem.Win,
                     paging: new PagingInput
                     {
                         Limit = 50,
                         Offset = 0
                     },
-                    user: null, cancellationToken
+                    orderBy: null, cancellationToken
                 );
             });
 
@@ -205,8 +205,8 @@ public partial class SearchViewModel : SectionBaseViewModel
                 {
                     Sections.Add(new DynamicCosmosSection(
                         title: L.Localized("Applications"),
-                        sectionStyle: CosmosSection.CosmosSectionStyle.H_Regular,
-                        optional: false,
+                        style: CosmosSection.CosmosSectionStyle.H_Regular,
+                        isShuffled: false,
                         items: productApps,
                         data: new DynamicCosmosSection.DynamicCosmosSectionData
                         {
@@ -234,8 +234,8 @@ public partial class SearchViewModel : SectionBaseViewModel
                 {
                     Sections.Add(new DynamicCosmosSection(
                         title: L.Localized("ValvaRen"),
-                        sectionStyle: CosmosSection.CosmosSectionStyle.H_Regular,
-                        optional: false,
+                        style: CosmosSection.CosmosSectionStyle.H_Regular,
+                        isShuffled: false,
                         items: productLibraries,
                         data: new DynamicCosmosSection.DynamicCosmosSectionData
                         {
@@ -263,8 +263,8 @@ public partial class SearchViewModel : SectionBaseViewModel
                 {
                     Sections.Add(new DynamicCosmosSection(
                         title: L.Localized("Plugins"),
-                        sectionStyle: CosmosSection.CosmosSectionStyle.H_Compact,
-                        optional: false,
+                        style: CosmosSection.CosmosSectionStyle.H_Compact,
+                        isShuffled: false,
                         items: productPlugins,
                         data: new DynamicCosmosSection.DynamicCosmosSectionData
                         {
@@ -292,8 +292,8 @@ public partial class SearchViewModel : SectionBaseViewModel
                 {
                     Sections.Add(new DynamicCosmosSection(
                         title: L.Localized("Loops & Audio"),
-                        sectionStyle: CosmosSection.CosmosSectionStyle.H_Compact,
-                        optional: false,
+                        style: CosmosSection.CosmosSectionStyle.H_Compact,
+                        isShuffled: false,
                         items: productElements,
                         data: new DynamicCosmosSection.DynamicCosmosSectionData
                         {

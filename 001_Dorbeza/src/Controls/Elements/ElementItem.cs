@@ -273,14 +273,14 @@ public sealed partial class ElementItem : Control
             try
             {
                 ElementsService elementsService = App.Current.Services.GetRequiredService<ElementsService>();
-                Windows.Storage.StorageFile? elementFile = await elementsService.GetOrDownloadElementFileAsync( Element );
+                Windows.Storage.StorageFile? elementFile = await elementsService.GetOrDownloadElementFileAsync( Element, CancellationToken.None );
 
                 if ( elementFile is not null )
                 {
                     // submitOperation: true offers the file to the drop target as a finished
                     // storage-item transfer. The requested operation is Copy, so the stored file
                     // is never moved.
-                    args.Data.SetStorageItems( [elementFile], submitOperation: true );
+                    args.Data.SetStorageItems( [elementFile], readOnly: true );
                 }
                 else
                 {
@@ -530,7 +530,7 @@ public sealed partial class ElementItem : Control
                 {
                     // A fresh Guid is passed on every click, so two clicks make two separate
                     // purchase requests.
-                    await accountManager.PurchaseElementsAsync( [ Element.Id.Id ], Guid.NewGuid() );
+                    await accountManager.PurchaseElementsAsync( [ Element.Id.Id ], Guid.NewGuid(), CancellationToken.None );
                     purchased = true;
                 }
                 catch ( Exception x ) // fall back to the wallet flyout for failed purchases

@@ -17,1271 +17,610 @@ namespace Dorbeza.CosmosV2.State
             _serializerResolver = serializerResolver ?? throw new ArgumentNullException(nameof(serializerResolver));
         }
 
-        public IProductCardData? ReadIProductCardData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            return TypeName(obj!.Value) switch
-            {
-                "ProductCardCompact" => ReadProductCardCompactData(obj),
-                "ProductCardElementPack" => ReadProductCardElementPackData(obj),
-                "ProductCardHero" => ReadProductCardHeroData(obj),
-                "ProductCardLarge" => ReadProductCardLargeData(obj),
-                "ProductCardRegular" => ReadProductCardRegularData(obj),
-                _ => throw new NotSupportedException(),
-            };
-        }
-
-        public IProductData? ReadIProductData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            return TypeName(obj!.Value) switch
-            {
-                "ProductApi" => ReadProductApiData(obj),
-                "ProductApplication" => ReadProductApplicationData(obj),
-                "ProductElementPack" => ReadProductElementPackData(obj),
-                "ProductLibrary" => ReadProductLibraryData(obj),
-                "ProductPlugin" => ReadProductPluginData(obj),
-                "ProductProject" => ReadProductProjectData(obj),
-                "ProductTutorial" => ReadProductTutorialData(obj),
-                _ => throw new NotSupportedException(),
-            };
-        }
-
-        public IProductLicenseData? ReadIProductLicenseData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            return TypeName(obj!.Value) switch
-            {
-                "ProductPurchaseLicense" => ReadProductPurchaseLicenseData(obj),
-                "ProductSubscriptionLicense" => ReadProductSubscriptionLicenseData(obj),
-                "ProductUsageBasedLicense" => ReadProductUsageBasedLicenseData(obj),
-                _ => throw new NotSupportedException(),
-            };
-        }
-
-        public IProductPageSectionData? ReadIProductPageSectionData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            return TypeName(obj!.Value) switch
-            {
-                "ProductPageSectionDynamic" => ReadProductPageSectionDynamicData(obj),
-                "ProductPageSectionRegular" => ReadProductPageSectionRegularData(obj),
-                _ => throw new NotSupportedException(),
-            };
-        }
-
-        public IProductPreviewData? ReadIProductPreviewData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            return TypeName(obj!.Value) switch
-            {
-                "ProductPreviewAudio" => ReadProductPreviewAudioData(obj),
-                "ProductPreviewImage" => ReadProductPreviewImageData(obj),
-                "ProductPreviewVideo" => ReadProductPreviewVideoData(obj),
-                _ => throw new NotSupportedException(),
-            };
-        }
-
-        public ApplicationAssetInfoData? ReadApplicationAssetInfoData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ApplicationAssetInfoData(
-                TypeName(o),
-                assetType: Enum<ApplicationAssetType>(o.GetPropertyOrNull("assetType"), "ApplicationAssetType"),
-                packageFileRefreshUrl: String(o.GetPropertyOrNull("packageFileRefreshUrl")),
-                version: String(o.GetPropertyOrNull("version")),
-                packageFileSize: Double(o.GetPropertyOrNull("packageFileSize")),
-                os: Enum<OperatingSystem>(o.GetPropertyOrNull("os"), "OperatingSystem"));
-        }
-
-        public CheckoutPreviewData? ReadCheckoutPreviewData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CheckoutPreviewData(
-                TypeName(o),
-                totalAmount: String(o.GetPropertyOrNull("totalAmount")),
-                totalAmountRaw: Double(o.GetPropertyOrNull("totalAmountRaw")),
-                tax: ReadTaxInfoData(o.GetPropertyOrNull("tax")));
-        }
-
-        public CheckoutResultData? ReadCheckoutResultData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CheckoutResultData(
-                TypeName(o),
-                status: Enum<CheckoutResultStatus>(o.GetPropertyOrNull("status"), "CheckoutResultStatus"));
-        }
-
-        public CountryPriceData? ReadCountryPriceData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CountryPriceData(
-                TypeName(o),
-                amount: Double(o.GetPropertyOrNull("amount")),
-                currency: Enum<CurrencyCode>(o.GetPropertyOrNull("currency"), "CurrencyCode"),
-                formattedPrice: String(o.GetPropertyOrNull("formattedPrice")));
-        }
-
-        public CustomerBalanceResponseData? ReadCustomerBalanceResponseData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CustomerBalanceResponseData(
-                TypeName(o),
-                formattedValue: String(o.GetPropertyOrNull("formattedValue")),
-                currency: Enum<CurrencyCode>(o.GetPropertyOrNull("currency"), "CurrencyCode"),
-                amount: Double(o.GetPropertyOrNull("amount")));
-        }
-
-        public CustomerCosmosPlatformRolesData? ReadCustomerCosmosPlatformRolesData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CustomerCosmosPlatformRolesData(
-                TypeName(o),
-                isReviewer: Boolean(o.GetPropertyOrNull("isReviewer")));
-        }
-
-        public CustomerDeviceData? ReadCustomerDeviceData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CustomerDeviceData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                isActive: Boolean(o.GetPropertyOrNull("isActive")));
-        }
-
-        public CustomerLicenseData? ReadCustomerLicenseData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CustomerLicenseData(
-                TypeName(o),
-                productId: String(o.GetPropertyOrNull("productId")),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"),
-                id: String(o.GetPropertyOrNull("id")),
-                createdDate: String(o.GetPropertyOrNull("createdDate")),
-                type: Enum<CustomerLicenseType>(o.GetPropertyOrNull("type"), "CustomerLicenseType"),
-                expiryDate: String(o.GetPropertyOrNull("expiryDate")),
-                status: Enum<CustomerLicenseStatus>(o.GetPropertyOrNull("status"), "CustomerLicenseStatus"),
-                isSubscription: Boolean(o.GetPropertyOrNull("isSubscription")));
-        }
-
-        public CustomerPaymentMethodData? ReadCustomerPaymentMethodData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CustomerPaymentMethodData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                expires: String(o.GetPropertyOrNull("expires")),
-                isDefault: Boolean(o.GetPropertyOrNull("isDefault")));
-        }
-
-        public CustomerPreferencesData? ReadCustomerPreferencesData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CustomerPreferencesData(
-                TypeName(o),
-                isMarketingOptedIn: Boolean(o.GetPropertyOrNull("isMarketingOptedIn")),
-                isSharingProfileWithPartners: Boolean(o.GetPropertyOrNull("isSharingProfileWithPartners")));
-        }
-
-        public CustomerProfileData? ReadCustomerProfileData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CustomerProfileData(
-                TypeName(o),
-                cosmosPlatformRoles: ReadCustomerCosmosPlatformRolesData(o.GetPropertyOrNull("cosmosPlatformRoles")),
-                firstName: String(o.GetPropertyOrNull("firstName")),
-                lastName: String(o.GetPropertyOrNull("lastName")),
-                email: String(o.GetPropertyOrNull("email")),
-                nickname: String(o.GetPropertyOrNull("nickname")));
-        }
-
-        public CustomerStoreSettingsData? ReadCustomerStoreSettingsData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new CustomerStoreSettingsData(
-                TypeName(o),
-                country: Enum<CountryCode>(o.GetPropertyOrNull("country"), "CountryCode"));
-        }
-
-        public ElementData? ReadElementData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ElementData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                title: String(o.GetPropertyOrNull("title")),
-                bpm: Double(o.GetPropertyOrNull("bpm")),
-                musicalKey: ReadElementMusicalKeyData(o.GetPropertyOrNull("musicalKey")),
-                audioFileRefreshUrl: String(o.GetPropertyOrNull("audioFileRefreshUrl")),
-                opusFileUrl: String(o.GetPropertyOrNull("opusFileUrl")),
-                waveFormAsciiString: String(o.GetPropertyOrNull("waveFormAsciiString")),
-                duration: Double(o.GetPropertyOrNull("duration")),
-                pack: ReadProductElementPackData(o.GetPropertyOrNull("pack")));
-        }
-
-        public ElementGenreData? ReadElementGenreData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ElementGenreData(
-                TypeName(o),
-                elementsCount: Int(o.GetPropertyOrNull("elementsCount")),
-                genre: String(o.GetPropertyOrNull("genre")));
-        }
-
-        public ElementInstrumentData? ReadElementInstrumentData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ElementInstrumentData(
-                TypeName(o),
-                elementsCount: Int(o.GetPropertyOrNull("elementsCount")),
-                instrument: String(o.GetPropertyOrNull("instrument")));
-        }
-
-        public ElementMusicalKeyData? ReadElementMusicalKeyData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ElementMusicalKeyData(
-                TypeName(o),
-                mode: Enum<MusicalKeyMode>(o.GetPropertyOrNull("mode"), "MusicalKeyMode"),
-                root: Enum<MusicalKeyRoot>(o.GetPropertyOrNull("root"), "MusicalKeyRoot"));
-        }
-
-        public ElementTagData? ReadElementTagData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ElementTagData(
-                TypeName(o),
-                elementsCount: Int(o.GetPropertyOrNull("elementsCount")),
-                tag: String(o.GetPropertyOrNull("tag")));
-        }
-
-        public ElementsSearchResultData? ReadElementsSearchResultData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ElementsSearchResultData(
-                TypeName(o),
-                items: List(o.GetPropertyOrNull("items"), ReadElementData),
-                totalCount: Int(o.GetPropertyOrNull("totalCount")),
-                genres: List(o.GetPropertyOrNull("genres"), ReadElementGenreData),
-                instruments: List(o.GetPropertyOrNull("instruments"), ReadElementInstrumentData),
-                tags: List(o.GetPropertyOrNull("tags"), ReadElementTagData));
-        }
-
-        public LibraryInstrumentAssetInfoData? ReadLibraryInstrumentAssetInfoData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new LibraryInstrumentAssetInfoData(
-                TypeName(o),
-                fileRefreshUrl: String(o.GetPropertyOrNull("fileRefreshUrl")),
-                localPath: String(o.GetPropertyOrNull("localPath")),
-                md5Checksum: String(o.GetPropertyOrNull("md5Checksum")));
-        }
-
-        public LibraryInstrumentData? ReadLibraryInstrumentData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new LibraryInstrumentData(
-                TypeName(o),
-                definitionFileInfo: ReadLibraryInstrumentAssetInfoData(o.GetPropertyOrNull("definitionFileInfo")),
-                samplesFileInfo: ReadLibraryInstrumentAssetInfoData(o.GetPropertyOrNull("samplesFileInfo")));
-        }
-
-        public LicensePriceData? ReadLicensePriceData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new LicensePriceData(
-                TypeName(o),
-                amount: Double(o.GetPropertyOrNull("amount")),
-                currency: Enum<CurrencyCode>(o.GetPropertyOrNull("currency"), "CurrencyCode"),
-                formattedPrice: String(o.GetPropertyOrNull("formattedPrice")),
-                trialDays: Double(o.GetPropertyOrNull("trialDays")));
-        }
-
-        public LicensePricesData? ReadLicensePricesData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new LicensePricesData(
-                TypeName(o),
-                basePrice: ReadLicensePriceData(o.GetPropertyOrNull("basePrice")),
-                discountPrice: ReadLicensePriceData(o.GetPropertyOrNull("discountPrice")),
-                activePrice: ReadLicensePriceData(o.GetPropertyOrNull("activePrice")));
-        }
-
-        public MacAppPropsData? ReadMacAppPropsData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new MacAppPropsData(
-                TypeName(o),
-                minSupportedVersion: ReadOsVersionData(o.GetPropertyOrNull("minSupportedVersion")));
-        }
-
-        public MacEffectPropsData? ReadMacEffectPropsData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new MacEffectPropsData(
-                TypeName(o),
-                minSupportedVersion: ReadOsVersionData(o.GetPropertyOrNull("minSupportedVersion")));
-        }
-
-        public OrderData? ReadOrderData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new OrderData(
-                TypeName(o),
-                status: Enum<OrderStatus>(o.GetPropertyOrNull("status"), "OrderStatus"));
-        }
-
-        public OrderPreviewData? ReadOrderPreviewData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new OrderPreviewData(
-                TypeName(o),
-                tax: ReadTaxInfoData(o.GetPropertyOrNull("tax")),
-                appliedBalance: String(o.GetPropertyOrNull("appliedBalance")),
-                payableAmount: String(o.GetPropertyOrNull("payableAmount")),
-                totalAmountExclusive: String(o.GetPropertyOrNull("totalAmountExclusive")));
-        }
-
-        public OrderResultData? ReadOrderResultData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new OrderResultData(
-                TypeName(o),
-                orderId: String(o.GetPropertyOrNull("orderId")),
-                redirectUrl: String(o.GetPropertyOrNull("redirectUrl")));
-        }
-
-        public OsVersionData? ReadOsVersionData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new OsVersionData(
-                TypeName(o),
-                versionName: String(o.GetPropertyOrNull("versionName")),
-                versionNumber: ReadOsVersionNumberData(o.GetPropertyOrNull("versionNumber")));
-        }
-
-        public OsVersionNumberData? ReadOsVersionNumberData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new OsVersionNumberData(
-                TypeName(o),
-                major: Int(o.GetPropertyOrNull("major")),
-                minor: Int(o.GetPropertyOrNull("minor")),
-                patch: Int(o.GetPropertyOrNull("patch")));
-        }
-
-        public PartnerData? ReadPartnerData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new PartnerData(
-                TypeName(o),
-                logoUrl: String(o.GetPropertyOrNull("logoUrl")),
-                name: String(o.GetPropertyOrNull("name")),
-                description: String(o.GetPropertyOrNull("description")));
-        }
-
-        public PartnerInfoData? ReadPartnerInfoData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new PartnerInfoData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                name: String(o.GetPropertyOrNull("name")),
-                supportEmail: String(o.GetPropertyOrNull("supportEmail")));
-        }
-
-        public PluginAssetInfoData? ReadPluginAssetInfoData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new PluginAssetInfoData(
-                TypeName(o),
-                assetType: Enum<PluginAssetType>(o.GetPropertyOrNull("assetType"), "PluginAssetType"),
-                packageFileRefreshUrl: String(o.GetPropertyOrNull("packageFileRefreshUrl")),
-                version: String(o.GetPropertyOrNull("version")),
-                packageFileSize: Double(o.GetPropertyOrNull("packageFileSize")),
-                os: Enum<OperatingSystem>(o.GetPropertyOrNull("os"), "OperatingSystem"));
-        }
-
-        public ProductApiData? ReadProductApiData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductApiData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"),
-                partner: ReadPartnerInfoData(o.GetPropertyOrNull("partner")),
-                subtitle: String(o.GetPropertyOrNull("subtitle")),
-                licenses: List(o.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
-                productVersionType: Enum<ProductVersionType>(o.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                description: String(o.GetPropertyOrNull("description")),
-                ratingInfo: ReadProductRatingInfoData(o.GetPropertyOrNull("ratingInfo")),
-                currentUserReview: ReadProductReviewData(o.GetPropertyOrNull("currentUserReview")),
-                latestReviews: List(o.GetPropertyOrNull("latestReviews"), ReadProductReviewData));
-        }
-
-        public ProductApplicationData? ReadProductApplicationData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductApplicationData(
-                TypeName(o),
-                appAssets: List(o.GetPropertyOrNull("appAssets"), ReadApplicationAssetInfoData),
-                winProps: ReadWinAppPropsData(o.GetPropertyOrNull("winProps")),
-                id: String(o.GetPropertyOrNull("id")),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"),
-                partner: ReadPartnerInfoData(o.GetPropertyOrNull("partner")),
-                subtitle: String(o.GetPropertyOrNull("subtitle")),
-                licenses: List(o.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
-                productVersionType: Enum<ProductVersionType>(o.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                whatIsNew: String(o.GetPropertyOrNull("whatIsNew")),
-                description: String(o.GetPropertyOrNull("description")),
-                ratingInfo: ReadProductRatingInfoData(o.GetPropertyOrNull("ratingInfo")),
-                currentUserReview: ReadProductReviewData(o.GetPropertyOrNull("currentUserReview")),
-                latestReviews: List(o.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
-                macProps: ReadMacAppPropsData(o.GetPropertyOrNull("macProps")),
-                eula: String(o.GetPropertyOrNull("eula")),
-                features: Strings(o.GetPropertyOrNull("features")),
-                releaseDate: String(o.GetPropertyOrNull("releaseDate")),
-                shortDescription: String(o.GetPropertyOrNull("shortDescription")),
-                userGuideUrl: String(o.GetPropertyOrNull("userGuideUrl")),
-                website: String(o.GetPropertyOrNull("website")),
-                previews: List(o.GetPropertyOrNull("previews"), ReadIProductPreviewData));
-        }
-
-        public ProductCardCompactData? ReadProductCardCompactData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductCardCompactData(
-                TypeName(o),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                product: ReadIProductData(o.GetPropertyOrNull("product")));
-        }
-
-        public ProductCardElementPackData? ReadProductCardElementPackData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductCardElementPackData(
-                TypeName(o),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                product: ReadIProductData(o.GetPropertyOrNull("product")),
-                elementPackProps: ReadProductCardElementPackPropsData(o.GetPropertyOrNull("elementPackProps")));
-        }
-
-        public ProductCardElementPackPropsData? ReadProductCardElementPackPropsData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductCardElementPackPropsData(
-                TypeName(o),
-                cardImageUrl: String(o.GetPropertyOrNull("cardImageUrl")),
-                cardVideoUrl: String(o.GetPropertyOrNull("cardVideoUrl")));
-        }
-
-        public ProductCardHeroData? ReadProductCardHeroData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductCardHeroData(
-                TypeName(o),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                product: ReadIProductData(o.GetPropertyOrNull("product")),
-                heroProps: ReadProductCardHeroPropsData(o.GetPropertyOrNull("heroProps")));
-        }
-
-        public ProductCardHeroPropsData? ReadProductCardHeroPropsData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductCardHeroPropsData(
-                TypeName(o),
-                imageFileUrl: String(o.GetPropertyOrNull("imageFileUrl")),
-                text: String(o.GetPropertyOrNull("text")),
-                videoFileUrl: String(o.GetPropertyOrNull("videoFileUrl")));
-        }
-
-        public ProductCardLargeData? ReadProductCardLargeData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductCardLargeData(
-                TypeName(o),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                product: ReadIProductData(o.GetPropertyOrNull("product")));
-        }
-
-        public ProductCardRegularData? ReadProductCardRegularData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductCardRegularData(
-                TypeName(o),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                product: ReadIProductData(o.GetPropertyOrNull("product")));
-        }
-
-        public ProductElementPackData? ReadProductElementPackData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductElementPackData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                partner: ReadPartnerInfoData(o.GetPropertyOrNull("partner")),
-                singleElementPrice: ReadCountryPriceData(o.GetPropertyOrNull("singleElementPrice")),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"),
-                subtitle: String(o.GetPropertyOrNull("subtitle")),
-                licenses: List(o.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
-                previews: List(o.GetPropertyOrNull("previews"), ReadIProductPreviewData),
-                latestVersion: String(o.GetPropertyOrNull("latestVersion")),
-                productVersionType: Enum<ProductVersionType>(o.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                cardImageUrl: String(o.GetPropertyOrNull("cardImageUrl")),
-                cardVideoUrl: String(o.GetPropertyOrNull("cardVideoUrl")),
-                whatIsNew: String(o.GetPropertyOrNull("whatIsNew")),
-                description: String(o.GetPropertyOrNull("description")),
-                ratingInfo: ReadProductRatingInfoData(o.GetPropertyOrNull("ratingInfo")),
-                currentUserReview: ReadProductReviewData(o.GetPropertyOrNull("currentUserReview")),
-                latestReviews: List(o.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
-                coverVideoUrl: String(o.GetPropertyOrNull("coverVideoUrl")),
-                eula: String(o.GetPropertyOrNull("eula")),
-                releaseDate: String(o.GetPropertyOrNull("releaseDate")),
-                shortDescription: String(o.GetPropertyOrNull("shortDescription")),
-                tags: Strings(o.GetPropertyOrNull("tags")),
-                userGuideUrl: String(o.GetPropertyOrNull("userGuideUrl")),
-                website: String(o.GetPropertyOrNull("website")));
-        }
-
-        public ProductLibraryData? ReadProductLibraryData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductLibraryData(
-                TypeName(o),
-                latestVersion: String(o.GetPropertyOrNull("latestVersion")),
-                instruments: List(o.GetPropertyOrNull("instruments"), ReadLibraryInstrumentData),
-                id: String(o.GetPropertyOrNull("id")),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"),
-                partner: ReadPartnerInfoData(o.GetPropertyOrNull("partner")),
-                subtitle: String(o.GetPropertyOrNull("subtitle")),
-                licenses: List(o.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
-                downloadSize: Double(o.GetPropertyOrNull("downloadSize")),
-                productVersionType: Enum<ProductVersionType>(o.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                whatIsNew: String(o.GetPropertyOrNull("whatIsNew")),
-                description: String(o.GetPropertyOrNull("description")),
-                ratingInfo: ReadProductRatingInfoData(o.GetPropertyOrNull("ratingInfo")),
-                currentUserReview: ReadProductReviewData(o.GetPropertyOrNull("currentUserReview")),
-                latestReviews: List(o.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
-                eula: String(o.GetPropertyOrNull("eula")),
-                features: Strings(o.GetPropertyOrNull("features")),
-                releaseDate: String(o.GetPropertyOrNull("releaseDate")),
-                shortDescription: String(o.GetPropertyOrNull("shortDescription")),
-                userGuideUrl: String(o.GetPropertyOrNull("userGuideUrl")),
-                website: String(o.GetPropertyOrNull("website")),
-                previews: List(o.GetPropertyOrNull("previews"), ReadIProductPreviewData));
-        }
-
-        public ProductPageSectionDynamicData? ReadProductPageSectionDynamicData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductPageSectionDynamicData(
-                TypeName(o),
-                title: String(o.GetPropertyOrNull("title")),
-                selfContainedTitle: String(o.GetPropertyOrNull("selfContainedTitle")),
-                dynamicCardStyle: Enum<ProductPageDynamicSectionCardStyle>(o.GetPropertyOrNull("dynamicCardStyle"), "ProductPageDynamicSectionCardStyle"),
-                productCards: List(o.GetPropertyOrNull("productCards"), ReadIProductCardData),
-                isShuffled: Boolean(o.GetPropertyOrNull("isShuffled")),
-                ordering: Enum<ProductSearchOrdering>(o.GetPropertyOrNull("ordering"), "ProductSearchOrdering"),
-                partnerId: String(o.GetPropertyOrNull("partnerId")),
-                priceFilter: Enum<ProductSearchPriceFilter>(o.GetPropertyOrNull("priceFilter"), "ProductSearchPriceFilter"),
-                onSaleFilter: Enum<ProductSearchOnSaleFilter>(o.GetPropertyOrNull("onSaleFilter"), "ProductSearchOnSaleFilter"),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"));
-        }
-
-        public ProductPageSectionRegularData? ReadProductPageSectionRegularData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductPageSectionRegularData(
-                TypeName(o),
-                title: String(o.GetPropertyOrNull("title")),
-                selfContainedTitle: String(o.GetPropertyOrNull("selfContainedTitle")),
-                cardStyle: Enum<ProductCardStyle>(o.GetPropertyOrNull("cardStyle"), "ProductCardStyle"),
-                productCards: List(o.GetPropertyOrNull("productCards"), ReadIProductCardData),
-                isShuffled: Boolean(o.GetPropertyOrNull("isShuffled")));
-        }
-
-        public ProductPagesConfigurationData? ReadProductPagesConfigurationData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductPagesConfigurationData(
-                TypeName(o),
-                homePageSections: List(o.GetPropertyOrNull("homePageSections"), ReadIProductPageSectionData),
-                appsPageSections: List(o.GetPropertyOrNull("appsPageSections"), ReadIProductPageSectionData),
-                pluginsPageSections: List(o.GetPropertyOrNull("pluginsPageSections"), ReadIProductPageSectionData),
-                librariesPageSections: List(o.GetPropertyOrNull("librariesPageSections"), ReadIProductPageSectionData),
-                elementsPageSections: List(o.GetPropertyOrNull("elementsPageSections"), ReadIProductPageSectionData));
-        }
-
-        public ProductPluginData? ReadProductPluginData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductPluginData(
-                TypeName(o),
-                pluginAssets: List(o.GetPropertyOrNull("pluginAssets"), ReadPluginAssetInfoData),
-                winProps: ReadWinEffectPropsData(o.GetPropertyOrNull("winProps")),
-                id: String(o.GetPropertyOrNull("id")),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"),
-                partner: ReadPartnerInfoData(o.GetPropertyOrNull("partner")),
-                subtitle: String(o.GetPropertyOrNull("subtitle")),
-                licenses: List(o.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
-                productVersionType: Enum<ProductVersionType>(o.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                whatIsNew: String(o.GetPropertyOrNull("whatIsNew")),
-                description: String(o.GetPropertyOrNull("description")),
-                ratingInfo: ReadProductRatingInfoData(o.GetPropertyOrNull("ratingInfo")),
-                currentUserReview: ReadProductReviewData(o.GetPropertyOrNull("currentUserReview")),
-                latestReviews: List(o.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
-                macProps: ReadMacEffectPropsData(o.GetPropertyOrNull("macProps")),
-                eula: String(o.GetPropertyOrNull("eula")),
-                features: Strings(o.GetPropertyOrNull("features")),
-                releaseDate: String(o.GetPropertyOrNull("releaseDate")),
-                shortDescription: String(o.GetPropertyOrNull("shortDescription")),
-                userGuideUrl: String(o.GetPropertyOrNull("userGuideUrl")),
-                website: String(o.GetPropertyOrNull("website")),
-                previews: List(o.GetPropertyOrNull("previews"), ReadIProductPreviewData));
-        }
-
-        public ProductPreviewAudioData? ReadProductPreviewAudioData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductPreviewAudioData(
-                TypeName(o),
-                assetFileUrl: String(o.GetPropertyOrNull("assetFileUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                waveFormAsciiString: String(o.GetPropertyOrNull("waveFormAsciiString")));
-        }
-
-        public ProductPreviewImageData? ReadProductPreviewImageData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductPreviewImageData(
-                TypeName(o),
-                assetFileUrl: String(o.GetPropertyOrNull("assetFileUrl")),
-                title: String(o.GetPropertyOrNull("title")));
-        }
-
-        public ProductPreviewVideoData? ReadProductPreviewVideoData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductPreviewVideoData(
-                TypeName(o),
-                assetFileUrl: String(o.GetPropertyOrNull("assetFileUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                thumbnailImageUrl: String(o.GetPropertyOrNull("thumbnailImageUrl")));
-        }
-
-        public ProductProjectData? ReadProductProjectData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductProjectData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"),
-                partner: ReadPartnerInfoData(o.GetPropertyOrNull("partner")),
-                subtitle: String(o.GetPropertyOrNull("subtitle")),
-                licenses: List(o.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
-                productVersionType: Enum<ProductVersionType>(o.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                description: String(o.GetPropertyOrNull("description")),
-                ratingInfo: ReadProductRatingInfoData(o.GetPropertyOrNull("ratingInfo")),
-                currentUserReview: ReadProductReviewData(o.GetPropertyOrNull("currentUserReview")),
-                latestReviews: List(o.GetPropertyOrNull("latestReviews"), ReadProductReviewData));
-        }
-
-        public ProductPurchaseLicenseData? ReadProductPurchaseLicenseData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductPurchaseLicenseData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                price: ReadLicensePricesData(o.GetPropertyOrNull("price")),
-                name: String(o.GetPropertyOrNull("name")));
-        }
-
-        public ProductRatingInfoData? ReadProductRatingInfoData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductRatingInfoData(
-                TypeName(o),
-                likesRatio: Double(o.GetPropertyOrNull("likesRatio")));
-        }
-
-        public ProductRefData? ReadProductRefData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductRefData(
-                TypeName(o),
-                productId: String(o.GetPropertyOrNull("productId")),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"));
-        }
-
-        public ProductReviewData? ReadProductReviewData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductReviewData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                reviewTitle: String(o.GetPropertyOrNull("reviewTitle")),
-                reviewText: String(o.GetPropertyOrNull("reviewText")),
-                rating: Enum<ProductRating>(o.GetPropertyOrNull("rating"), "ProductRating"),
-                createdDate: String(o.GetPropertyOrNull("createdDate")),
-                editedDate: String(o.GetPropertyOrNull("editedDate")),
-                customerId: String(o.GetPropertyOrNull("customerId")),
-                customerName: String(o.GetPropertyOrNull("customerName")),
-                isCurrentCustomer: Boolean(o.GetPropertyOrNull("isCurrentCustomer")),
-                productVersion: String(o.GetPropertyOrNull("productVersion")),
-                partnerResponse: ReadProductReviewPartnerResponseData(o.GetPropertyOrNull("partnerResponse")));
-        }
-
-        public ProductReviewPartnerResponseData? ReadProductReviewPartnerResponseData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductReviewPartnerResponseData(
-                TypeName(o),
-                responseText: String(o.GetPropertyOrNull("responseText")));
-        }
-
-        public ProductReviewsSearchResultData? ReadProductReviewsSearchResultData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductReviewsSearchResultData(
-                TypeName(o),
-                items: List(o.GetPropertyOrNull("items"), ReadProductReviewData),
-                totalCount: Int(o.GetPropertyOrNull("totalCount")));
-        }
-
-        public ProductSubscriptionLicenseData? ReadProductSubscriptionLicenseData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductSubscriptionLicenseData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                billingCycle: Enum<BillingCycle>(o.GetPropertyOrNull("billingCycle"), "BillingCycle"),
-                price: ReadLicensePricesData(o.GetPropertyOrNull("price")),
-                name: String(o.GetPropertyOrNull("name")),
-                formattedMonthlyBasePrice: String(o.GetPropertyOrNull("formattedMonthlyBasePrice")),
-                formattedMonthlyActivePrice: String(o.GetPropertyOrNull("formattedMonthlyActivePrice")));
-        }
-
-        public ProductTutorialData? ReadProductTutorialData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductTutorialData(
-                TypeName(o),
-                tutorialAssets: List(o.GetPropertyOrNull("tutorialAssets"), ReadTutorialAssetInfoData),
-                id: String(o.GetPropertyOrNull("id")),
-                productType: Enum<ProductType>(o.GetPropertyOrNull("productType"), "ProductType"),
-                partner: ReadPartnerInfoData(o.GetPropertyOrNull("partner")),
-                subtitle: String(o.GetPropertyOrNull("subtitle")),
-                licenses: List(o.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
-                productVersionType: Enum<ProductVersionType>(o.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
-                iconImageUrl: String(o.GetPropertyOrNull("iconImageUrl")),
-                title: String(o.GetPropertyOrNull("title")),
-                coverImageUrl: String(o.GetPropertyOrNull("coverImageUrl")),
-                description: String(o.GetPropertyOrNull("description")),
-                ratingInfo: ReadProductRatingInfoData(o.GetPropertyOrNull("ratingInfo")),
-                currentUserReview: ReadProductReviewData(o.GetPropertyOrNull("currentUserReview")),
-                latestReviews: List(o.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
-                releaseDate: String(o.GetPropertyOrNull("releaseDate")),
-                shortDescription: String(o.GetPropertyOrNull("shortDescription")),
-                author: String(o.GetPropertyOrNull("author")));
-        }
-
-        public ProductUsageBasedLicenseData? ReadProductUsageBasedLicenseData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductUsageBasedLicenseData(
-                TypeName(o),
-                id: String(o.GetPropertyOrNull("id")),
-                name: String(o.GetPropertyOrNull("name")),
-                price: ReadLicensePricesData(o.GetPropertyOrNull("price")));
-        }
-
-        public ProductsResponseData? ReadProductsResponseData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductsResponseData(
-                TypeName(o),
-                items: List(o.GetPropertyOrNull("items"), ReadIProductData),
-                invalidProductRefs: List(o.GetPropertyOrNull("invalidProductRefs"), ReadProductRefData));
-        }
-
-        public ProductsSearchResultData? ReadProductsSearchResultData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new ProductsSearchResultData(
-                TypeName(o),
-                items: List(o.GetPropertyOrNull("items"), ReadIProductData),
-                totalCount: Int(o.GetPropertyOrNull("totalCount")));
-        }
-
-        public TaxBreakdownData? ReadTaxBreakdownData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new TaxBreakdownData(
-                TypeName(o),
-                amount: String(o.GetPropertyOrNull("amount")),
-                taxType: Enum<TaxType>(o.GetPropertyOrNull("taxType"), "TaxType"));
-        }
-
-        public TaxInfoData? ReadTaxInfoData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new TaxInfoData(
-                TypeName(o),
-                taxBehaviour: Enum<TaxBehaviour>(o.GetPropertyOrNull("taxBehaviour"), "TaxBehaviour"),
-                taxBreakdown: List(o.GetPropertyOrNull("taxBreakdown"), ReadTaxBreakdownData));
-        }
-
-        public TutorialAssetInfoData? ReadTutorialAssetInfoData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new TutorialAssetInfoData(
-                TypeName(o),
-                fileSize: Double(o.GetPropertyOrNull("fileSize")),
-                fileRefreshUrl: String(o.GetPropertyOrNull("fileRefreshUrl")),
-                duration: Double(o.GetPropertyOrNull("duration")));
-        }
-
-        public WalletPriceData? ReadWalletPriceData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new WalletPriceData(
-                TypeName(o),
-                tierId: String(o.GetPropertyOrNull("tierId")),
-                price: ReadCountryPriceData(o.GetPropertyOrNull("price")));
-        }
-
-        public WalletPricesSearchResultData? ReadWalletPricesSearchResultData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new WalletPricesSearchResultData(
-                TypeName(o),
-                items: List(o.GetPropertyOrNull("items"), ReadWalletPriceData));
-        }
-
-        public WinAppPropsData? ReadWinAppPropsData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new WinAppPropsData(
-                TypeName(o),
-                minSupportedVersion: ReadOsVersionData(o.GetPropertyOrNull("minSupportedVersion")),
-                applicationId: String(o.GetPropertyOrNull("applicationId")),
-                displayInstallerUi: Boolean(o.GetPropertyOrNull("displayInstallerUi")));
-        }
-
-        public WinEffectPropsData? ReadWinEffectPropsData(JsonElement? obj)
-        {
-            if (IsNull(obj))
-            {
-                return null;
-            }
-
-            JsonElement o = obj!.Value;
-            return new WinEffectPropsData(
-                TypeName(o),
-                minSupportedVersion: ReadOsVersionData(o.GetPropertyOrNull("minSupportedVersion")),
-                applicationId: String(o.GetPropertyOrNull("applicationId")),
-                displayInstallerUi: Boolean(o.GetPropertyOrNull("displayInstallerUi")));
-        }
+        public IProductCardData? ReadIProductCardData(JsonElement? obj) => IsNull(obj) ? null : TypeName(obj) switch
+        {
+            "ProductCardCompact" => ReadProductCardCompactData(obj),
+            "ProductCardElementPack" => ReadProductCardElementPackData(obj),
+            "ProductCardHero" => ReadProductCardHeroData(obj),
+            "ProductCardLarge" => ReadProductCardLargeData(obj),
+            "ProductCardRegular" => ReadProductCardRegularData(obj),
+            _ => throw new NotSupportedException(),
+        };
+
+        public IProductData? ReadIProductData(JsonElement? obj) => IsNull(obj) ? null : TypeName(obj) switch
+        {
+            "ProductApi" => ReadProductApiData(obj),
+            "ProductApplication" => ReadProductApplicationData(obj),
+            "ProductElementPack" => ReadProductElementPackData(obj),
+            "ProductLibrary" => ReadProductLibraryData(obj),
+            "ProductPlugin" => ReadProductPluginData(obj),
+            "ProductProject" => ReadProductProjectData(obj),
+            "ProductTutorial" => ReadProductTutorialData(obj),
+            _ => throw new NotSupportedException(),
+        };
+
+        public IProductLicenseData? ReadIProductLicenseData(JsonElement? obj) => IsNull(obj) ? null : TypeName(obj) switch
+        {
+            "ProductPurchaseLicense" => ReadProductPurchaseLicenseData(obj),
+            "ProductSubscriptionLicense" => ReadProductSubscriptionLicenseData(obj),
+            "ProductUsageBasedLicense" => ReadProductUsageBasedLicenseData(obj),
+            _ => throw new NotSupportedException(),
+        };
+
+        public IProductPageSectionData? ReadIProductPageSectionData(JsonElement? obj) => IsNull(obj) ? null : TypeName(obj) switch
+        {
+            "ProductPageSectionDynamic" => ReadProductPageSectionDynamicData(obj),
+            "ProductPageSectionRegular" => ReadProductPageSectionRegularData(obj),
+            _ => throw new NotSupportedException(),
+        };
+
+        public IProductPreviewData? ReadIProductPreviewData(JsonElement? obj) => IsNull(obj) ? null : TypeName(obj) switch
+        {
+            "ProductPreviewAudio" => ReadProductPreviewAudioData(obj),
+            "ProductPreviewImage" => ReadProductPreviewImageData(obj),
+            "ProductPreviewVideo" => ReadProductPreviewVideoData(obj),
+            _ => throw new NotSupportedException(),
+        };
+
+        public ApplicationAssetInfoData? ReadApplicationAssetInfoData(JsonElement? obj) => IsNull(obj) ? null : new ApplicationAssetInfoData(
+            TypeName(obj),
+            assetType: Enum<ApplicationAssetType>(obj.GetPropertyOrNull("assetType"), "ApplicationAssetType"),
+            packageFileRefreshUrl: String(obj.GetPropertyOrNull("packageFileRefreshUrl")),
+            version: String(obj.GetPropertyOrNull("version")),
+            packageFileSize: Double(obj.GetPropertyOrNull("packageFileSize")),
+            os: Enum<OperatingSystem>(obj.GetPropertyOrNull("os"), "OperatingSystem"));
+
+        public CheckoutPreviewData? ReadCheckoutPreviewData(JsonElement? obj) => IsNull(obj) ? null : new CheckoutPreviewData(
+            TypeName(obj),
+            totalAmount: String(obj.GetPropertyOrNull("totalAmount")),
+            totalAmountRaw: Double(obj.GetPropertyOrNull("totalAmountRaw")),
+            tax: ReadTaxInfoData(obj.GetPropertyOrNull("tax")));
+
+        public CheckoutResultData? ReadCheckoutResultData(JsonElement? obj) => IsNull(obj) ? null : new CheckoutResultData(
+            TypeName(obj),
+            status: Enum<CheckoutResultStatus>(obj.GetPropertyOrNull("status"), "CheckoutResultStatus"));
+
+        public CountryPriceData? ReadCountryPriceData(JsonElement? obj) => IsNull(obj) ? null : new CountryPriceData(
+            TypeName(obj),
+            amount: Double(obj.GetPropertyOrNull("amount")),
+            currency: Enum<CurrencyCode>(obj.GetPropertyOrNull("currency"), "CurrencyCode"),
+            formattedPrice: String(obj.GetPropertyOrNull("formattedPrice")));
+
+        public CustomerBalanceResponseData? ReadCustomerBalanceResponseData(JsonElement? obj) => IsNull(obj) ? null : new CustomerBalanceResponseData(
+            TypeName(obj),
+            formattedValue: String(obj.GetPropertyOrNull("formattedValue")),
+            currency: Enum<CurrencyCode>(obj.GetPropertyOrNull("currency"), "CurrencyCode"),
+            amount: Double(obj.GetPropertyOrNull("amount")));
+
+        public CustomerCosmosPlatformRolesData? ReadCustomerCosmosPlatformRolesData(JsonElement? obj) => IsNull(obj) ? null : new CustomerCosmosPlatformRolesData(
+            TypeName(obj),
+            isReviewer: Boolean(obj.GetPropertyOrNull("isReviewer")));
+
+        public CustomerDeviceData? ReadCustomerDeviceData(JsonElement? obj) => IsNull(obj) ? null : new CustomerDeviceData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            isActive: Boolean(obj.GetPropertyOrNull("isActive")));
+
+        public CustomerLicenseData? ReadCustomerLicenseData(JsonElement? obj) => IsNull(obj) ? null : new CustomerLicenseData(
+            TypeName(obj),
+            productId: String(obj.GetPropertyOrNull("productId")),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"),
+            id: String(obj.GetPropertyOrNull("id")),
+            createdDate: String(obj.GetPropertyOrNull("createdDate")),
+            type: Enum<CustomerLicenseType>(obj.GetPropertyOrNull("type"), "CustomerLicenseType"),
+            expiryDate: String(obj.GetPropertyOrNull("expiryDate")),
+            status: Enum<CustomerLicenseStatus>(obj.GetPropertyOrNull("status"), "CustomerLicenseStatus"),
+            isSubscription: Boolean(obj.GetPropertyOrNull("isSubscription")));
+
+        public CustomerPaymentMethodData? ReadCustomerPaymentMethodData(JsonElement? obj) => IsNull(obj) ? null : new CustomerPaymentMethodData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            expires: String(obj.GetPropertyOrNull("expires")),
+            isDefault: Boolean(obj.GetPropertyOrNull("isDefault")));
+
+        public CustomerPreferencesData? ReadCustomerPreferencesData(JsonElement? obj) => IsNull(obj) ? null : new CustomerPreferencesData(
+            TypeName(obj),
+            isMarketingOptedIn: Boolean(obj.GetPropertyOrNull("isMarketingOptedIn")),
+            isSharingProfileWithPartners: Boolean(obj.GetPropertyOrNull("isSharingProfileWithPartners")));
+
+        public CustomerProfileData? ReadCustomerProfileData(JsonElement? obj) => IsNull(obj) ? null : new CustomerProfileData(
+            TypeName(obj),
+            cosmosPlatformRoles: ReadCustomerCosmosPlatformRolesData(obj.GetPropertyOrNull("cosmosPlatformRoles")),
+            firstName: String(obj.GetPropertyOrNull("firstName")),
+            lastName: String(obj.GetPropertyOrNull("lastName")),
+            email: String(obj.GetPropertyOrNull("email")),
+            nickname: String(obj.GetPropertyOrNull("nickname")));
+
+        public CustomerStoreSettingsData? ReadCustomerStoreSettingsData(JsonElement? obj) => IsNull(obj) ? null : new CustomerStoreSettingsData(
+            TypeName(obj),
+            country: Enum<CountryCode>(obj.GetPropertyOrNull("country"), "CountryCode"));
+
+        public ElementData? ReadElementData(JsonElement? obj) => IsNull(obj) ? null : new ElementData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            title: String(obj.GetPropertyOrNull("title")),
+            bpm: Double(obj.GetPropertyOrNull("bpm")),
+            musicalKey: ReadElementMusicalKeyData(obj.GetPropertyOrNull("musicalKey")),
+            audioFileRefreshUrl: String(obj.GetPropertyOrNull("audioFileRefreshUrl")),
+            opusFileUrl: String(obj.GetPropertyOrNull("opusFileUrl")),
+            waveFormAsciiString: String(obj.GetPropertyOrNull("waveFormAsciiString")),
+            duration: Double(obj.GetPropertyOrNull("duration")),
+            pack: ReadProductElementPackData(obj.GetPropertyOrNull("pack")));
+
+        public ElementGenreData? ReadElementGenreData(JsonElement? obj) => IsNull(obj) ? null : new ElementGenreData(
+            TypeName(obj),
+            elementsCount: Int(obj.GetPropertyOrNull("elementsCount")),
+            genre: String(obj.GetPropertyOrNull("genre")));
+
+        public ElementInstrumentData? ReadElementInstrumentData(JsonElement? obj) => IsNull(obj) ? null : new ElementInstrumentData(
+            TypeName(obj),
+            elementsCount: Int(obj.GetPropertyOrNull("elementsCount")),
+            instrument: String(obj.GetPropertyOrNull("instrument")));
+
+        public ElementMusicalKeyData? ReadElementMusicalKeyData(JsonElement? obj) => IsNull(obj) ? null : new ElementMusicalKeyData(
+            TypeName(obj),
+            mode: Enum<MusicalKeyMode>(obj.GetPropertyOrNull("mode"), "MusicalKeyMode"),
+            root: Enum<MusicalKeyRoot>(obj.GetPropertyOrNull("root"), "MusicalKeyRoot"));
+
+        public ElementTagData? ReadElementTagData(JsonElement? obj) => IsNull(obj) ? null : new ElementTagData(
+            TypeName(obj),
+            elementsCount: Int(obj.GetPropertyOrNull("elementsCount")),
+            tag: String(obj.GetPropertyOrNull("tag")));
+
+        public ElementsSearchResultData? ReadElementsSearchResultData(JsonElement? obj) => IsNull(obj) ? null : new ElementsSearchResultData(
+            TypeName(obj),
+            items: List(obj.GetPropertyOrNull("items"), ReadElementData),
+            totalCount: Int(obj.GetPropertyOrNull("totalCount")),
+            genres: List(obj.GetPropertyOrNull("genres"), ReadElementGenreData),
+            instruments: List(obj.GetPropertyOrNull("instruments"), ReadElementInstrumentData),
+            tags: List(obj.GetPropertyOrNull("tags"), ReadElementTagData));
+
+        public LibraryInstrumentAssetInfoData? ReadLibraryInstrumentAssetInfoData(JsonElement? obj) => IsNull(obj) ? null : new LibraryInstrumentAssetInfoData(
+            TypeName(obj),
+            fileRefreshUrl: String(obj.GetPropertyOrNull("fileRefreshUrl")),
+            localPath: String(obj.GetPropertyOrNull("localPath")),
+            md5Checksum: String(obj.GetPropertyOrNull("md5Checksum")));
+
+        public LibraryInstrumentData? ReadLibraryInstrumentData(JsonElement? obj) => IsNull(obj) ? null : new LibraryInstrumentData(
+            TypeName(obj),
+            definitionFileInfo: ReadLibraryInstrumentAssetInfoData(obj.GetPropertyOrNull("definitionFileInfo")),
+            samplesFileInfo: ReadLibraryInstrumentAssetInfoData(obj.GetPropertyOrNull("samplesFileInfo")));
+
+        public LicensePriceData? ReadLicensePriceData(JsonElement? obj) => IsNull(obj) ? null : new LicensePriceData(
+            TypeName(obj),
+            amount: Double(obj.GetPropertyOrNull("amount")),
+            currency: Enum<CurrencyCode>(obj.GetPropertyOrNull("currency"), "CurrencyCode"),
+            formattedPrice: String(obj.GetPropertyOrNull("formattedPrice")),
+            trialDays: Double(obj.GetPropertyOrNull("trialDays")));
+
+        public LicensePricesData? ReadLicensePricesData(JsonElement? obj) => IsNull(obj) ? null : new LicensePricesData(
+            TypeName(obj),
+            basePrice: ReadLicensePriceData(obj.GetPropertyOrNull("basePrice")),
+            discountPrice: ReadLicensePriceData(obj.GetPropertyOrNull("discountPrice")),
+            activePrice: ReadLicensePriceData(obj.GetPropertyOrNull("activePrice")));
+
+        public MacAppPropsData? ReadMacAppPropsData(JsonElement? obj) => IsNull(obj) ? null : new MacAppPropsData(
+            TypeName(obj),
+            minSupportedVersion: ReadOsVersionData(obj.GetPropertyOrNull("minSupportedVersion")));
+
+        public MacEffectPropsData? ReadMacEffectPropsData(JsonElement? obj) => IsNull(obj) ? null : new MacEffectPropsData(
+            TypeName(obj),
+            minSupportedVersion: ReadOsVersionData(obj.GetPropertyOrNull("minSupportedVersion")));
+
+        public OrderData? ReadOrderData(JsonElement? obj) => IsNull(obj) ? null : new OrderData(
+            TypeName(obj),
+            status: Enum<OrderStatus>(obj.GetPropertyOrNull("status"), "OrderStatus"));
+
+        public OrderPreviewData? ReadOrderPreviewData(JsonElement? obj) => IsNull(obj) ? null : new OrderPreviewData(
+            TypeName(obj),
+            tax: ReadTaxInfoData(obj.GetPropertyOrNull("tax")),
+            appliedBalance: String(obj.GetPropertyOrNull("appliedBalance")),
+            payableAmount: String(obj.GetPropertyOrNull("payableAmount")),
+            totalAmountExclusive: String(obj.GetPropertyOrNull("totalAmountExclusive")));
+
+        public OrderResultData? ReadOrderResultData(JsonElement? obj) => IsNull(obj) ? null : new OrderResultData(
+            TypeName(obj),
+            orderId: String(obj.GetPropertyOrNull("orderId")),
+            redirectUrl: String(obj.GetPropertyOrNull("redirectUrl")));
+
+        public OsVersionData? ReadOsVersionData(JsonElement? obj) => IsNull(obj) ? null : new OsVersionData(
+            TypeName(obj),
+            versionName: String(obj.GetPropertyOrNull("versionName")),
+            versionNumber: ReadOsVersionNumberData(obj.GetPropertyOrNull("versionNumber")));
+
+        public OsVersionNumberData? ReadOsVersionNumberData(JsonElement? obj) => IsNull(obj) ? null : new OsVersionNumberData(
+            TypeName(obj),
+            major: Int(obj.GetPropertyOrNull("major")),
+            minor: Int(obj.GetPropertyOrNull("minor")),
+            patch: Int(obj.GetPropertyOrNull("patch")));
+
+        public PartnerData? ReadPartnerData(JsonElement? obj) => IsNull(obj) ? null : new PartnerData(
+            TypeName(obj),
+            logoUrl: String(obj.GetPropertyOrNull("logoUrl")),
+            name: String(obj.GetPropertyOrNull("name")),
+            description: String(obj.GetPropertyOrNull("description")));
+
+        public PartnerInfoData? ReadPartnerInfoData(JsonElement? obj) => IsNull(obj) ? null : new PartnerInfoData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            name: String(obj.GetPropertyOrNull("name")),
+            supportEmail: String(obj.GetPropertyOrNull("supportEmail")));
+
+        public PluginAssetInfoData? ReadPluginAssetInfoData(JsonElement? obj) => IsNull(obj) ? null : new PluginAssetInfoData(
+            TypeName(obj),
+            assetType: Enum<PluginAssetType>(obj.GetPropertyOrNull("assetType"), "PluginAssetType"),
+            packageFileRefreshUrl: String(obj.GetPropertyOrNull("packageFileRefreshUrl")),
+            version: String(obj.GetPropertyOrNull("version")),
+            packageFileSize: Double(obj.GetPropertyOrNull("packageFileSize")),
+            os: Enum<OperatingSystem>(obj.GetPropertyOrNull("os"), "OperatingSystem"));
+
+        public ProductApiData? ReadProductApiData(JsonElement? obj) => IsNull(obj) ? null : new ProductApiData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"),
+            partner: ReadPartnerInfoData(obj.GetPropertyOrNull("partner")),
+            subtitle: String(obj.GetPropertyOrNull("subtitle")),
+            licenses: List(obj.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
+            productVersionType: Enum<ProductVersionType>(obj.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            description: String(obj.GetPropertyOrNull("description")),
+            ratingInfo: ReadProductRatingInfoData(obj.GetPropertyOrNull("ratingInfo")),
+            currentUserReview: ReadProductReviewData(obj.GetPropertyOrNull("currentUserReview")),
+            latestReviews: List(obj.GetPropertyOrNull("latestReviews"), ReadProductReviewData));
+
+        public ProductApplicationData? ReadProductApplicationData(JsonElement? obj) => IsNull(obj) ? null : new ProductApplicationData(
+            TypeName(obj),
+            appAssets: List(obj.GetPropertyOrNull("appAssets"), ReadApplicationAssetInfoData),
+            winProps: ReadWinAppPropsData(obj.GetPropertyOrNull("winProps")),
+            id: String(obj.GetPropertyOrNull("id")),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"),
+            partner: ReadPartnerInfoData(obj.GetPropertyOrNull("partner")),
+            subtitle: String(obj.GetPropertyOrNull("subtitle")),
+            licenses: List(obj.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
+            productVersionType: Enum<ProductVersionType>(obj.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            whatIsNew: String(obj.GetPropertyOrNull("whatIsNew")),
+            description: String(obj.GetPropertyOrNull("description")),
+            ratingInfo: ReadProductRatingInfoData(obj.GetPropertyOrNull("ratingInfo")),
+            currentUserReview: ReadProductReviewData(obj.GetPropertyOrNull("currentUserReview")),
+            latestReviews: List(obj.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
+            macProps: ReadMacAppPropsData(obj.GetPropertyOrNull("macProps")),
+            eula: String(obj.GetPropertyOrNull("eula")),
+            features: Strings(obj.GetPropertyOrNull("features")),
+            releaseDate: String(obj.GetPropertyOrNull("releaseDate")),
+            shortDescription: String(obj.GetPropertyOrNull("shortDescription")),
+            userGuideUrl: String(obj.GetPropertyOrNull("userGuideUrl")),
+            website: String(obj.GetPropertyOrNull("website")),
+            previews: List(obj.GetPropertyOrNull("previews"), ReadIProductPreviewData));
+
+        public ProductCardCompactData? ReadProductCardCompactData(JsonElement? obj) => IsNull(obj) ? null : new ProductCardCompactData(
+            TypeName(obj),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            product: ReadIProductData(obj.GetPropertyOrNull("product")));
+
+        public ProductCardElementPackData? ReadProductCardElementPackData(JsonElement? obj) => IsNull(obj) ? null : new ProductCardElementPackData(
+            TypeName(obj),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            product: ReadIProductData(obj.GetPropertyOrNull("product")),
+            elementPackProps: ReadProductCardElementPackPropsData(obj.GetPropertyOrNull("elementPackProps")));
+
+        public ProductCardElementPackPropsData? ReadProductCardElementPackPropsData(JsonElement? obj) => IsNull(obj) ? null : new ProductCardElementPackPropsData(
+            TypeName(obj),
+            cardImageUrl: String(obj.GetPropertyOrNull("cardImageUrl")),
+            cardVideoUrl: String(obj.GetPropertyOrNull("cardVideoUrl")));
+
+        public ProductCardHeroData? ReadProductCardHeroData(JsonElement? obj) => IsNull(obj) ? null : new ProductCardHeroData(
+            TypeName(obj),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            product: ReadIProductData(obj.GetPropertyOrNull("product")),
+            heroProps: ReadProductCardHeroPropsData(obj.GetPropertyOrNull("heroProps")));
+
+        public ProductCardHeroPropsData? ReadProductCardHeroPropsData(JsonElement? obj) => IsNull(obj) ? null : new ProductCardHeroPropsData(
+            TypeName(obj),
+            imageFileUrl: String(obj.GetPropertyOrNull("imageFileUrl")),
+            text: String(obj.GetPropertyOrNull("text")),
+            videoFileUrl: String(obj.GetPropertyOrNull("videoFileUrl")));
+
+        public ProductCardLargeData? ReadProductCardLargeData(JsonElement? obj) => IsNull(obj) ? null : new ProductCardLargeData(
+            TypeName(obj),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            product: ReadIProductData(obj.GetPropertyOrNull("product")));
+
+        public ProductCardRegularData? ReadProductCardRegularData(JsonElement? obj) => IsNull(obj) ? null : new ProductCardRegularData(
+            TypeName(obj),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            product: ReadIProductData(obj.GetPropertyOrNull("product")));
+
+        public ProductElementPackData? ReadProductElementPackData(JsonElement? obj) => IsNull(obj) ? null : new ProductElementPackData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            partner: ReadPartnerInfoData(obj.GetPropertyOrNull("partner")),
+            singleElementPrice: ReadCountryPriceData(obj.GetPropertyOrNull("singleElementPrice")),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"),
+            subtitle: String(obj.GetPropertyOrNull("subtitle")),
+            licenses: List(obj.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
+            previews: List(obj.GetPropertyOrNull("previews"), ReadIProductPreviewData),
+            latestVersion: String(obj.GetPropertyOrNull("latestVersion")),
+            productVersionType: Enum<ProductVersionType>(obj.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            cardImageUrl: String(obj.GetPropertyOrNull("cardImageUrl")),
+            cardVideoUrl: String(obj.GetPropertyOrNull("cardVideoUrl")),
+            whatIsNew: String(obj.GetPropertyOrNull("whatIsNew")),
+            description: String(obj.GetPropertyOrNull("description")),
+            ratingInfo: ReadProductRatingInfoData(obj.GetPropertyOrNull("ratingInfo")),
+            currentUserReview: ReadProductReviewData(obj.GetPropertyOrNull("currentUserReview")),
+            latestReviews: List(obj.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
+            coverVideoUrl: String(obj.GetPropertyOrNull("coverVideoUrl")),
+            eula: String(obj.GetPropertyOrNull("eula")),
+            releaseDate: String(obj.GetPropertyOrNull("releaseDate")),
+            shortDescription: String(obj.GetPropertyOrNull("shortDescription")),
+            tags: Strings(obj.GetPropertyOrNull("tags")),
+            userGuideUrl: String(obj.GetPropertyOrNull("userGuideUrl")),
+            website: String(obj.GetPropertyOrNull("website")));
+
+        public ProductLibraryData? ReadProductLibraryData(JsonElement? obj) => IsNull(obj) ? null : new ProductLibraryData(
+            TypeName(obj),
+            latestVersion: String(obj.GetPropertyOrNull("latestVersion")),
+            instruments: List(obj.GetPropertyOrNull("instruments"), ReadLibraryInstrumentData),
+            id: String(obj.GetPropertyOrNull("id")),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"),
+            partner: ReadPartnerInfoData(obj.GetPropertyOrNull("partner")),
+            subtitle: String(obj.GetPropertyOrNull("subtitle")),
+            licenses: List(obj.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
+            downloadSize: Double(obj.GetPropertyOrNull("downloadSize")),
+            productVersionType: Enum<ProductVersionType>(obj.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            whatIsNew: String(obj.GetPropertyOrNull("whatIsNew")),
+            description: String(obj.GetPropertyOrNull("description")),
+            ratingInfo: ReadProductRatingInfoData(obj.GetPropertyOrNull("ratingInfo")),
+            currentUserReview: ReadProductReviewData(obj.GetPropertyOrNull("currentUserReview")),
+            latestReviews: List(obj.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
+            eula: String(obj.GetPropertyOrNull("eula")),
+            features: Strings(obj.GetPropertyOrNull("features")),
+            releaseDate: String(obj.GetPropertyOrNull("releaseDate")),
+            shortDescription: String(obj.GetPropertyOrNull("shortDescription")),
+            userGuideUrl: String(obj.GetPropertyOrNull("userGuideUrl")),
+            website: String(obj.GetPropertyOrNull("website")),
+            previews: List(obj.GetPropertyOrNull("previews"), ReadIProductPreviewData));
+
+        public ProductPageSectionDynamicData? ReadProductPageSectionDynamicData(JsonElement? obj) => IsNull(obj) ? null : new ProductPageSectionDynamicData(
+            TypeName(obj),
+            title: String(obj.GetPropertyOrNull("title")),
+            selfContainedTitle: String(obj.GetPropertyOrNull("selfContainedTitle")),
+            dynamicCardStyle: Enum<ProductPageDynamicSectionCardStyle>(obj.GetPropertyOrNull("dynamicCardStyle"), "ProductPageDynamicSectionCardStyle"),
+            productCards: List(obj.GetPropertyOrNull("productCards"), ReadIProductCardData),
+            isShuffled: Boolean(obj.GetPropertyOrNull("isShuffled")),
+            ordering: Enum<ProductSearchOrdering>(obj.GetPropertyOrNull("ordering"), "ProductSearchOrdering"),
+            partnerId: String(obj.GetPropertyOrNull("partnerId")),
+            priceFilter: Enum<ProductSearchPriceFilter>(obj.GetPropertyOrNull("priceFilter"), "ProductSearchPriceFilter"),
+            onSaleFilter: Enum<ProductSearchOnSaleFilter>(obj.GetPropertyOrNull("onSaleFilter"), "ProductSearchOnSaleFilter"),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"));
+
+        public ProductPageSectionRegularData? ReadProductPageSectionRegularData(JsonElement? obj) => IsNull(obj) ? null : new ProductPageSectionRegularData(
+            TypeName(obj),
+            title: String(obj.GetPropertyOrNull("title")),
+            selfContainedTitle: String(obj.GetPropertyOrNull("selfContainedTitle")),
+            cardStyle: Enum<ProductCardStyle>(obj.GetPropertyOrNull("cardStyle"), "ProductCardStyle"),
+            productCards: List(obj.GetPropertyOrNull("productCards"), ReadIProductCardData),
+            isShuffled: Boolean(obj.GetPropertyOrNull("isShuffled")));
+
+        public ProductPagesConfigurationData? ReadProductPagesConfigurationData(JsonElement? obj) => IsNull(obj) ? null : new ProductPagesConfigurationData(
+            TypeName(obj),
+            homePageSections: List(obj.GetPropertyOrNull("homePageSections"), ReadIProductPageSectionData),
+            appsPageSections: List(obj.GetPropertyOrNull("appsPageSections"), ReadIProductPageSectionData),
+            pluginsPageSections: List(obj.GetPropertyOrNull("pluginsPageSections"), ReadIProductPageSectionData),
+            librariesPageSections: List(obj.GetPropertyOrNull("librariesPageSections"), ReadIProductPageSectionData),
+            elementsPageSections: List(obj.GetPropertyOrNull("elementsPageSections"), ReadIProductPageSectionData));
+
+        public ProductPluginData? ReadProductPluginData(JsonElement? obj) => IsNull(obj) ? null : new ProductPluginData(
+            TypeName(obj),
+            pluginAssets: List(obj.GetPropertyOrNull("pluginAssets"), ReadPluginAssetInfoData),
+            winProps: ReadWinEffectPropsData(obj.GetPropertyOrNull("winProps")),
+            id: String(obj.GetPropertyOrNull("id")),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"),
+            partner: ReadPartnerInfoData(obj.GetPropertyOrNull("partner")),
+            subtitle: String(obj.GetPropertyOrNull("subtitle")),
+            licenses: List(obj.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
+            productVersionType: Enum<ProductVersionType>(obj.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            whatIsNew: String(obj.GetPropertyOrNull("whatIsNew")),
+            description: String(obj.GetPropertyOrNull("description")),
+            ratingInfo: ReadProductRatingInfoData(obj.GetPropertyOrNull("ratingInfo")),
+            currentUserReview: ReadProductReviewData(obj.GetPropertyOrNull("currentUserReview")),
+            latestReviews: List(obj.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
+            macProps: ReadMacEffectPropsData(obj.GetPropertyOrNull("macProps")),
+            eula: String(obj.GetPropertyOrNull("eula")),
+            features: Strings(obj.GetPropertyOrNull("features")),
+            releaseDate: String(obj.GetPropertyOrNull("releaseDate")),
+            shortDescription: String(obj.GetPropertyOrNull("shortDescription")),
+            userGuideUrl: String(obj.GetPropertyOrNull("userGuideUrl")),
+            website: String(obj.GetPropertyOrNull("website")),
+            previews: List(obj.GetPropertyOrNull("previews"), ReadIProductPreviewData));
+
+        public ProductPreviewAudioData? ReadProductPreviewAudioData(JsonElement? obj) => IsNull(obj) ? null : new ProductPreviewAudioData(
+            TypeName(obj),
+            assetFileUrl: String(obj.GetPropertyOrNull("assetFileUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            waveFormAsciiString: String(obj.GetPropertyOrNull("waveFormAsciiString")));
+
+        public ProductPreviewImageData? ReadProductPreviewImageData(JsonElement? obj) => IsNull(obj) ? null : new ProductPreviewImageData(
+            TypeName(obj),
+            assetFileUrl: String(obj.GetPropertyOrNull("assetFileUrl")),
+            title: String(obj.GetPropertyOrNull("title")));
+
+        public ProductPreviewVideoData? ReadProductPreviewVideoData(JsonElement? obj) => IsNull(obj) ? null : new ProductPreviewVideoData(
+            TypeName(obj),
+            assetFileUrl: String(obj.GetPropertyOrNull("assetFileUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            thumbnailImageUrl: String(obj.GetPropertyOrNull("thumbnailImageUrl")));
+
+        public ProductProjectData? ReadProductProjectData(JsonElement? obj) => IsNull(obj) ? null : new ProductProjectData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"),
+            partner: ReadPartnerInfoData(obj.GetPropertyOrNull("partner")),
+            subtitle: String(obj.GetPropertyOrNull("subtitle")),
+            licenses: List(obj.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
+            productVersionType: Enum<ProductVersionType>(obj.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            description: String(obj.GetPropertyOrNull("description")),
+            ratingInfo: ReadProductRatingInfoData(obj.GetPropertyOrNull("ratingInfo")),
+            currentUserReview: ReadProductReviewData(obj.GetPropertyOrNull("currentUserReview")),
+            latestReviews: List(obj.GetPropertyOrNull("latestReviews"), ReadProductReviewData));
+
+        public ProductPurchaseLicenseData? ReadProductPurchaseLicenseData(JsonElement? obj) => IsNull(obj) ? null : new ProductPurchaseLicenseData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            price: ReadLicensePricesData(obj.GetPropertyOrNull("price")),
+            name: String(obj.GetPropertyOrNull("name")));
+
+        public ProductRatingInfoData? ReadProductRatingInfoData(JsonElement? obj) => IsNull(obj) ? null : new ProductRatingInfoData(
+            TypeName(obj),
+            likesRatio: Double(obj.GetPropertyOrNull("likesRatio")));
+
+        public ProductRefData? ReadProductRefData(JsonElement? obj) => IsNull(obj) ? null : new ProductRefData(
+            TypeName(obj),
+            productId: String(obj.GetPropertyOrNull("productId")),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"));
+
+        public ProductReviewData? ReadProductReviewData(JsonElement? obj) => IsNull(obj) ? null : new ProductReviewData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            reviewTitle: String(obj.GetPropertyOrNull("reviewTitle")),
+            reviewText: String(obj.GetPropertyOrNull("reviewText")),
+            rating: Enum<ProductRating>(obj.GetPropertyOrNull("rating"), "ProductRating"),
+            createdDate: String(obj.GetPropertyOrNull("createdDate")),
+            editedDate: String(obj.GetPropertyOrNull("editedDate")),
+            customerId: String(obj.GetPropertyOrNull("customerId")),
+            customerName: String(obj.GetPropertyOrNull("customerName")),
+            isCurrentCustomer: Boolean(obj.GetPropertyOrNull("isCurrentCustomer")),
+            productVersion: String(obj.GetPropertyOrNull("productVersion")),
+            partnerResponse: ReadProductReviewPartnerResponseData(obj.GetPropertyOrNull("partnerResponse")));
+
+        public ProductReviewPartnerResponseData? ReadProductReviewPartnerResponseData(JsonElement? obj) => IsNull(obj) ? null : new ProductReviewPartnerResponseData(
+            TypeName(obj),
+            responseText: String(obj.GetPropertyOrNull("responseText")));
+
+        public ProductReviewsSearchResultData? ReadProductReviewsSearchResultData(JsonElement? obj) => IsNull(obj) ? null : new ProductReviewsSearchResultData(
+            TypeName(obj),
+            items: List(obj.GetPropertyOrNull("items"), ReadProductReviewData),
+            totalCount: Int(obj.GetPropertyOrNull("totalCount")));
+
+        public ProductSubscriptionLicenseData? ReadProductSubscriptionLicenseData(JsonElement? obj) => IsNull(obj) ? null : new ProductSubscriptionLicenseData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            billingCycle: Enum<BillingCycle>(obj.GetPropertyOrNull("billingCycle"), "BillingCycle"),
+            price: ReadLicensePricesData(obj.GetPropertyOrNull("price")),
+            name: String(obj.GetPropertyOrNull("name")),
+            formattedMonthlyBasePrice: String(obj.GetPropertyOrNull("formattedMonthlyBasePrice")),
+            formattedMonthlyActivePrice: String(obj.GetPropertyOrNull("formattedMonthlyActivePrice")));
+
+        public ProductTutorialData? ReadProductTutorialData(JsonElement? obj) => IsNull(obj) ? null : new ProductTutorialData(
+            TypeName(obj),
+            tutorialAssets: List(obj.GetPropertyOrNull("tutorialAssets"), ReadTutorialAssetInfoData),
+            id: String(obj.GetPropertyOrNull("id")),
+            productType: Enum<ProductType>(obj.GetPropertyOrNull("productType"), "ProductType"),
+            partner: ReadPartnerInfoData(obj.GetPropertyOrNull("partner")),
+            subtitle: String(obj.GetPropertyOrNull("subtitle")),
+            licenses: List(obj.GetPropertyOrNull("licenses"), ReadIProductLicenseData),
+            productVersionType: Enum<ProductVersionType>(obj.GetPropertyOrNull("productVersionType"), "ProductVersionType"),
+            iconImageUrl: String(obj.GetPropertyOrNull("iconImageUrl")),
+            title: String(obj.GetPropertyOrNull("title")),
+            coverImageUrl: String(obj.GetPropertyOrNull("coverImageUrl")),
+            description: String(obj.GetPropertyOrNull("description")),
+            ratingInfo: ReadProductRatingInfoData(obj.GetPropertyOrNull("ratingInfo")),
+            currentUserReview: ReadProductReviewData(obj.GetPropertyOrNull("currentUserReview")),
+            latestReviews: List(obj.GetPropertyOrNull("latestReviews"), ReadProductReviewData),
+            releaseDate: String(obj.GetPropertyOrNull("releaseDate")),
+            shortDescription: String(obj.GetPropertyOrNull("shortDescription")),
+            author: String(obj.GetPropertyOrNull("author")));
+
+        public ProductUsageBasedLicenseData? ReadProductUsageBasedLicenseData(JsonElement? obj) => IsNull(obj) ? null : new ProductUsageBasedLicenseData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            name: String(obj.GetPropertyOrNull("name")),
+            price: ReadLicensePricesData(obj.GetPropertyOrNull("price")));
+
+        public ProductsResponseData? ReadProductsResponseData(JsonElement? obj) => IsNull(obj) ? null : new ProductsResponseData(
+            TypeName(obj),
+            items: List(obj.GetPropertyOrNull("items"), ReadIProductData),
+            invalidProductRefs: List(obj.GetPropertyOrNull("invalidProductRefs"), ReadProductRefData));
+
+        public ProductsSearchResultData? ReadProductsSearchResultData(JsonElement? obj) => IsNull(obj) ? null : new ProductsSearchResultData(
+            TypeName(obj),
+            items: List(obj.GetPropertyOrNull("items"), ReadIProductData),
+            totalCount: Int(obj.GetPropertyOrNull("totalCount")));
+
+        public TaxBreakdownData? ReadTaxBreakdownData(JsonElement? obj) => IsNull(obj) ? null : new TaxBreakdownData(
+            TypeName(obj),
+            amount: String(obj.GetPropertyOrNull("amount")),
+            taxType: Enum<TaxType>(obj.GetPropertyOrNull("taxType"), "TaxType"));
+
+        public TaxInfoData? ReadTaxInfoData(JsonElement? obj) => IsNull(obj) ? null : new TaxInfoData(
+            TypeName(obj),
+            taxBehaviour: Enum<TaxBehaviour>(obj.GetPropertyOrNull("taxBehaviour"), "TaxBehaviour"),
+            taxBreakdown: List(obj.GetPropertyOrNull("taxBreakdown"), ReadTaxBreakdownData));
+
+        public TutorialAssetInfoData? ReadTutorialAssetInfoData(JsonElement? obj) => IsNull(obj) ? null : new TutorialAssetInfoData(
+            TypeName(obj),
+            fileSize: Double(obj.GetPropertyOrNull("fileSize")),
+            fileRefreshUrl: String(obj.GetPropertyOrNull("fileRefreshUrl")),
+            duration: Double(obj.GetPropertyOrNull("duration")));
+
+        public WalletPriceData? ReadWalletPriceData(JsonElement? obj) => IsNull(obj) ? null : new WalletPriceData(
+            TypeName(obj),
+            tierId: String(obj.GetPropertyOrNull("tierId")),
+            price: ReadCountryPriceData(obj.GetPropertyOrNull("price")));
+
+        public WalletPricesSearchResultData? ReadWalletPricesSearchResultData(JsonElement? obj) => IsNull(obj) ? null : new WalletPricesSearchResultData(
+            TypeName(obj),
+            items: List(obj.GetPropertyOrNull("items"), ReadWalletPriceData));
+
+        public WinAppPropsData? ReadWinAppPropsData(JsonElement? obj) => IsNull(obj) ? null : new WinAppPropsData(
+            TypeName(obj),
+            minSupportedVersion: ReadOsVersionData(obj.GetPropertyOrNull("minSupportedVersion")),
+            applicationId: String(obj.GetPropertyOrNull("applicationId")),
+            displayInstallerUi: Boolean(obj.GetPropertyOrNull("displayInstallerUi")));
+
+        public WinEffectPropsData? ReadWinEffectPropsData(JsonElement? obj) => IsNull(obj) ? null : new WinEffectPropsData(
+            TypeName(obj),
+            minSupportedVersion: ReadOsVersionData(obj.GetPropertyOrNull("minSupportedVersion")),
+            applicationId: String(obj.GetPropertyOrNull("applicationId")),
+            displayInstallerUi: Boolean(obj.GetPropertyOrNull("displayInstallerUi")));
 
         private static bool IsNull(JsonElement? obj) => obj is null || obj.Value.ValueKind == JsonValueKind.Null;
 
-        private static string TypeName(JsonElement obj) => obj.GetProperty("__typename").GetString()!;
+        private static string TypeName(JsonElement? obj) => obj!.Value.GetProperty("__typename").GetString()!;
 
-        private static string? String(JsonElement? obj) => IsNull(obj) ? null : obj!.Value.GetString();
+        public static string? String(JsonElement? obj) => IsNull(obj) ? null : obj!.Value.GetString();
 
-        private static double? Double(JsonElement? obj) => IsNull(obj) ? null : obj!.Value.GetDouble();
+        public static double? Double(JsonElement? obj) => IsNull(obj) ? null : obj!.Value.GetDouble();
 
-        private static int? Int(JsonElement? obj) => IsNull(obj) ? null : obj!.Value.GetInt32();
+        public static int? Int(JsonElement? obj) => IsNull(obj) ? null : obj!.Value.GetInt32();
 
-        private static bool? Boolean(JsonElement? obj) => IsNull(obj) ? null : obj!.Value.GetBoolean();
+        public static bool? Boolean(JsonElement? obj) => IsNull(obj) ? null : obj!.Value.GetBoolean();
 
         private static IReadOnlyList<string>? Strings(JsonElement? obj) => List(obj, String);
 
@@ -1289,7 +628,7 @@ namespace Dorbeza.CosmosV2.State
             where TEnum : struct
             => IsNull(obj) ? null : _serializerResolver.GetLeafValueParser<string, TEnum>(typeName).Parse(obj!.Value.GetString()!);
 
-        private static IReadOnlyList<T>? List<T>(JsonElement? obj, Func<JsonElement?, T?> read)
+        public static IReadOnlyList<T>? List<T>(JsonElement? obj, Func<JsonElement?, T?> read)
         {
             if (IsNull(obj))
             {

@@ -793,7 +793,7 @@ public partial class ConfirmPurchaseModalViewModel : ObservableModalViewModel<
         {
             // This will ask Cosmos for the latest Plugin / ElementPack after the purchase command
             // in case it's a rental and we need to download a specific version
-            var latestStubResult = await _cosmosApi.ProductQuery.ExecuteAsync(_purchaseId!.Value.ToProductRefInput(),
+            var latestStubResult = await _cosmosApi.ProductQuery.ExecuteAsync([_purchaseId!.Value.ToProductRefInput()],
                 _settingsService.AppLanguage, L.SystemCountry, OperatingSystem.Win, CancellationToken.None);
             latestStubResult.EnsureNoErrors();
 
@@ -803,7 +803,7 @@ public partial class ConfirmPurchaseModalViewModel : ObservableModalViewModel<
    
             // Element not supported yet
             var productStub =
-                ProductStub.FromCosmosStub(cosmosProduct);
+                ProductStub.FromCosmosStub(cosmosProduct, cosmosProduct.Subtitle);
             if (productStub is null)
                 return;
  

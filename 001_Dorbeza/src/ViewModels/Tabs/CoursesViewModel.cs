@@ -56,8 +56,8 @@ public partial class CoursesViewModel : SectionBaseViewModel
                 Subtitle = author,
                 PartnerName = author,
                 IconImageAsset = icon,
-                License = new CosmosLicenseHolder([new($"ex_l_{shortTitle}", CurrencyCode.Usd,
-                                                        amount, $"US{amount.ToString("C", CultureInfo.CreateSpecificCulture("en-US"))}")],
+                License = new CosmosLicenseHolder([new CosmosLicense($"ex_l_{shortTitle}", CurrencyCode.Usd,
+                                                        amount, $"US{amount.ToString("C", CultureInfo.CreateSpecificCulture("en-US"))}", null)],
                                                   ProductVariant.Release),
                 LatestVersion = new(1),
                 Variant = ProductVariant.Release,
@@ -80,11 +80,11 @@ public partial class CoursesViewModel : SectionBaseViewModel
                 IsPaid = true,
                 AvailableVersion = new(1),
 
-                InvokeCommand = new(async () =>
+                InvokeCommand = new AsyncRelayCommand(async () =>
                 {
                     // The click is recorded only after the launch call returns, so a launch that
                     // throws records nothing.
-                    await App.Current.Services.GetRequiredService<NavigationService>().LaunchUriAsync(_courseUri, forceBrowser: false);
+                    await App.Current.Services.GetRequiredService<NavigationService>().LaunchUriAsync(_courseUri);
                     AnalyticsManager.Instance.TrackEvent(new(NativeAppEventType.ButtonClick)
                     {
                         Value = "course action",
@@ -100,7 +100,7 @@ public partial class CoursesViewModel : SectionBaseViewModel
         /// </summary>
         protected override async void OnOpenStorePage()
         {
-            await App.Current.Services.GetRequiredService<NavigationService>().LaunchUriAsync(_courseUri, forceBrowser: false);
+            await App.Current.Services.GetRequiredService<NavigationService>().LaunchUriAsync(_courseUri);
             // "course card" marks a click on the card, while the action button records "course
             // action".
             AnalyticsManager.Instance.TrackEvent(new(NativeAppEventType.ButtonClick)
@@ -160,7 +160,7 @@ public partial class CoursesViewModel : SectionBaseViewModel
                                            new CourseProductCard("Music Composition for Film and Television", "Alex Rivera",
                                                                   new("ms-resource://ZalraVex/Files/Assets/Images/Courses/scoring3.jpg"), 31.99m,
                                                                   new("https://www.groove3.com/products/Music-Composition-for-Film-and-Television?utm_source=mh&utm_medium=mh-windows&utm_campaign=courses-test-2"))
-                                       ]));
+                                       ], false));
 
         Sections.Add(new CosmosSection("Production & Mixing", CosmosSection.CosmosSectionStyle.H_Regular, false,
                                        [
@@ -170,7 +170,7 @@ public partial class CoursesViewModel : SectionBaseViewModel
                                                                  20, new("https://www.groove3.com/products/Mixing-Secrets-Explained-Vol-1?utm_source=mh&utm_medium=mh-windows&utm_campaign=courses-test-2")),
                                            new CourseProductCard("Production & Mixing Tips & Tricks", "Taylor Morgan", new("ms-resource://ZalraVex/Files/Assets/Images/Courses/production3.jpg"),
                                                                  25, new("https://www.groove3.com/products/Production-Mixing-Tips-Tricks?utm_source=mh&utm_medium=mh-windows&utm_campaign=courses-test-2"))
-                                        ]));
+                                        ], false));
 
         Sections.Add(new CosmosSection("Plugins & Apps", CosmosSection.CosmosSectionStyle.H_Regular, false,
                                        [
@@ -183,7 +183,7 @@ public partial class CoursesViewModel : SectionBaseViewModel
                                            new CourseProductCard("Virtual Instruments Tips & Tricks", "Taylor Morgan",
                                                                   new("ms-resource://ZalraVex/Files/Assets/Images/Courses/plugins3.jpg"), 25,
                                                                   new("https://www.groove3.com/products/Virtual-Instruments-Tips-Tricks?utm_source=mh&utm_medium=mh-windows&utm_campaign=courses-test-2"))
-                                        ]));
+                                        ], false));
 
         return Task.CompletedTask;
     }

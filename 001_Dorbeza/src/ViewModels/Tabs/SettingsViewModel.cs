@@ -363,7 +363,7 @@ public partial class SettingsViewModel : ObservableViewModel
         {
             // Other setting names are ignored; only these three trigger a reload of their
             // selector.
-            case nameof(SettingsService.InstrumentDownloadLocation):
+            case nameof(SettingsService.ValvaRenDownloadLocation):
                 InstrumentDownloadLocation.Reload();
                 break;
             case nameof(SettingsService.ElementDownloadLocation):

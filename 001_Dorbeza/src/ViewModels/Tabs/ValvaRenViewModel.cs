@@ -7,6 +7,7 @@ using Dorbeza.Extensions;
 using static Dorbeza.Interop.ZalraVexAnalytics;
 using Dorbeza.Models.Sections;
 using Dorbeza.Services;
+using OperatingSystem = Dorbeza.CosmosV2.OperatingSystem;
 
 namespace Dorbeza.ViewModels.Tabs;
 

@@ -1,0 +1,9 @@
+namespace Dorbeza.Controls;
+
+public class PlaybackButton : PlayableBase
+{
+    public PlaybackButton()
+    {
+        DefaultStyleKey = typeof(PlaybackButton);
+    }
+}

@@ -1,0 +1,38 @@
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Navigation;
+using Dorbeza.Models.Sections;
+using Dorbeza.ViewModels;
+
+namespace Dorbeza.Views;
+
+public sealed partial class DynamicProductsView : Page
+{
+    public DynamicProductsViewModel ViewModel { get; } = App.Current.Services.GetRequiredService<DynamicProductsViewModel>();
+
+    public DynamicProductsView()
+    {
+        DataContext = ViewModel;
+    }
+
+    protected override void OnNavigatedTo(NavigationEventArgs e)
+    {
+        base.OnNavigatedTo(e);
+        if (e.Parameter is DynamicCosmosSection.DynamicCosmosSectionData data)
+        {
+            ViewModel.Data = data;
+        }
+
+        ViewModel.OnActivated(e.NavigationMode.ToActivationReason());
+        ViewModel.LoadedCommand.Execute(null);
+    }
+
+    protected override void OnNavigatedFrom(NavigationEventArgs e)
+    {
+        base.OnNavigatedFrom(e);
+        if (ViewModel.IsActivated)
+        {
+            ViewModel.OnDeactivated(ObservableViewModel.DeactivationReason.NavigatedFrom);
+        }
+    }
+}

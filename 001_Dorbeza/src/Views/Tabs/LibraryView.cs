@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace Dorbeza.Views.Tabs;
+
+public sealed partial class LibraryView : Page
+{
+}

@@ -1,0 +1,26 @@
+using Dorbeza.Models.Caching;
+using Dorbeza.Services.Caching;
+using Microsoft.Extensions.Logging.Abstractions;
+
+namespace Dorbeza.Tests.Services;
+
+public class ProductReviewCacheTests
+{
+    [Fact]
+    public async Task ReviewRequestsAreKeptOnDiskAndLoadedByTheNextRun()
+    {
+        var key = "test-" + Guid.NewGuid().ToString("N");
+        var asked = new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Utc);
+        var cache = new ProductReviewCache(NullLogger<ProductReviewCache>.Instance);
+        Assert.True((await cache.LoadFromDiskAsync()).IsSuccess);
+        cache.UpdateCache(CacheUpdateMode.AddOrUpdate, key, new ProductReviewCache.Cache { Requests = [asked], UserHasReviewed = true });
+        Assert.True((await cache.SaveToDiskAsync()).IsSuccess);
+
+        var next = new ProductReviewCache(NullLogger<ProductReviewCache>.Instance);
+        Assert.True((await next.LoadFromDiskAsync()).IsSuccess);
+        var loaded = next.GetValue(key);
+        Assert.NotNull(loaded);
+        Assert.Equal([asked], loaded.Requests);
+        Assert.True(loaded.UserHasReviewed);
+    }
+}
