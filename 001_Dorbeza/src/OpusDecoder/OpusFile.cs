@@ -86,12 +86,13 @@ public static class OpusFile
         "data"u8.CopyTo(header.AsSpan(36));
         BinaryPrimitives.WriteInt32LittleEndian(header.AsSpan(40), pcm.Count * 2);
         wav.Write(header);
-        foreach (var sample in pcm)
+        var data = new byte[pcm.Count * 2];
+        for (var i = 0; i < pcm.Count; i++)
         {
-            Span<byte> bytes = stackalloc byte[2];
-            BinaryPrimitives.WriteInt16LittleEndian(bytes, sample);
-            wav.Write(bytes);
+            BinaryPrimitives.WriteInt16LittleEndian(data.AsSpan(i * 2), pcm[i]);
         }
+
+        wav.Write(data);
 
         wav.Position = 0;
         return wav;
