@@ -68,7 +68,7 @@ public class SdkManager
                 PermissionModalViewModel.PermissionModalArgs>(
                     new PermissionModalViewModel.PermissionModalArgs(
                         productId),
-                    hint: Models.Navigation.ModalDisplayHint.InlineFallback);
+                    displayHint: Models.Navigation.ModalDisplayHint.InlineFallback);
         });
     }
 

@@ -22,7 +22,6 @@ public partial class ActionButtonProductData : ObservableObject
     public Func<ActionButtonContextMenuArea, bool, IActionButtonContextMenuItem[]> GenerateContextMenuFunc;
 
     [ObservableProperty]
-    [NotifyPropertyChangedFor("IsInstalled")]
     [NotifyPropertyChangedFor(nameof(ShowPricingBadges))]
     public partial ActionButtonState State { get; set; } = ActionButtonState.Default;
 
@@ -135,7 +134,7 @@ public partial class ActionButtonProductData
                 OverrideIndeterminate = true;
                 // The main action goes through the trial path; the Purchase without trial menu
                 // entry passes trial: false instead.
-                await itemManager.InvokeProductAsync(stub, hard: false, trial: true);
+                await itemManager.InvokeProductAsync(stub, false, true);
             }
             finally
             {
@@ -149,7 +148,7 @@ public partial class ActionButtonProductData
             try
             {
                 OverrideIndeterminate = true;
-                await itemManager.DownloadProductAsync(stub, hard: false, trial: true);
+                await itemManager.DownloadProductAsync(stub, false, true);
             }
             finally
             {
@@ -241,7 +240,7 @@ public partial class ActionButtonProductData
             // The link carries only the inner Id of the product id.
             dataPackage.SetText("zalravex://product/store?id=" + stub.Id.Id);
             Clipboard.SetContent(dataPackage);
-            WeakReferenceMessenger.Default.Send(new InformationToastMessage(title: "Link copied to clipboard".Localized()));
+            WeakReferenceMessenger.Default.Send(new InformationToastMessage("Link copied to clipboard".Localized()));
         });
 
         // Menu items
@@ -376,7 +375,7 @@ public partial class ActionButtonProductData
                                     OverrideIndeterminate = true;
                                     // This is the same call as InvokeCommand, but without the
                                     // trial.
-                                    await itemManager.InvokeProductAsync(stub, false, trial: false);
+                                    await itemManager.InvokeProductAsync(stub, false, false);
                                 }
                                 finally
                                 {

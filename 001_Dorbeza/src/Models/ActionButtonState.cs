@@ -18,6 +18,9 @@ namespace Dorbeza.Models
         Outdated,
         Expired,
         InProgress,
-        Paused
+        Paused,
+
+        Default = Available,
+        Ready = Owned
     }
 }

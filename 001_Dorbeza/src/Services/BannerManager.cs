@@ -81,7 +81,7 @@ public partial class BannerManager : ObservableObject
             _navigationService.DisplayModal<BannerModalViewModel, BannerModalViewModel.BannerModalArgs>(
                 new BannerModalViewModel.BannerModalArgs(banner),
                 ModalDisplayHint.Inline,
-                onDismiss: () =>
+                onModalClosed: () =>
                 {
                     // Marked as seen only once the modal is dismissed, so a banner closed without
                     // dismissal shows again next refresh.

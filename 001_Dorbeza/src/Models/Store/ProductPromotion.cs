@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Dorbeza.Interop;
-using Dorbeza.Interop.ZalraVexAnalytics;
+using static Dorbeza.Interop.ZalraVexAnalytics;
 using Dorbeza.Services;
 
 namespace Dorbeza.Models.Store;
