@@ -460,10 +460,9 @@ public class DorbezaWindow : Window
                 if (@as.Arguments is string str)
                 {
                     var accountManager = App.Current.Services.GetRequiredService<AccountManager>();
-                    // A true result from DorbezaIdCallbackForward is treated as a failure and shows
-                    // the sign-in failed alert.
+                    // A link the core refuses shows the sign-in failed alert.
                     var res = accountManager.DorbezaIdCallbackForward(str);
-                    if (res) AsyncUtil.RunAsyncVoid(() => SignInFailed(dialogService));
+                    if (!res) AsyncUtil.RunAsyncVoid(() => SignInFailed(dialogService));
                 }
                 break;
             case LaunchArea.ProductView:

@@ -1,0 +1,198 @@
+using System.Collections.Concurrent;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using CommunityToolkit.Mvvm.Messaging;
+using Dorbeza.CosmosV2;
+using Dorbeza.Interop;
+using Dorbeza.Models;
+using Dorbeza.Models.Products.DownloadInfo;
+using Dorbeza.Models.Products.Stubs;
+using Dorbeza.MvvmMessages;
+using Dorbeza.Services;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Logging.Abstractions;
+using StoreServer;
+using ZalraVex.Core;
+using static ZalraVex.Core.Downloader;
+
+namespace Dorbeza.Tests.Interop;
+
+[Collection("ServiceCore")]
+public sealed class ZalraVexDownloaderTests : IDisposable
+{
+    private readonly SurveyManager _surveyManager = new(NullLogger<SurveyManager>.Instance, null!);
+    private readonly SettingsService _settings = new(NullLogger<SettingsService>.Instance, null!, null!);
+    private readonly ZalraVexStateManager _stateManager;
+    private readonly RecordingLogger<AppManager> _appLog = new();
+    private readonly AppManager _appManager;
+    private readonly ZalraVexAuth _auth = new(NullLogger.Instance);
+    private readonly ZalraVexDownloader _downloader;
+
+    public ZalraVexDownloaderTests()
+    {
+        _stateManager = new(NullLogger<ZalraVexStateManager>.Instance, _surveyManager);
+        _appManager = NewAppManager(_appLog);
+        _downloader = new ZalraVexDownloader(NullLogger<ZalraVexDownloader>.Instance, _stateManager, _settings, _appManager);
+        Assert.True(_downloader.Init(_auth).IsSuccess);
+    }
+
+    public void Dispose()
+    {
+        _downloader.Shutdown();
+        _auth.Dispose();
+    }
+
+    [Fact]
+    public async Task DownloadThroughItemManagerReachesTheCoreAndEndsInstalled()
+    {
+        await using var server = await StoreServerHost.StartAsync();
+        using var accountManager = new AccountManager(NullLogger<AccountManager>.Instance, null!, _settings, _stateManager, null!);
+        var itemManager = new ItemManager(_downloader, null!, _stateManager, _appManager, NullLogger<ItemManager>.Instance, null!,
+            accountManager, NewGraphQLClient(server), null!, _surveyManager, _settings);
+        var id = new CosmosID(ProductType.Tutorial, "tut-mixing");
+        var reasons = new List<ZalraVexStateManager.ItemStateChangedReason>();
+        _stateManager.ItemStateChanged += (_, e) => { if (e.Id == id) reasons.Add(e.Reason); };
+
+        var result = await itemManager.DownloadProductAsync(new TutorialStub { Id = id, Title = "Mixing Basics", LatestVersion = new DorbezaVersion(1), Variant = ProductVariant.Release }, silent: true);
+
+        Assert.True(result.IsSuccess, result.Error);
+        Assert.Equal("tutorial", Stub.Text(Stub.ServiceCoreStub_lastCall()));
+        Assert.Equal("https://cdn.example.invalid/files/mixing-basics.zip", Stub.Text(Stub.ServiceCoreStub_lastUrl()));
+        Assert.Equal(1, Stub.ServiceCoreStub_lastIsRefresh());
+        Assert.Equal(_downloader.GetTutorialDownloadLocation("Mixing Basics"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
+        var state = _stateManager.GetItemState(id);
+        Assert.Equal(DownloadState.Installed, state?.State);
+        Assert.Equal(1.0, state?.Progress);
+        Assert.Equal(ZalraVexStateManager.ItemStateChangedReason.Installed, reasons.Last());
+    }
+
+    [Fact]
+    public async Task ApplicationInstallGoesToAppManagerAndBackToTheCore()
+    {
+        var id = new CosmosID(ProductType.Application, "app-tonewright");
+        var reasons = new ConcurrentQueue<ZalraVexStateManager.ItemStateChangedReason>();
+        _stateManager.ItemStateChanged += (_, e) => { if (e.Id == id) reasons.Enqueue(e.Reason); };
+
+        var result = _downloader.StartApplicationDownload(new ApplicationDownloadInfo
+        {
+            Id = id, ApplicationId = "tonewright", Title = "Tonewright", Version = new DorbezaVersion(2, 4, 1),
+            AssetUrl = "https://store.example/refresh/app-tonewright", AssetType = ApplicationAssetType.Exe,
+        });
+
+        // The stand-in's data folder holds no installer: AppManager refuses it and the core takes the item back.
+        Assert.True(result.IsSuccess);
+        for (var i = 0; i < 100 && !reasons.Contains(ZalraVexStateManager.ItemStateChangedReason.Uninstalled); i++)
+            await Task.Delay(50);
+        Assert.Contains(ZalraVexStateManager.ItemStateChangedReason.Uninstalled, reasons);
+        Assert.Contains(_appLog.Messages, m => m.StartsWith("Unable to install application"));
+        Assert.Null(_stateManager.GetItemState(id));
+    }
+
+    [Fact]
+    public void PauseResumeAndDeleteReachTheCore()
+    {
+        var id = new CosmosID(ProductType.Library, "library-strings");
+        _downloader.ForceItemState(id, "Strings", new DorbezaVersion(1), DownloadState.Downloading);
+
+        Assert.True(_downloader.PauseDownload(id).IsSuccess);
+        Assert.Equal(DownloadState.Paused, _stateManager.GetItemState(id)?.State);
+        Assert.True(_downloader.ResumeDownload(id).IsSuccess);
+        Assert.Equal(DownloadState.Downloading, _stateManager.GetItemState(id)?.State);
+        Assert.True(_downloader.DeleteDownload(id).IsSuccess);
+        Assert.Null(_stateManager.GetItemState(id));
+    }
+
+    [Fact]
+    public void PauseOfAnItemTheCoreDoesNotKnowFails() =>
+        Assert.True(_downloader.PauseDownload(new CosmosID(ProductType.Plugin, "plugin-unknown")).IsFailure);
+
+    [Fact]
+    public void HubUpdateCheckSendsEachState()
+    {
+        var states = new List<CheckForHubUpdateState>();
+        var recipient = new object();
+        WeakReferenceMessenger.Default.Register<object, CheckForHubUpdateStateChangedMessage>(recipient, (_, m) => states.Add(m.State));
+
+        _downloader.CheckForInternalUpdates();
+        WeakReferenceMessenger.Default.UnregisterAll(recipient);
+
+        Assert.Equal([CheckForHubUpdateState.Checking, CheckForHubUpdateState.Success], states);
+    }
+
+    [Fact]
+    public void ElementPackQueuesEachElementInThePackFolder()
+    {
+        var pack = new CosmosID(ProductType.Elementpack, "pack-drums");
+        List<ElementDownloadInfo> elements = [Element("element-kick"), Element("element-snare")];
+
+        Assert.True(_downloader.StartElementPackDownload(new ElementPackDownloadInfo { Id = pack, Title = "Drum Kit", Version = new DorbezaVersion(1), Elements = elements }).IsSuccess);
+        Assert.Equal(_downloader.GetElementDownloadLocation("Drum Kit"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
+        Assert.All(elements, e => Assert.Equal(DownloadState.Installed, _stateManager.GetItemState(e.Id)?.State));
+
+        Assert.True(_downloader.DeleteDownload(pack).IsSuccess);
+        Assert.All(elements, e => Assert.Null(_stateManager.GetItemState(e.Id)));
+
+        static ElementDownloadInfo Element(string id) =>
+            new() { Id = new CosmosID(ProductType.Element, id), Title = id, AudioRefreshUrl = $"https://store.example/refresh/{id}" };
+    }
+
+    [Fact]
+    public void LibraryAddsEachInstrument()
+    {
+        var instrument = new LibraryDownloadInfo.Instrument { DefinitionFileInfo = new() { FileRefreshUrl = "https://store.example/refresh/def", LocalPath = "a.def", MD5CheckSum = "00" } };
+
+        Assert.True(_downloader.StartInstrumentLibraryDownload(new LibraryDownloadInfo
+        {
+            Id = new CosmosID(ProductType.Library, "library-piano"), Title = "Piano", Version = new DorbezaVersion(3), Instruments = [instrument, instrument, instrument],
+        }).IsSuccess);
+        Assert.Equal("library", Stub.Text(Stub.ServiceCoreStub_lastCall()));
+        Assert.Equal(3, Stub.ServiceCoreStub_lastEntries());
+    }
+
+    [Fact]
+    public void PluginQueuesOnlyTheAssetsTheCoreHasAPlaceFor()
+    {
+        var info = new PluginDownloadInfo
+        {
+            Id = new CosmosID(ProductType.Plugin, "plugin-comp"), ApplicationId = "", Title = "Comp", Version = new DorbezaVersion(1),
+            Assets = [new() { AssetUrl = "https://store.example/refresh/vst3", AssetType = PluginAssetType.Vst3 }, new() { AssetUrl = "https://store.example/refresh/zip", AssetType = PluginAssetType.Zip }],
+        };
+
+        Assert.True(_downloader.StartPluginDownload(info).IsSuccess);
+        Assert.Equal(1, Stub.ServiceCoreStub_lastEntries());
+        Assert.True(_downloader.StartPluginDownload(info with { Assets = [info.Assets[1]] }).IsFailure);
+    }
+
+    // AppManager's constructor activates a WinRT PackageManager, which Linux cannot do; installing from a folder
+    // does not use it, so the test fills the other fields without running the constructor.
+    private static AppManager NewAppManager(ILogger<AppManager> logger)
+    {
+        var appManager = (AppManager)RuntimeHelpers.GetUninitializedObject(typeof(AppManager));
+        foreach (var field in typeof(AppManager).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+        {
+            if (field.FieldType == typeof(ILogger<AppManager>)) field.SetValue(appManager, logger);
+            else if (field.FieldType == typeof(SemaphoreSlim)) field.SetValue(appManager, new SemaphoreSlim(1, 1));
+        }
+        return appManager;
+    }
+
+    private static GraphQLClient NewGraphQLClient(StoreServerInstance server)
+    {
+        var services = new ServiceCollection();
+        services.AddHttpClient("GraphQLClient", c => c.BaseAddress = server.Endpoint);
+        return new GraphQLClient(NullLogger<GraphQLClient>.Instance, services.BuildServiceProvider().GetRequiredService<IHttpClientFactory>());
+    }
+
+    private static class Stub
+    {
+        public static string? Text(nint value) => Marshal.PtrToStringUTF8(value);
+
+        [DllImport("ServiceCore")] public static extern nint ServiceCoreStub_lastCall();
+        [DllImport("ServiceCore")] public static extern nint ServiceCoreStub_lastUrl();
+        [DllImport("ServiceCore")] public static extern nint ServiceCoreStub_lastFolder();
+        [DllImport("ServiceCore")] public static extern int ServiceCoreStub_lastIsRefresh();
+        [DllImport("ServiceCore")] public static extern int ServiceCoreStub_lastEntries();
+    }
+}
