@@ -1,6 +1,4 @@
 using System.Collections.Concurrent;
-using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using CommunityToolkit.Mvvm.Messaging;
 using Dorbeza.CosmosV2;
@@ -33,7 +31,7 @@ public sealed class ZalraVexDownloaderTests : IDisposable
     public ZalraVexDownloaderTests()
     {
         _stateManager = new(NullLogger<ZalraVexStateManager>.Instance, _surveyManager);
-        _appManager = NewAppManager(_appLog);
+        _appManager = new AppManager(_appLog, new MemoryCacheManager(NullLogger<MemoryCacheManager>.Instance));
         _downloader = new ZalraVexDownloader(NullLogger<ZalraVexDownloader>.Instance, _stateManager, _settings, _appManager);
         Assert.True(_downloader.Init(_auth).IsSuccess);
     }
@@ -163,19 +161,6 @@ public sealed class ZalraVexDownloaderTests : IDisposable
         Assert.True(_downloader.StartPluginDownload(info).IsSuccess);
         Assert.Equal(1, Stub.ServiceCoreStub_lastEntries());
         Assert.True(_downloader.StartPluginDownload(info with { Assets = [info.Assets[1]] }).IsFailure);
-    }
-
-    // AppManager's constructor activates a WinRT PackageManager, which Linux cannot do; installing from a folder
-    // does not use it, so the test fills the other fields without running the constructor.
-    private static AppManager NewAppManager(ILogger<AppManager> logger)
-    {
-        var appManager = (AppManager)RuntimeHelpers.GetUninitializedObject(typeof(AppManager));
-        foreach (var field in typeof(AppManager).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-        {
-            if (field.FieldType == typeof(ILogger<AppManager>)) field.SetValue(appManager, logger);
-            else if (field.FieldType == typeof(SemaphoreSlim)) field.SetValue(appManager, new SemaphoreSlim(1, 1));
-        }
-        return appManager;
     }
 
     private static GraphQLClient NewGraphQLClient(StoreServerInstance server)
