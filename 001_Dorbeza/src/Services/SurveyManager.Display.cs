@@ -21,7 +21,7 @@ public partial class SurveyManager
             }
         }
 
-        _logger.LogInformation("Showing Audacity survey");
+        _logger.LogInformation("Showing the partner survey");
         var userId = _serviceProvider.GetRequiredService<AccountManager>().User?.Id ?? string.Empty;
         return _serviceProvider.GetRequiredService<NavigationService>().DisplayModal<SurveyModalViewModel, SurveyModalViewModel.SurveyModalArgs>(
             SurveyModalViewModel.SurveyModalArgs.AudacityWithUserId(userId),

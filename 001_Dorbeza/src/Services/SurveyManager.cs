@@ -3,8 +3,8 @@ using Microsoft.Extensions.Logging;
 namespace Dorbeza.Services;
 
 /// <summary>
-/// Decides when the Audacity feedback survey is shown: once ever, when the window is closed after
-/// Audacity was installed and nothing else was downloaded or purchased since the window was shown.
+/// Decides when the partner audio editor's feedback survey is shown: once ever, when the window is closed
+/// after that editor was installed and nothing else was downloaded or purchased since the window was shown.
 /// </summary>
 public partial class SurveyManager
 {

@@ -60,13 +60,13 @@ public class ItemManagerTests
     {
         await using var services = await StoreServices.StartAsync();
         var downloadInfoRequests = CountRequests(services, "ApplicationDownloadInfo");
-        var audacity = new ApplicationStub
+        var audioEditor = new ApplicationStub
         {
-            Id = CosmosID.Audacity, Title = "Audacity", LatestVersion = new DorbezaVersion(3, 7),
+            Id = CosmosID.Audacity, Title = "Audio editor", LatestVersion = new DorbezaVersion(3, 7),
             AppAsset = new AppAsset(ApplicationAssetType.Exe, "", false), License = CosmosLicenseHolder.Empty,
         };
 
-        await services.Get<ItemManager>().DownloadProductAsync(audacity);
+        await services.Get<ItemManager>().DownloadProductAsync(audioEditor);
 
         Assert.Equal(1, downloadInfoRequests());
     }
