@@ -41,6 +41,15 @@ public sealed partial class WalletFlyout : UserControl
                                             L.Localized("Purchase successful"), L.Localized("Purchase failed"));
             panel.Children.Add(purchase);
         }
+        else if (mode == WalletFlyoutMode.Balance)
+        {
+            foreach (var (tierId, price) in user.WalletPriceTiers)
+            {
+                var topUp = new Button { Content = $"{L.Localized("Add")} {price.FormattedAmount}" };
+                topUp.Click += (_, _) => Run(() => TopUpAsync(tierId), L.Localized("Wallet topped up"), L.Localized("Top-up failed"));
+                panel.Children.Add(topUp);
+            }
+        }
         else if (mode == WalletFlyoutMode.Tip)
         {
             foreach (var (tierId, price) in user.WalletPriceTiers)
@@ -71,6 +80,12 @@ public sealed partial class WalletFlyout : UserControl
         }
 
         await _accountManager.UpdateWalletBalanceAsync(CancellationToken.None);
+    }
+
+    private async Task TopUpAsync(string tierId)
+    {
+        var result = await _accountManager.AddToWalletAsync(tierId, PaymentMethod.Other, Guid.NewGuid(), uri => _ = Windows.System.Launcher.LaunchUriAsync(uri));
+        if (result.IsFailure) throw new InvalidOperationException(result.Error);
     }
 
     private void Run(Func<Task> action, string success, string failure)

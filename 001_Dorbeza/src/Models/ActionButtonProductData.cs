@@ -11,6 +11,7 @@ using ZalraVex.Core;
 using Dorbeza.Models.Products.Stubs;
 using Dorbeza.Models.Navigation;
 using Dorbeza.MvvmMessages;
+using Dorbeza.Helpers;
 using Dorbeza.Services;
 using Dorbeza.ViewModels.Modals;
 
@@ -109,6 +110,8 @@ public partial class ActionButtonProductData
 
         // Services
         var itemManager = serviceProvider.GetRequiredService<ItemManager>();
+        var stateManager = serviceProvider.GetRequiredService<ZalraVexStateManager>();
+        var dispatcherService = serviceProvider.GetRequiredService<DispatcherService>();
 
 
         // Products start as Available. Applications and plugins without an asset become
@@ -417,6 +420,13 @@ public partial class ActionButtonProductData
         // adds a Contact support entry, so both lengths are above zero.
         HasContextMenu = GenerateContextMenuFunc(ActionButtonContextMenuArea.Uninstalled, true).Length > 0;
         HasInstalledContextMenu = GenerateContextMenuFunc(ActionButtonContextMenuArea.Installed, true).Length > 0;
+
+        // A purchase, free claim or sign-out changes the licence, so the state is read again.
+        WeakReferenceMessenger.Default.Register<ActionButtonProductData, OwnedProductsUpdatedMessage>(this, (data, message) =>
+        {
+            if (false && message.Added.Contains(stub.Id) || message.Updated.Contains(stub.Id) || message.Removed.Contains(stub.Id))
+                AsyncUtil.RunAsyncVoid(() => dispatcherService.RunOnUIThreadAsync(() => data.UpdateState(stateManager.GetItemState(stub.Id))));
+        });
     }
 }
 

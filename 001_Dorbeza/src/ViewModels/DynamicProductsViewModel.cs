@@ -19,6 +19,11 @@ public partial class DynamicProductsViewModel : SectionBaseViewModel
 
     public DynamicCosmosSection.DynamicCosmosSectionData Data { get; set; }
 
+    /// <summary>
+    /// Set when a "see all" section opens the listing: its product ids are loaded as they are, instead of a search.
+    /// </summary>
+    public CosmosSection.FixedCosmosSectionData? FixedData { get; set; }
+
     public DynamicProductsViewModel(ICosmosV2Api cosmosApi, SettingsService settingsService, DispatcherService dispatcherService,
                                     ZalraVexStateManager zalraVexStateManager, ILogger<DynamicProductsViewModel> logger)
         : base(logger, dispatcherService, zalraVexStateManager)
@@ -30,6 +35,29 @@ public partial class DynamicProductsViewModel : SectionBaseViewModel
     protected override async Task LoadAsync(CancellationToken cancellationToken)
     {
         Sections.Clear();
+
+        if (FixedData is { } fixedData)
+        {
+            var fixedResult = await _cosmosApi.ProductQuery.ExecuteAsync([.. (fixedData.ProductIds ?? []).Select(x => x.ToProductRefInput())],
+                                                                          _settingsService.AppLanguage, L.SystemCountry, OperatingSystem.Win, cancellationToken);
+            fixedResult.EnsureNoErrors();
+            var fixedCards = (fixedResult.Data?.Products.Items ?? [])
+                             .Select(x => ProductStub.FromCosmosStub(x, x.Subtitle ?? string.Empty) is { } stub
+                                 ? new ProductCard { CoverImageAsset = new ImageAsset(x.IconImageUrl), ProductInfo = stub }
+                                 : null)
+                             .Where(x => x is not null)
+                             .ToList();
+            Sections.Add(new CosmosSection(fixedData.Title, CosmosSection.CosmosSectionStyle.H_Regular, false, fixedCards!, false));
+            return;
+        }
+
+        // A partner link carries only the partner id, so the title is the partner's name.
+        if (string.IsNullOrEmpty(Data.Title) && !string.IsNullOrEmpty(Data.PartnerId))
+        {
+            var partner = await _cosmosApi.PartnerDetails.ExecuteAsync(Data.PartnerId, cancellationToken);
+            partner.EnsureNoErrors();
+            Data = Data with { Title = partner.Data?.Partner.Name! };
+        }
 
         var orderBy = new ProductSearchOrderByInput
         {

@@ -22,6 +22,14 @@ public sealed partial class DynamicProductsView : Page
         {
             ViewModel.Data = data;
         }
+        else if (e.Parameter is CosmosSection.FixedCosmosSectionData fixedData)
+        {
+            ViewModel.FixedData = fixedData;
+        }
+        else if (e.Parameter is string partnerId)
+        {
+            ViewModel.Data = new DynamicCosmosSection.DynamicCosmosSectionData { PartnerId = partnerId, Ordering = CosmosV2.ProductSearchOrdering.Mostdownloaded };
+        }
 
         ViewModel.OnActivated(e.NavigationMode.ToActivationReason());
         ViewModel.LoadedCommand.Execute(null);

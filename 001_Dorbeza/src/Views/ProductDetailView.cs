@@ -1,7 +1,12 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Navigation;
 using Dorbeza.Models.Products;
+using Dorbeza.Models.Products.Cards;
+using Dorbeza.Models.Store;
 using Dorbeza.ViewModels;
 
 namespace Dorbeza.Views;
@@ -13,6 +18,86 @@ public sealed partial class ProductDetailView
     public ProductDetailView()
     {
         DataContext = ViewModel;
+        Content = CreateContent();
+    }
+
+    private ScrollViewer CreateContent()
+    {
+        var panel = new StackPanel { Spacing = 12, Padding = new Thickness(24) };
+
+        var error = CreateErrorStatus();
+        error.SetBinding(VisibilityProperty, CreateViewModelBinding("HasError", converter: VisibleWhenTrue));
+        panel.Children.Add(error);
+
+        var title = new TextBlock { Style = (Style)Application.Current.Resources["SubtitleTextBlockStyle"] };
+        title.SetBinding(TextBlock.TextProperty, CreateViewModelBinding("Product.Title"));
+        panel.Children.Add(title);
+
+        var partner = new HyperlinkButton();
+        partner.SetBinding(ContentControl.ContentProperty, CreateViewModelBinding("Product.PartnerName"));
+        partner.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding("NavigateToPartnerPageCommand", BindingMode.OneTime));
+        panel.Children.Add(partner);
+
+        var action = new Button();
+        action.SetBinding(ContentControl.ContentProperty, CreateViewModelBinding("ActionButtonData.State"));
+        action.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding("ActionButtonData.InvokeCommand"));
+        panel.Children.Add(action);
+
+        var promotion = new StackPanel { Spacing = 4 };
+        promotion.Children.Add(CreatePromotionTitleText());
+        promotion.Children.Add(CreatePromotionDescriptionText());
+        promotion.Children.Add(CreatePromotionButton());
+        promotion.SetBinding(VisibilityProperty, CreateViewModelBinding("Promotion", converter: VisibleWhenNotNull));
+        panel.Children.Add(promotion);
+
+        var facts = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 24 };
+        facts.Children.Add(CreateLabelled("Rating", CreateRatingText(), CreatePositiveRatingIcon(), CreateNegativeRatingIcon()));
+        facts.Children.Add(CreateLabelled("Released", CreateReleaseYearText(), CreateReleaseDateLabel()));
+        facts.Children.Add(CreateLabelled("Version", CreateLatestVersionText()));
+        facts.Children.Add(CreateLabelled("Size", CreatePackageSizeText()));
+        panel.Children.Add(facts);
+        panel.Children.Add(CreateProductSupportRepeater());
+
+        var userReview = CreateUserReviewPanel();
+        var reviewButtons = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8 };
+        reviewButtons.Children.Add(new TextBlock { Text = L.Localized("Rate and review:"), VerticalAlignment = VerticalAlignment.Center });
+        reviewButtons.Children.Add(CreatePositiveReviewButton());
+        reviewButtons.Children.Add(CreateNegativeReviewButton());
+        var deleteReview = new Button { Content = L.Localized("Delete Review") };
+        deleteReview.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding("DeleteUserReviewCommand", BindingMode.OneTime));
+        deleteReview.SetBinding(VisibilityProperty, CreateViewModelBinding("UserReview", converter: VisibleWhenNotNull));
+        reviewButtons.Children.Add(deleteReview);
+        userReview.Children.Add(reviewButtons);
+        panel.Children.Add(userReview);
+
+        panel.Children.Add(new TextBlock { Text = L.Localized("Reviews") });
+        var reviews = new ListView { IsItemClickEnabled = true, SelectionMode = ListViewSelectionMode.None, DisplayMemberPath = nameof(Review.Heading) };
+        reviews.SetBinding(ItemsControl.ItemsSourceProperty, CreateViewModelBinding("Reviews"));
+        reviews.ItemClick += (_, e) => ViewModel.ViewAllReviewsCommand.Execute(e.ClickedItem as Review);
+        panel.Children.Add(reviews);
+
+        var recommendedTitle = new TextBlock { Text = L.Localized("You May Also Like") };
+        recommendedTitle.SetBinding(VisibilityProperty, CreateViewModelBinding("HasRecommendedProducts", converter: VisibleWhenTrue));
+        panel.Children.Add(recommendedTitle);
+        var recommended = new ListView { IsItemClickEnabled = true, SelectionMode = ListViewSelectionMode.None, DisplayMemberPath = "ProductInfo.Title" };
+        recommended.SetBinding(ItemsControl.ItemsSourceProperty, CreateViewModelBinding("RecommendedProducts"));
+        recommended.ItemClick += (_, e) => (e.ClickedItem as ProductCard)?.OpenStorePageCommand.Execute(null);
+        panel.Children.Add(recommended);
+
+        return new ScrollViewer { Content = panel };
+    }
+
+    private static readonly IValueConverter VisibleWhenNotNull = new VisibleWhenNotNullConverter();
+
+    private static StackPanel CreateLabelled(string label, params UIElement[] children)
+    {
+        var panel = new StackPanel { Spacing = 2 };
+        panel.Children.Add(new TextBlock { Text = L.Localized(label) });
+        foreach (var child in children)
+        {
+            panel.Children.Add(child);
+        }
+        return panel;
     }
 
     protected override void OnNavigatedTo(NavigationEventArgs e)
@@ -32,5 +117,12 @@ public sealed partial class ProductDetailView
         {
             ViewModel.OnDeactivated(ObservableViewModel.DeactivationReason.NavigatedFrom);
         }
+    }
+
+    private sealed class VisibleWhenNotNullConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language) => value is null ? Visibility.Collapsed : Visibility.Visible;
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
     }
 }
