@@ -61,6 +61,7 @@ public sealed partial class StoreApi
         Operations["ValvaRenPage"] = request => Page(request, "librariesPageSections", "library", "Libraries");
         Operations["ElementsPage"] = request => Page(request, "elementsPageSections", "elementPack", "Element packs");
         Operations["ProductQuery"] = ProductsByRef;
+        Operations["PartnerDetails"] = PartnerDetails;
         Operations["ProductUpdates"] = ProductsByRef;
         Operations["ProductSearch"] = ProductSearch;
         Operations["ProductSearchInline"] = ProductSearch;
@@ -616,5 +617,23 @@ public sealed partial class StoreApi
         }
 
         return node;
+    }
+
+    private JsonObject PartnerDetails(OperationRequest request)
+    {
+        var id = (string?)request.Variables["partnerId"]
+            ?? throw new GraphQLException("Variable \"$partnerId\" of non-null type was not provided.", "BAD_USER_INPUT");
+        var partner = Products.Select(p => p["partner"] as JsonObject).FirstOrDefault(p => (string?)p?["id"] == id)
+            ?? throw new GraphQLException($"Partner '{id}' was not found.", "NOT_FOUND", new JsonObject { ["partner"] = null });
+        return new JsonObject
+        {
+            ["partner"] = new JsonObject
+            {
+                ["__typename"] = "Partner",
+                ["logoUrl"] = (string?)partner["logoUrl"],
+                ["name"] = (string?)partner["name"],
+                ["description"] = (string?)partner["description"],
+            },
+        };
     }
 }

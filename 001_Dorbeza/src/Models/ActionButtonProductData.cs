@@ -424,7 +424,7 @@ public partial class ActionButtonProductData
         // A purchase, free claim or sign-out changes the licence, so the state is read again.
         WeakReferenceMessenger.Default.Register<ActionButtonProductData, OwnedProductsUpdatedMessage>(this, (data, message) =>
         {
-            if (false && message.Added.Contains(stub.Id) || message.Updated.Contains(stub.Id) || message.Removed.Contains(stub.Id))
+            if (message.Added.Contains(stub.Id) || message.Updated.Contains(stub.Id) || message.Removed.Contains(stub.Id))
                 AsyncUtil.RunAsyncVoid(() => dispatcherService.RunOnUIThreadAsync(() => data.UpdateState(stateManager.GetItemState(stub.Id))));
         });
     }

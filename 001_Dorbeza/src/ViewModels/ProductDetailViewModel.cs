@@ -148,7 +148,8 @@ public partial class ProductDetailViewModel : BaseViewModel
         ActionButtonData = new ActionButtonProductData(product.ToProductStub(), _serviceProvider);
         ActionButtonData.UpdateState(_zalraVexStateManager.GetItemState(product.Id));
 
-        UserReview = product.UserReview ?? (await _reviewService.GetReviewForProductAsync(product.Id, cancellationToken)).Value;
+        UserReview = product.UserReview
+                     ?? (_accountManager.IsLoggedIn ? (await _reviewService.GetReviewForProductAsync(product.Id, cancellationToken)).Value : null);
         Reviews = new ObservableCollection<Review>(UserReview is null ? product.Reviews : product.Reviews.Prepend(UserReview));
         ProductSupport = new ObservableCollection<ProductSupportMatrixItem>(GetProductSupport(product));
 

@@ -1,5 +1,8 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Navigation;
 using Dorbeza.Models.Products;
 using Dorbeza.ViewModels;
@@ -13,6 +16,22 @@ public sealed partial class ElementPackDetailView : Page
     public ElementPackDetailView()
     {
         DataContext = ViewModel;
+
+        var panel = new StackPanel { Spacing = 12, Padding = new Thickness(24) };
+        var title = new TextBlock { Style = (Style)Application.Current.Resources["SubtitleTextBlockStyle"] };
+        title.SetBinding(TextBlock.TextProperty, new Binding { Source = ViewModel, Path = new PropertyPath("Product.Title") });
+        panel.Children.Add(title);
+        var partner = new HyperlinkButton { Command = ViewModel.NavigateToPartnerPageCommand };
+        partner.SetBinding(ContentControl.ContentProperty, new Binding { Source = ViewModel, Path = new PropertyPath("Product.PartnerName") });
+        panel.Children.Add(partner);
+        var action = new Button();
+        action.SetBinding(ContentControl.ContentProperty, new Binding { Source = ViewModel, Path = new PropertyPath("ActionButtonData.State") });
+        action.SetBinding(ButtonBase.CommandProperty, new Binding { Source = ViewModel, Path = new PropertyPath("ActionButtonData.InvokeCommand") });
+        panel.Children.Add(action);
+        var elements = new ListView { SelectionMode = ListViewSelectionMode.None, DisplayMemberPath = "Title" };
+        elements.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Source = ViewModel, Path = new PropertyPath("Elements") });
+        panel.Children.Add(elements);
+        Content = new ScrollViewer { Content = panel };
     }
 
     protected override void OnNavigatedTo(NavigationEventArgs e)
