@@ -61,6 +61,9 @@ public sealed partial class StoreApi
         Operations["ValvaRenPage"] = request => Page(request, "librariesPageSections", "library", "Libraries");
         Operations["ElementsPage"] = request => Page(request, "elementsPageSections", "elementPack", "Element packs");
         Operations["ProductQuery"] = ProductsByRef;
+        Operations["Product"] = Product;
+        Operations["RelatedProducts"] = RelatedProducts;
+        Operations["ZalraVexProduct"] = ZalraVexProduct;
         Operations["PartnerDetails"] = PartnerDetails;
         Operations["ProductUpdates"] = ProductsByRef;
         Operations["ProductSearch"] = ProductSearch;

@@ -308,13 +308,13 @@ public partial class ActionButtonProductData
                             items.Insert(0, new ActionButtonContextMenuLabel($"License: {CustomerLicense?.Id ?? "-"}"));
                             if (stub.Id.Type == CosmosV2.ProductType.Application)
                             {
-                                var calcAppAsset = App.Current.Services.GetRequiredService<MemoryCacheManager>().GetAppAsset(stub.Id);
+                                var calcAppAsset = serviceProvider.GetRequiredService<MemoryCacheManager>().GetAppAsset(stub.Id);
                                 items.Insert(0, new ActionButtonContextMenuLabel("App asset (computed): " + (calcAppAsset?.ToString() ?? "-")));
                                 items.Insert(0, new ActionButtonContextMenuLabel("App asset (defined): " + (((ApplicationStub)stub).AppAsset?.ToString() ?? "-")));
                             }
                             else if (stub.Id.Type == CosmosV2.ProductType.Plugin)
                             {
-                                var calcAppAsset = App.Current.Services.GetRequiredService<MemoryCacheManager>().GetAppAsset(stub.Id);
+                                var calcAppAsset = serviceProvider.GetRequiredService<MemoryCacheManager>().GetAppAsset(stub.Id);
                                 items.Insert(0, new ActionButtonContextMenuLabel("Extracted app asset: " + (calcAppAsset?.ToString() ?? "-")));
                                 items.Insert(0, new ActionButtonContextMenuLabel($"Has installer: {((PluginStub)stub).HasInstaller}"));
                                 // Asset types are joined with commas and no spaces.
