@@ -1,4 +1,5 @@
 using System.Net.Http.Headers;
+using System.Runtime.CompilerServices;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using NLog.Extensions.Logging;
@@ -15,6 +16,10 @@ namespace Dorbeza;
 
 public partial class App
 {
+    // Off Windows there is no WinUI application: App.Current is an App made without its WinUI
+    // constructor, holding the container that ConfigureServices built last.
+    private static App? s_headless;
+
     /// <summary>
     /// Builds the app's container. Services live for the whole run; view models are made anew for
     /// each page and modal that asks for one. Static, so tests build the container the same way.
@@ -96,7 +101,14 @@ public partial class App
         services.AddTransient<SurveyModalViewModel>();
         services.AddTransient<TextModalViewModel>();
 
-        return services.BuildServiceProvider();
+        var provider = services.BuildServiceProvider();
+        if (!OperatingSystem.IsWindows())
+        {
+            s_headless = (App)RuntimeHelpers.GetUninitializedObject(typeof(App));
+            s_headless.Services = provider;
+        }
+
+        return provider;
     }
 
     /// <summary>

@@ -33,10 +33,10 @@ public partial class App : Application
     private readonly DispatcherQueue _dispatcher;
 
     public DorbezaWindow DorbezaWindow { get; private set; }
-    public new static App Current => OperatingSystem.IsWindows() ? (App)Application.Current : null!;
+    public new static App Current => OperatingSystem.IsWindows() ? (App)Application.Current : s_headless!;
 
     // to prevent Service Provider being Garbage Collected
-    public ServiceProvider Services { get; }
+    public ServiceProvider Services { get; private set; }
 
     /// <summary>
     /// Initializes the singleton application object.  This is the first line of authored code

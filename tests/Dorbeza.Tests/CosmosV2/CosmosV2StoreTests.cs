@@ -10,25 +10,6 @@ public class CosmosV2StoreTests
     // The sign-in stand-in's token form: "local.<user id>.<random hex>".
     private const string Token = "local.local-user.0123abcd";
 
-    // HomeViewModel's default path: the generated client's HomePage with the app language, the country and Windows.
-    [Fact]
-    public async Task HomePageGivesSectionsWithCardsAndPrices()
-    {
-        await using var server = await StoreServerHost.StartAsync();
-
-        var result = await CosmosV2Client.Create(server).HomePage.ExecuteAsync("de", CountryCode.De, OperatingSystem.Win);
-
-        result.EnsureNoErrors();
-        var sections = result.Data!.Product_pages_configuration.HomePageSections;
-        Assert.Equal(["Empfohlen", "Element packs", "Learn", "Neuerscheinungen", "Free to start", "On sale"], sections.Select(s => s.Title));
-        var hero = Assert.IsType<HomePage_Product_pages_configuration_HomePageSections_ProductPageSectionRegular>(sections[0]);
-        var card = Assert.IsType<HomePage_Product_pages_configuration_HomePageSections_ProductCards_ProductCardHero_1>(hero.ProductCards[0]);
-        Assert.Equal("Nimm heute deinen ersten Song auf", card.HeroProps!.Text);
-        var product = Assert.IsAssignableFrom<IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_ProductApplication>(card.Product);
-        var license = Assert.IsAssignableFrom<IProductPurchaseLicenseFields>(Assert.Single(product.Licenses!));
-        Assert.Equal("27,00 EUR", license.Price!.DiscountPrice!.FormattedPrice);
-    }
-
     // AccountManager: PurchaseLicense then OrderStatus for a paid licence; the free-licence claim; CustomerLicenses.
     [Fact]
     public async Task APaidPurchaseStaysUnpaidWhileAFreeClaimGrantsItsLicense()

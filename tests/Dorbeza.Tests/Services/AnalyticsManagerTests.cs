@@ -48,10 +48,13 @@ public class AnalyticsManagerTests
         analytics.TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.PageView) { Page = Page.Home });
         analytics.TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.PageView) { Page = Page.Apps });
 
-        var events = services.Server.Store.AnalyticsEvents;
+        // Settings the container writes at start are tracked too; only the page views count here.
+        var store = services.Server.Store.AnalyticsEvents;
+        var events = store.Where(e => (string?)e["event"] == "PAGE_VIEW").ToList();
         for (var wait = 0; wait < 100 && events.Count < 2; wait++)
         {
             await Task.Delay(50);
+            events = store.Where(e => (string?)e["event"] == "PAGE_VIEW").ToList();
         }
 
         Assert.Equal(["Home", "Apps"], events.Select(e => (string?)e["screen"]));

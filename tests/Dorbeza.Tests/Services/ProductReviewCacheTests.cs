@@ -11,6 +11,8 @@ public class ProductReviewCacheTests
     {
         var key = "test-" + Guid.NewGuid().ToString("N");
         var asked = new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Utc);
+        // The program's start has made the cache folder by then (LocalSettings, ContentCacheManager).
+        Directory.CreateDirectory(Constants.CachePath);
         var cache = new ProductReviewCache(NullLogger<ProductReviewCache>.Instance);
         Assert.True((await cache.LoadFromDiskAsync()).IsSuccess);
         cache.UpdateCache(CacheUpdateMode.AddOrUpdate, key, new ProductReviewCache.Cache { Requests = [asked], UserHasReviewed = true });

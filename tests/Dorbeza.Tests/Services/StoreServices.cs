@@ -1,4 +1,3 @@
-using Dorbeza.Interop;
 using Dorbeza.Services;
 using Microsoft.Extensions.DependencyInjection;
 using StoreServer;
@@ -6,14 +5,18 @@ using StoreServer;
 namespace Dorbeza.Tests.Services;
 
 /// <summary>
-/// The services as the program builds them, with both store clients pointed at a store stand-in.
+/// The services as the program builds them (<see cref="App.ConfigureServices"/>), with the store address pointed at
+/// a store stand-in of their own; disposing puts the address back.
 /// </summary>
 internal sealed class StoreServices : IAsyncDisposable
 {
-    private StoreServices(StoreServerInstance server, ServiceProvider provider)
+    private readonly Uri _previousAddress;
+
+    private StoreServices(StoreServerInstance server, ServiceProvider provider, Uri previousAddress)
     {
         Server = server;
         Provider = provider;
+        _previousAddress = previousAddress;
     }
 
     public StoreServerInstance Server { get; }
@@ -24,32 +27,18 @@ internal sealed class StoreServices : IAsyncDisposable
     public static async Task<StoreServices> StartAsync()
     {
         var server = await StoreServerHost.StartAsync();
-        var services = new ServiceCollection();
-        services.AddLogging();
-        services.AddHttpClient("GraphQLClient", client => client.BaseAddress = server.Endpoint);
-        services.AddHttpClient("CosmosV2Api", client => client.BaseAddress = server.Endpoint);
-        services.AddCosmosV2Api();
-        foreach (var type in new[]
-                 {
-                     typeof(SettingsService), typeof(StartupService), typeof(DispatcherService), typeof(NavigationService),
-                     typeof(DialogService), typeof(AccountManager), typeof(AnalyticsManager), typeof(AppManager),
-                     typeof(ElementsService), typeof(GraphQLClient), typeof(ItemManager), typeof(UpdateManager),
-                     typeof(ZalraVexStateManager), typeof(MemoryCacheManager), typeof(SurveyManager),
-                     typeof(ZalraVexDownloader), typeof(SdkManager), typeof(BannerManager),
-                 })
-        {
-            services.AddSingleton(type);
-        }
-
-        var provider = services.BuildServiceProvider();
+        var previousAddress = GraphQLClient.StoreAddress;
+        GraphQLClient.StoreAddress = server.Endpoint;
+        var provider = App.ConfigureServices();
         // Settings changes are tracked through AnalyticsManager.Instance, which is the first one made.
         _ = provider.GetRequiredService<AnalyticsManager>();
-        return new StoreServices(server, provider);
+        return new StoreServices(server, provider, previousAddress);
     }
 
     public async ValueTask DisposeAsync()
     {
         await Provider.DisposeAsync();
         await Server.DisposeAsync();
+        GraphQLClient.StoreAddress = _previousAddress;
     }
 }
