@@ -48,6 +48,7 @@ public sealed partial class StoreApi
         Operations["HomePage"] = HomePage;
         Operations["AnalyticsTrackEvent"] = AnalyticsTrackEvent;
         AddGeneratedClientOperations();
+        AddWalletOperations();
     }
 
     public static JsonObject LoadData(string? dataFile = null)

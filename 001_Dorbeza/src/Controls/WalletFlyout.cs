@@ -1,112 +1,120 @@
-using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
-using Dorbeza.CosmosV2;
-using Dorbeza.Extensions;
-using Dorbeza.Helpers;
 using Dorbeza.Models;
-using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
 
 namespace Dorbeza.Controls;
 
 /// <summary>
-/// The wallet in a flyout: its balance, and, for the given products, a purchase paid from the
-/// wallet or a tip of one of the wallet's price tiers.
+/// The wallet in a flyout: its balance and top-up, and for the given products a purchase paid from
+/// the wallet or a tip, each shown as a summary before paying. Its view model holds the states.
 /// </summary>
 public sealed partial class WalletFlyout : UserControl
 {
-    private readonly AccountManager _accountManager = App.Current.Services.GetRequiredService<AccountManager>();
-    private readonly Flyout _flyout;
+    private readonly StackPanel _panel = new() { Spacing = 8, MinWidth = 240 };
 
-    private WalletFlyout(Flyout flyout, WalletFlyoutMode mode, IReadOnlyList<CosmosID> products)
+    public AccountManager.WalletViewModel ViewModel { get; } = ActivatorUtilities.CreateInstance<AccountManager.WalletViewModel>(App.Current.Services);
+
+    private WalletFlyout(Flyout flyout)
     {
-        _flyout = flyout;
-        var panel = new StackPanel { Spacing = 8, MinWidth = 240 };
-        var user = _accountManager.User;
-        panel.Children.Add(new TextBlock { Text = $"{L.Localized("Wallet balance")}: {user?.Wallet.FormattedAmount}" });
-
-        if (!_accountManager.IsLoggedIn || user is null)
-        {
-            var signIn = new Button { Content = L.Localized("Sign in") };
-            signIn.Click += (_, _) => { _accountManager.StartLogin(); _flyout.Hide(); };
-            panel.Children.Add(signIn);
-        }
-        else if (mode == WalletFlyoutMode.Purchase)
-        {
-            var purchase = new Button { Content = L.Localized("Purchase with wallet"), Style = (Style)Application.Current.Resources["AccentButtonStyle"] };
-            purchase.Click += (_, _) => Run(() => _accountManager.PurchaseElementsAsync([.. products.Select(x => x.Id)], Guid.NewGuid(), CancellationToken.None),
-                                            L.Localized("Purchase successful"), L.Localized("Purchase failed"));
-            panel.Children.Add(purchase);
-        }
-        else if (mode == WalletFlyoutMode.Balance)
-        {
-            foreach (var (tierId, price) in user.WalletPriceTiers)
-            {
-                var topUp = new Button { Content = $"{L.Localized("Add")} {price.FormattedAmount}" };
-                topUp.Click += (_, _) => Run(() => TopUpAsync(tierId), L.Localized("Wallet topped up"), L.Localized("Top-up failed"));
-                panel.Children.Add(topUp);
-            }
-        }
-        else if (mode == WalletFlyoutMode.Tip)
-        {
-            foreach (var (tierId, price) in user.WalletPriceTiers)
-            {
-                var tip = new Button { Content = $"{L.Localized("Tip")} {price.FormattedAmount}" };
-                tip.Click += (_, _) => Run(() => TipAsync(products, tierId), L.Localized("Thank you for your tip!"), L.Localized("Tip failed"));
-                panel.Children.Add(tip);
-            }
-        }
-
-        Content = panel;
+        Content = _panel;
+        ViewModel.PropertyChanged += (_, _) => Render();
+        ViewModel.Completed += (_, _) => flyout.Hide();
+        flyout.Closed += (_, _) => ViewModel.Dispose();
+        Render();
     }
 
     public static void ShowAt(DependencyObject target, FlyoutPlacementMode placement, WalletFlyoutMode mode, IReadOnlyList<CosmosID> products)
     {
         var flyout = new Flyout { Placement = placement };
-        flyout.Content = new WalletFlyout(flyout, mode, products);
+        var view = new WalletFlyout(flyout);
+        flyout.Content = view;
         flyout.ShowAt(target, new FlyoutShowOptions { Placement = placement });
+        _ = view.ViewModel.LoadAsync(mode, products);
     }
 
-    private async Task TipAsync(IReadOnlyList<CosmosID> products, string tierId)
+    private void Render()
     {
-        var cosmos = App.Current.Services.GetRequiredService<ICosmosV2Api>();
-        foreach (var product in products)
+        _panel.Children.Clear();
+        var state = ViewModel.State;
+        if (state is not WalletFlyoutState.Guest)
         {
-            var result = await cosmos.TipProduct.ExecuteAsync(product.ToProductRefInput(), tierId);
-            result.EnsureNoErrors();
+            AddText($"{L.Localized("Wallet balance")}: {ViewModel.Balance.FormattedAmount}");
         }
 
-        await _accountManager.UpdateWalletBalanceAsync(CancellationToken.None);
-    }
-
-    private async Task TopUpAsync(string tierId)
-    {
-        var result = await _accountManager.AddToWalletAsync(tierId, PaymentMethod.Other, Guid.NewGuid(), uri => _ = Windows.System.Launcher.LaunchUriAsync(uri));
-        if (result.IsFailure) throw new InvalidOperationException(result.Error);
-    }
-
-    private void Run(Func<Task> action, string success, string failure)
-    {
-        IsEnabled = false;
-        AsyncUtil.RunAsyncVoid(async () =>
+        switch (state)
         {
-            try
-            {
-                await action();
-                _flyout.Hide();
-                WeakReferenceMessenger.Default.Send(new InformationToastMessage(success, null, InfoBarSeverity.Success));
-            }
-            catch (Exception e)
-            {
-                WeakReferenceMessenger.Default.Send(new InformationToastMessage(e.ToErrorInfo().Message, failure, InfoBarSeverity.Error));
-            }
-            finally
-            {
-                IsEnabled = true;
-            }
-        });
+            case WalletFlyoutState.Guest:
+                AddText(L.Localized("Sign in to use your wallet"));
+                AddButton(L.Localized("Sign in"), ViewModel.SignInCommand, accent: true);
+                break;
+            case WalletFlyoutState.Loading or WalletFlyoutState.LoadingPurchaseSummary:
+                _panel.Children.Add(new ProgressRing { IsActive = true });
+                break;
+            case WalletFlyoutState.ViewBalance:
+                AddText(L.Localized("Add funds"));
+                AddTiers("{0}");
+                break;
+            case WalletFlyoutState.LowBalance:
+                AddText(L.Localized("Your balance is too low for {0}. Add funds:", ViewModel.Total?.FormattedAmount ?? string.Empty));
+                AddTiers("{0}");
+                AddButton(L.Localized("Back"), ViewModel.BackCommand);
+                break;
+            case WalletFlyoutState.TipSummary:
+                AddText(L.Localized("Choose a tip"));
+                AddTiers(L.Localized("Tip {0}"));
+                AddSummary(L.Localized("Send tip"));
+                break;
+            case WalletFlyoutState.PurchaseSummary:
+                AddSummary(L.Localized("Purchase with wallet"));
+                break;
+            case WalletFlyoutState.TopupSummary:
+                AddSummary(L.Localized("Add funds"));
+                AddButton(L.Localized("Back"), ViewModel.BackCommand);
+                break;
+            case WalletFlyoutState.TipCompleted:
+                AddText(L.Localized("Thank you for your tip!"));
+                break;
+            case WalletFlyoutState.UnsupportedRegion:
+                AddText(L.Localized("unsupportedRegion.message"));
+                break;
+            case WalletFlyoutState.Error:
+                AddText(ViewModel.ErrorMessage ?? L.Localized("Something went wrong"));
+                AddButton(L.Localized("Back"), ViewModel.BackCommand);
+                break;
+        }
+    }
+
+    private void AddSummary(string confirm)
+    {
+        if (ViewModel.Total is { } total)
+        {
+            AddText($"{L.Localized("Total")}: {total.FormattedAmount}");
+            AddButton(confirm, ViewModel.ConfirmCommand, accent: true);
+        }
+    }
+
+    private void AddTiers(string format)
+    {
+        foreach (var (tierId, price) in ViewModel.PriceTiers)
+        {
+            var button = new ToggleButton { Content = string.Format(format, price.FormattedAmount), IsChecked = tierId == ViewModel.SelectedTierId };
+            button.Click += (_, _) => ViewModel.SelectTierCommand.Execute(tierId);
+            _panel.Children.Add(button);
+        }
+    }
+
+    private void AddText(string text) => _panel.Children.Add(new TextBlock { Text = text, TextWrapping = TextWrapping.Wrap });
+
+    private void AddButton(string content, System.Windows.Input.ICommand command, bool accent = false)
+    {
+        var button = new Button { Content = content, Command = command };
+        if (accent)
+        {
+            button.Style = (Style)Application.Current.Resources["AccentButtonStyle"];
+        }
+        _panel.Children.Add(button);
     }
 }

@@ -31,7 +31,7 @@ namespace Dorbeza.Services;
 /// that user. Must be constructed on a UI thread, because auth callbacks are marshalled back
 /// through the dispatcher captured here.
 /// </summary>
-public sealed class AccountManager : IDisposable
+public sealed partial class AccountManager : IDisposable
 {
     private readonly ILogger<AccountManager> _logger;
     private readonly DispatcherQueue _dispatcher;

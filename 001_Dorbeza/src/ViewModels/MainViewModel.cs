@@ -44,6 +44,24 @@ public partial class MainViewModel : ObservableViewModel
     [ObservableProperty]
     public partial string HeaderLogoSource { get; set; }
 
+    [ObservableProperty]
+    [NotifyPropertyChangedFor(nameof(IsWalletLoading))]
+    public partial AccountManager.AccountState AccountState { get; private set; }
+
+    [ObservableProperty]
+    public partial string? Greeting { get; private set; }
+
+    [ObservableProperty]
+    public partial string? ProfileImage { get; private set; }
+
+    [ObservableProperty]
+    [NotifyPropertyChangedFor(nameof(IsWalletLoading))]
+    public partial string? WalletBalance { get; private set; }
+
+    public bool IsWalletLoading => AccountState is AccountManager.AccountState.SignedIn && string.IsNullOrEmpty(WalletBalance);
+
+    public BannerManager BannerManager => _bannerManager;
+
     public MainViewModel(
         ILogger<MainViewModel> logger,
         DialogService dialogService,
@@ -71,6 +89,7 @@ public partial class MainViewModel : ObservableViewModel
         // theme message is registered only in OnActivated and the property would otherwise stay
         // unset until the first theme change.
         OnReceiveAppThemeChangedMessage(new ());
+        UpdateAccount();
 
         // Subscribed once for the lifetime of this instance, not in OnActivated, so install and
         // update events still arrive while the view model is deactivated.
@@ -192,6 +211,48 @@ public partial class MainViewModel : ObservableViewModel
         LocalSettings.HideSignedOutNotification = true;
     }
 
+    [RelayCommand]
+    private void OnLogin() => _accountManager.StartLogin();
+
+    [RelayCommand]
+    private void OnCancelLogin() => _accountManager.CancelLogin();
+
+    [RelayCommand]
+    private void OnLogout() => _accountManager.StartLogout();
+
+    /// <summary>
+    /// A closed bottom banner is marked seen, as a dismissed floating one is.
+    /// </summary>
+    [RelayCommand]
+    private void OnBottomBannerClosed()
+    {
+        if (_bannerManager.CurrentBanner is { } banner)
+        {
+            LocalSettings.SetValue(true, "banner_" + banner.Id);
+            _bannerManager.CurrentBanner = null;
+        }
+    }
+
+    [RelayCommand]
+    private async Task OnBottomBannerClickAsync()
+    {
+        if (_bannerManager.CurrentBanner is { HasCta: true } banner)
+        {
+            await _navigationService.LaunchUriAsync(banner.CtaUrl!, true);
+        }
+    }
+
+    private void UpdateAccount()
+    {
+        var user = _accountManager.User;
+        AccountState = _accountManager.IsLoggedIn ? AccountManager.AccountState.SignedIn
+            : _accountManager.LoginState is LoginState.SigningIn ? AccountManager.AccountState.SigningIn
+            : AccountManager.AccountState.SignedOut;
+        Greeting = user?.Greeting;
+        ProfileImage = user?.ProfileImage;
+        WalletBalance = user?.Wallet.FormattedAmount;
+    }
+
     private bool ShouldDisplaySignedOutAlert()
     {
         return !LocalSettings.HideSignedOutNotification && !_accountManager.IsLoggedIn;
@@ -215,6 +276,7 @@ public partial class MainViewModel : ObservableViewModel
             await _dispatcherService.RunOnUIThreadAsync(() =>
             {
                 DisplaySignedOutAlert = ShouldDisplaySignedOutAlert();
+                UpdateAccount();
             });
         }, Logger);
 

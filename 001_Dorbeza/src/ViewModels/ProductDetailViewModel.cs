@@ -3,7 +3,9 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging;
+using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
+using Dorbeza.Composition;
 using Dorbeza.CosmosV2;
 using Dorbeza.Extensions;
 using Dorbeza.Models;
@@ -11,6 +13,7 @@ using Dorbeza.Models.Navigation;
 using Dorbeza.Models.Products;
 using Dorbeza.Models.Products.Cards;
 using Dorbeza.Models.Products.Items;
+using Dorbeza.Models.Sections;
 using Dorbeza.Models.Store;
 using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
@@ -31,6 +34,10 @@ public partial class ProductDetailViewModel : BaseViewModel
 
     [ObservableProperty]
     [NotifyPropertyChangedFor(nameof(CanUserReview))]
+    [NotifyPropertyChangedFor(nameof(BorderBrush))]
+    [NotifyPropertyChangedFor(nameof(BackgroundBrush))]
+    [NotifyPropertyChangedFor(nameof(PromotedProductsTitle))]
+    [NotifyPropertyChangedFor(nameof(ProductSupportLabel))]
     public partial Product? Product { get; private set; }
 
     [ObservableProperty]
@@ -57,7 +64,25 @@ public partial class ProductDetailViewModel : BaseViewModel
     [ObservableProperty]
     public partial ProductPromotion? Promotion { get; private set; }
 
+    /// <summary>
+    /// The related products of the product's own partner; the others are the recommended ones.
+    /// </summary>
+    [ObservableProperty]
+    [NotifyPropertyChangedFor(nameof(HasPromotedProducts))]
+    public partial ObservableCollection<ProductCard> PromotedProducts { get; private set; } = [];
+
     public bool HasRecommendedProducts => RecommendedProducts.Count > 0;
+
+    public bool HasPromotedProducts => PromotedProducts.Count > 0;
+
+    public string PromotedProductsTitle => L.Localized("More from {0}", Product?.PartnerName ?? string.Empty);
+
+    public string ProductSupportLabel => L.Localized(Product is Plugin ? "Platforms and Formats" : "Platforms");
+
+    // Each read builds a brush of the icon's colours, like Banner.BackgroundBrush.
+    public Brush? BackgroundBrush => Product is { } product ? new ImageColorBrush { ImageSource = product.IconImageAsset.MediumUrl } : null;
+
+    public Brush? BorderBrush => Product is { } product ? new ImageColorBrush { ImageSource = product.IconImageAsset.MediumUrl, Angle = 90 } : null;
 
     public bool CanUserReview => Product is not null && _accountManager.IsLoggedIn;
 
@@ -69,6 +94,8 @@ public partial class ProductDetailViewModel : BaseViewModel
     public IRelayCommand<Review> ViewAllReviewsCommand { get; }
     public IAsyncRelayCommand DeleteUserReviewCommand { get; }
     public IRelayCommand NavigateToPartnerPageCommand { get; }
+    public IRelayCommand ViewAllPromotedProductsCommand => NavigateToPartnerPageCommand;
+    public IRelayCommand ViewAllRecommendedProductsCommand { get; }
 
     public ProductDetailViewModel(ILogger<ProductDetailViewModel> logger, ICosmosV2Api cosmosApi, SettingsService settingsService,
                                   DispatcherService dispatcherService, ZalraVexStateManager zalraVexStateManager,
@@ -94,6 +121,9 @@ public partial class ProductDetailViewModel : BaseViewModel
                 _navigationService.NavigateTo<DynamicProductsView>(partnerId, new EntranceNavigationTransitionInfo());
             }
         });
+        ViewAllRecommendedProductsCommand = new RelayCommand(() => _navigationService.NavigateTo<DynamicProductsView>(
+            new CosmosSection.FixedCosmosSectionData { Title = L.Localized("You May Also Like"), ProductIds = [.. RecommendedProducts.Select(x => x.ProductInfo.Id)] },
+            new EntranceNavigationTransitionInfo()));
     }
 
     public Task LoadAsync(ProductLoadInfo loadInfo)
@@ -163,11 +193,14 @@ public partial class ProductDetailViewModel : BaseViewModel
                 .Where(x => x is not null)
                 .ToList();
             cards.ForEach(x => x.SetInitialState(_serviceProvider));
-            RecommendedProducts = new ObservableCollection<ProductCard>(cards);
+            var promoted = cards.ToLookup(x => !string.IsNullOrEmpty(product.PartnerName) && x.ProductInfo.PartnerName == product.PartnerName);
+            PromotedProducts = new ObservableCollection<ProductCard>(promoted[true]);
+            RecommendedProducts = new ObservableCollection<ProductCard>(promoted[false]);
         }
         catch (Exception e)
         {
             Logger.LogError(e, "Unable to load related products for {Id}", product.Id);
+            PromotedProducts = [];
             RecommendedProducts = [];
         }
     }
@@ -236,6 +269,13 @@ public partial class ProductDetailViewModel : BaseViewModel
         {
             Reviews.Insert(0, UserReview);
         }
+    }
+
+    protected override void UserStateChanged(UserStateChangedReason reason)
+    {
+        base.UserStateChanged(reason);
+        // Signing in or out on an open page shows or hides the review buttons.
+        OnPropertyChanged(nameof(CanUserReview));
     }
 
     protected override void ItemStateChanged(CosmosID id, ItemState state, ZalraVexStateManager.ItemStateChangedReason reason)

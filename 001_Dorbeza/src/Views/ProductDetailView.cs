@@ -56,6 +56,9 @@ public sealed partial class ProductDetailView
         facts.Children.Add(CreateLabelled("Version", CreateLatestVersionText()));
         facts.Children.Add(CreateLabelled("Size", CreatePackageSizeText()));
         panel.Children.Add(facts);
+        var supportLabel = new TextBlock();
+        supportLabel.SetBinding(TextBlock.TextProperty, CreateViewModelBinding("ProductSupportLabel"));
+        panel.Children.Add(supportLabel);
         panel.Children.Add(CreateProductSupportRepeater());
 
         var userReview = CreateUserReviewPanel();
@@ -76,15 +79,35 @@ public sealed partial class ProductDetailView
         reviews.ItemClick += (_, e) => ViewModel.ViewAllReviewsCommand.Execute(e.ClickedItem as Review);
         panel.Children.Add(reviews);
 
-        var recommendedTitle = new TextBlock { Text = L.Localized("You May Also Like") };
-        recommendedTitle.SetBinding(VisibilityProperty, CreateViewModelBinding("HasRecommendedProducts", converter: VisibleWhenTrue));
-        panel.Children.Add(recommendedTitle);
-        var recommended = new ListView { IsItemClickEnabled = true, SelectionMode = ListViewSelectionMode.None, DisplayMemberPath = "ProductInfo.Title" };
-        recommended.SetBinding(ItemsControl.ItemsSourceProperty, CreateViewModelBinding("RecommendedProducts"));
-        recommended.ItemClick += (_, e) => (e.ClickedItem as ProductCard)?.OpenStorePageCommand.Execute(null);
-        panel.Children.Add(recommended);
+        AddProductsSection(panel, "PromotedProductsTitle", "HasPromotedProducts", "PromotedProducts", "ViewAllPromotedProductsCommand");
+        AddProductsSection(panel, null, "HasRecommendedProducts", "RecommendedProducts", "ViewAllRecommendedProductsCommand");
 
-        return new ScrollViewer { Content = panel };
+        var page = new ScrollViewer { Content = panel, BorderThickness = new Thickness(1) };
+        page.SetBinding(Control.BackgroundProperty, CreateViewModelBinding("BackgroundBrush"));
+        page.SetBinding(Control.BorderBrushProperty, CreateViewModelBinding("BorderBrush"));
+        return page;
+    }
+
+    /// <summary>
+    /// A titled list of product cards with its "view all" link, shown while it has cards; without a title path it is the recommended one.
+    /// </summary>
+    private void AddProductsSection(StackPanel panel, string? titlePath, string hasItemsPath, string itemsPath, string viewAllPath)
+    {
+        var title = new TextBlock { Text = L.Localized("You May Also Like"), VerticalAlignment = VerticalAlignment.Center };
+        if (titlePath is not null)
+        {
+            title.SetBinding(TextBlock.TextProperty, CreateViewModelBinding(titlePath));
+        }
+        var viewAll = new HyperlinkButton { Content = L.Localized("View All") };
+        viewAll.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding(viewAllPath, BindingMode.OneTime));
+        var header = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { title, viewAll } };
+        header.SetBinding(VisibilityProperty, CreateViewModelBinding(hasItemsPath, converter: VisibleWhenTrue));
+        panel.Children.Add(header);
+
+        var list = new ListView { IsItemClickEnabled = true, SelectionMode = ListViewSelectionMode.None, DisplayMemberPath = "ProductInfo.Title" };
+        list.SetBinding(ItemsControl.ItemsSourceProperty, CreateViewModelBinding(itemsPath));
+        list.ItemClick += (_, e) => (e.ClickedItem as ProductCard)?.OpenStorePageCommand.Execute(null);
+        panel.Children.Add(list);
     }
 
     private static readonly IValueConverter VisibleWhenNotNull = new VisibleWhenNotNullConverter();

@@ -1,12 +1,16 @@
 using Dorbeza.CosmosV2;
 using Dorbeza.Models;
 using Dorbeza.Models.Products;
+using Dorbeza.MvvmMessages;
 using Dorbeza.ViewModels;
+using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.DependencyInjection;
 using StoreServer;
 
 namespace Dorbeza.Tests.Shell;
 
+// Its account manager reads the native stand-in's one session, so it runs in the ServiceCore collection.
+[Collection("ServiceCore")]
 public class ProductDetailTests
 {
     [Fact]
@@ -20,14 +24,25 @@ public class ProductDetailTests
         using var services = App.ConfigureServices();
         var viewModel = ActivatorUtilities.CreateInstance<ProductDetailViewModel>(services, cosmosServices.GetRequiredService<ICosmosV2Api>());
 
-        // A library: the action button of applications and plugins reaches App.Current, which tests do not have,
-        // so the related products (their cards have action buttons too) are not asserted yet.
         await viewModel.LoadAsync(new ProductLoadInfo(new CosmosID(ProductType.Library, "lib-strings"), ProductVariant.Release));
 
         Assert.Null(viewModel.ErrorInfo?.Message);
         Assert.Equal("String Ensemble", viewModel.Product?.Title);
         Assert.True(viewModel.ActionButtonData?.IsPaid);
         Assert.Equal("2.0.0.0", viewModel.ActionButtonData?.AvailableVersion.ToString());
-        Assert.Equal(["app-loopkit", "lib-upright", "pack-lofi", "plg-mixbus"], viewModel.RecommendedProducts.Select(x => x.ProductInfo.Id.Id).Order());
+        // The related products of the product's partner are promoted; the others are recommended.
+        Assert.Equal("More from Loopkit", viewModel.PromotedProductsTitle);
+        Assert.True(viewModel.HasPromotedProducts);
+        Assert.Equal(["app-loopkit", "pack-lofi", "plg-mixbus"], viewModel.PromotedProducts.Select(x => x.ProductInfo.Id.Id).Order());
+        Assert.Equal(["lib-upright"], viewModel.RecommendedProducts.Select(x => x.ProductInfo.Id.Id));
+        Assert.Equal("Platforms", viewModel.ProductSupportLabel);
+
+        // Signing in or out on the open page shows or hides the review buttons.
+        var changed = new List<string?>();
+        viewModel.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+        viewModel.OnActivated(ObservableViewModel.ActivationReason.NavigatedTo);
+        WeakReferenceMessenger.Default.Send(new UserStateChangedMessage(UserStateChangedReason.UserLoggedIn));
+        viewModel.OnDeactivated(ObservableViewModel.DeactivationReason.NavigatedFrom);
+        Assert.Contains(nameof(ProductDetailViewModel.CanUserReview), changed);
     }
 }

@@ -11,7 +11,9 @@ using OperatingSystem = Dorbeza.CosmosV2.OperatingSystem;
 
 namespace Dorbeza.Tests.Shell;
 
-// Both tests point the store address (a static setting) at their own stand-in, so they stay in one class and run one after the other.
+// Both tests point the store address (a static setting) at their own stand-in, so they stay in one class and run one after the other,
+// in the collection of the other tests that set it.
+[Collection("ServiceCore")]
 public class ShellContainerTests
 {
     [Fact]

@@ -1,0 +1,97 @@
+using System.Text.Json.Nodes;
+using Dorbeza.CosmosV2;
+using Dorbeza.Interop;
+using Dorbeza.Models;
+using Dorbeza.Services;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Abstractions;
+using StoreServer;
+using ZalraVex.Core.Auth;
+using ZalraVex.Core.CoreTypes;
+
+namespace Dorbeza.Tests.Shell;
+
+// Signs in through the native stand-in's one session, so it runs in the ServiceCore collection.
+[Collection("ServiceCore")]
+public class WalletFlyoutTests
+{
+    [Fact]
+    public async Task PurchaseAboveTheBalanceLeadsToATopUpThatBillingLeavesPending()
+    {
+        // The stand-in's data, with priced lo-fi elements and one top-up tier; its wallet is always empty.
+        var data = StoreApi.LoadData();
+        data["products"]!.AsArray().Single(p => (string?)p!["id"] == "pack-lofi")!["singleElementPrices"] = new JsonObject { ["USD"] = 1.5, ["EUR"] = 1.5 };
+        data["walletTiers"] = new JsonArray(new JsonObject { ["id"] = "tier-5", ["prices"] = new JsonObject { ["USD"] = 5.0, ["EUR"] = 5.0 } });
+        var dataFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        await File.WriteAllTextAsync(dataFile, data.ToJsonString());
+        await using var server = await StoreServerHost.StartAsync(dataFile);
+        var storeAddress = GraphQLClient.StoreAddress;
+        GraphQLClient.StoreAddress = server.Endpoint;
+        AccountManager? accountManager = null;
+        try
+        {
+            // A stored sign-in: the account manager restores the session at start.
+            using (var auth = new ZalraVexAuth(NullLogger.Instance))
+            {
+                auth.StartLogin();
+                Assert.Equal(CoreResult.Success, auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=wallet"));
+            }
+            using var services = App.ConfigureServices();
+            accountManager = services.GetRequiredService<AccountManager>();
+            await WaitUntilAsync(() => accountManager.LoginState == LoginState.SignedIn);
+            Assert.True(accountManager.IsLoggedIn);
+
+            using var wallet = ActivatorUtilities.CreateInstance<AccountManager.WalletViewModel>(services);
+            var states = new List<WalletFlyoutState>();
+            wallet.PropertyChanged += (_, e) =>
+            {
+                if (e.PropertyName == nameof(wallet.State)) states.Add(wallet.State);
+            };
+            CosmosID[] elements = [new(ProductType.Element, "el-lofi-kick-1"), new(ProductType.Element, "el-lofi-kick-2")];
+
+            await wallet.LoadAsync(WalletFlyoutMode.Purchase, elements);
+
+            Assert.Null(wallet.ErrorMessage);
+            Assert.Equal([WalletFlyoutState.LoadingPurchaseSummary, WalletFlyoutState.LowBalance], states);
+            Assert.Equal(3.0, wallet.Total?.Amount);
+            Assert.Equal(0, wallet.Balance.Amount);
+            Assert.Equal(["tier-5"], wallet.PriceTiers.Select(x => x.Key));
+
+            // A tip above the balance leads there too, before anything is sent.
+            await wallet.LoadAsync(WalletFlyoutMode.Tip, [new(ProductType.Elementpack, "pack-lofi")]);
+            Assert.Equal(WalletFlyoutState.TipSummary, wallet.State);
+            wallet.SelectTierCommand.Execute("tier-5");
+            Assert.Equal(WalletFlyoutState.LowBalance, wallet.State);
+
+            // Back on the purchase, a top-up tier gets its summary; paying it makes an order that stays pending,
+            // so the flyout waits until it is closed, and the elements are not bought.
+            await wallet.LoadAsync(WalletFlyoutMode.Purchase, elements);
+            wallet.SelectTierCommand.Execute("tier-5");
+            Assert.Equal(WalletFlyoutState.TopupSummary, wallet.State);
+            Assert.Equal(5.0, wallet.Total?.Amount);
+            var confirm = wallet.ConfirmCommand.ExecuteAsync(null);
+            await WaitUntilAsync(() => server.Store.Orders.Values.Any(o => (string?)o["kind"] == "walletTopUp"));
+            var order = Assert.Single(server.Store.Orders.Values, o => (string?)o["kind"] == "walletTopUp");
+            Assert.Equal("pending", (string?)order["status"]);
+            Assert.Equal(WalletFlyoutState.Loading, wallet.State);
+            wallet.Dispose();
+            await confirm.WaitAsync(TimeSpan.FromSeconds(10));
+            Assert.Equal(0, accountManager.User.Wallet.Amount);
+        }
+        finally
+        {
+            accountManager?.StartLogout();
+            GraphQLClient.StoreAddress = storeAddress;
+            File.Delete(dataFile);
+        }
+    }
+
+    private static async Task WaitUntilAsync(Func<bool> condition)
+    {
+        using var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+        while (!condition())
+        {
+            await Task.Delay(20, timeout.Token);
+        }
+    }
+}
