@@ -44,7 +44,7 @@ public sealed partial class StoreApi
         Operations["LibraryDownloadInfo"] = LibraryDownloadInfo;
         Operations["TutorialDownloadInfo"] = TutorialDownloadInfo;
         Operations["ElementsForPack"] = ElementsForPack;
-        Operations["GetBanner"] = GetBanner;
+        Operations["GetBanner"] = GetBannerAnswer;
         Operations["HomePage"] = HomePage;
         Operations["AnalyticsTrackEvent"] = AnalyticsTrackEvent;
         AddGeneratedClientOperations();

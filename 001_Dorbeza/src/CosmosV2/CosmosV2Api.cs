@@ -10,10 +10,20 @@ namespace Dorbeza.CosmosV2
     public class CosmosV2Api
         : ICosmosV2Api
     {
+        /// <summary>
+        /// Some of these fields are set in the constructor but have no matching public property in
+        /// this class, so callers cannot reach them through this type.
+        /// </summary>
         private readonly IAnalyticsTrackEventMutation _analyticsTrackEvent;
+        private readonly IGetBannerQuery _getBanner;
         private readonly ISearchElementsQuery _searchElements;
         private readonly IRecentElementsQuery _recentElements;
+        private readonly IElementsForPackQuery _elementsForPack;
         private readonly IPartnerDetailsQuery _partnerDetails;
+        private readonly IApplicationDownloadInfoQuery _applicationDownloadInfo;
+        private readonly ILibraryDownloadInfoQuery _libraryDownloadInfo;
+        private readonly IPluginDownloadInfoQuery _pluginDownloadInfo;
+        private readonly ITutorialDownloadInfoQuery _tutorialDownloadInfo;
         private readonly IHomePageQuery _homePage;
         private readonly IAppsPageQuery _appsPage;
         private readonly IPluginsPageQuery _pluginsPage;
@@ -25,6 +35,8 @@ namespace Dorbeza.CosmosV2
         private readonly IProductSearchQuery _productSearch;
         private readonly IProductSearchInlineQuery _productSearchInline;
         private readonly IProductUpdatesQuery _productUpdates;
+        private readonly IResolveProductQuery _resolveProduct;
+        private readonly IAskSupportMutation _askSupport;
         private readonly IProductQuery _product;
         private readonly IZalraVexProductQuery _zalraVexProduct;
         private readonly IPurchaseLicensePreviewQuery _purchaseLicensePreview;
@@ -44,6 +56,8 @@ namespace Dorbeza.CosmosV2
         private readonly IUpdateSharingWithPartnersPreferenceMutation _updateSharingWithPartnersPreference;
         private readonly ICustomerLicensesQuery _customerLicenses;
         private readonly IProductLicensesQuery _productLicenses;
+        private readonly IRefundCustomerLicenseMutation _refundCustomerLicense;
+        private readonly ICancelCustomerLicenseMutation _cancelCustomerLicense;
         private readonly IPaymentMethodsQuery _paymentMethods;
         private readonly IWalletBalanceQuery _walletBalance;
         private readonly IWalletPricesQuery _walletPrices;
@@ -51,15 +65,21 @@ namespace Dorbeza.CosmosV2
         private readonly ITipProductMutation _tipProduct;
 
         /// <summary>
-        /// Every operation must be supplied; any null argument
+        /// Every operation must be supplied, even those with no public property; any null argument
         /// throws ArgumentNullException naming that parameter, which keeps every field non-null for
         /// the lifetime of the instance.
         /// </summary>
         public CosmosV2Api(
             IAnalyticsTrackEventMutation analyticsTrackEvent,
+            IGetBannerQuery getBanner,
             ISearchElementsQuery searchElements,
             IRecentElementsQuery recentElements,
+            IElementsForPackQuery elementsForPack,
             IPartnerDetailsQuery partnerDetails,
+            IApplicationDownloadInfoQuery applicationDownloadInfo,
+            ILibraryDownloadInfoQuery libraryDownloadInfo,
+            IPluginDownloadInfoQuery pluginDownloadInfo,
+            ITutorialDownloadInfoQuery tutorialDownloadInfo,
             IHomePageQuery homePage,
             IAppsPageQuery appsPage,
             IPluginsPageQuery pluginsPage,
@@ -71,6 +91,8 @@ namespace Dorbeza.CosmosV2
             IProductSearchQuery productSearch,
             IProductSearchInlineQuery productSearchInline,
             IProductUpdatesQuery productUpdates,
+            IResolveProductQuery resolveProduct,
+            IAskSupportMutation askSupport,
             IProductQuery product,
             IZalraVexProductQuery zalraVexProduct,
             IPurchaseLicensePreviewQuery purchaseLicensePreview,
@@ -90,6 +112,8 @@ namespace Dorbeza.CosmosV2
             IUpdateSharingWithPartnersPreferenceMutation updateSharingWithPartnersPreference,
             ICustomerLicensesQuery customerLicenses,
             IProductLicensesQuery productLicenses,
+            IRefundCustomerLicenseMutation refundCustomerLicense,
+            ICancelCustomerLicenseMutation cancelCustomerLicense,
             IPaymentMethodsQuery paymentMethods,
             IWalletBalanceQuery walletBalance,
             IWalletPricesQuery walletPrices,
@@ -99,9 +123,15 @@ namespace Dorbeza.CosmosV2
             // Each assignment fails fast, so a missing registration shows up when this object is
             // built rather than on first use of that operation.
             _analyticsTrackEvent = analyticsTrackEvent ?? throw new ArgumentNullException(nameof(analyticsTrackEvent));
+            _getBanner = getBanner ?? throw new ArgumentNullException(nameof(getBanner));
             _searchElements = searchElements ?? throw new ArgumentNullException(nameof(searchElements));
             _recentElements = recentElements ?? throw new ArgumentNullException(nameof(recentElements));
+            _elementsForPack = elementsForPack ?? throw new ArgumentNullException(nameof(elementsForPack));
             _partnerDetails = partnerDetails ?? throw new ArgumentNullException(nameof(partnerDetails));
+            _applicationDownloadInfo = applicationDownloadInfo ?? throw new ArgumentNullException(nameof(applicationDownloadInfo));
+            _libraryDownloadInfo = libraryDownloadInfo ?? throw new ArgumentNullException(nameof(libraryDownloadInfo));
+            _pluginDownloadInfo = pluginDownloadInfo ?? throw new ArgumentNullException(nameof(pluginDownloadInfo));
+            _tutorialDownloadInfo = tutorialDownloadInfo ?? throw new ArgumentNullException(nameof(tutorialDownloadInfo));
             _homePage = homePage ?? throw new ArgumentNullException(nameof(homePage));
             _appsPage = appsPage ?? throw new ArgumentNullException(nameof(appsPage));
             _pluginsPage = pluginsPage ?? throw new ArgumentNullException(nameof(pluginsPage));
@@ -113,6 +143,9 @@ namespace Dorbeza.CosmosV2
             _productSearch = productSearch ?? throw new ArgumentNullException(nameof(productSearch));
             _productSearchInline = productSearchInline ?? throw new ArgumentNullException(nameof(productSearchInline));
             _productUpdates = productUpdates ?? throw new ArgumentNullException(nameof(productUpdates));
+            // resolveProduct and askSupport are stored here but exposed by no property below.
+            _resolveProduct = resolveProduct ?? throw new ArgumentNullException(nameof(resolveProduct));
+            _askSupport = askSupport ?? throw new ArgumentNullException(nameof(askSupport));
             _product = product ?? throw new ArgumentNullException(nameof(product));
             _zalraVexProduct = zalraVexProduct ?? throw new ArgumentNullException(nameof(zalraVexProduct));
             _purchaseLicensePreview = purchaseLicensePreview ?? throw new ArgumentNullException(nameof(purchaseLicensePreview));
@@ -131,7 +164,11 @@ namespace Dorbeza.CosmosV2
             _updateMarketingPreference = updateMarketingPreference ?? throw new ArgumentNullException(nameof(updateMarketingPreference));
             _updateSharingWithPartnersPreference = updateSharingWithPartnersPreference ?? throw new ArgumentNullException(nameof(updateSharingWithPartnersPreference));
             _customerLicenses = customerLicenses ?? throw new ArgumentNullException(nameof(customerLicenses));
+            // refundCustomerLicense and cancelCustomerLicense are required and stored, yet exposed
+            // by no property below.
             _productLicenses = productLicenses ?? throw new ArgumentNullException(nameof(productLicenses));
+            _refundCustomerLicense = refundCustomerLicense ?? throw new ArgumentNullException(nameof(refundCustomerLicense));
+            _cancelCustomerLicense = cancelCustomerLicense ?? throw new ArgumentNullException(nameof(cancelCustomerLicense));
             _paymentMethods = paymentMethods ?? throw new ArgumentNullException(nameof(paymentMethods));
             _walletBalance = walletBalance ?? throw new ArgumentNullException(nameof(walletBalance));
             _walletPrices = walletPrices ?? throw new ArgumentNullException(nameof(walletPrices));

@@ -86,6 +86,64 @@ namespace Dorbeza.CosmosV2
         }
     }
 
+    public class SystemInfoInputInputValueFormatter : IInputObjectFormatter
+    {
+        private IInputValueFormatter _stringFormatter = default!;
+
+        public string TypeName => "SystemInfoInput";
+
+        public void Initialize(ISerializerResolver serializerResolver)
+        {
+            _stringFormatter = serializerResolver.GetInputValueFormatter("String");
+        }
+
+        public object? Format(object? runtimeValue)
+        {
+            if (runtimeValue is null)
+            {
+                return null;
+            }
+
+            if (runtimeValue is not SystemInfoInput input1 || runtimeValue is not ISystemInfoInputInfo input2)
+            {
+                throw new ArgumentException(nameof(runtimeValue));
+            }
+
+            var map = new List<KeyValuePair<string, object?>>();
+            if (input2.IsDebugFilePathSet)
+            {
+                map.Add(new("debugFilePath", input1.DebugFilePath is null ? null : _stringFormatter.Format(input1.DebugFilePath)));
+            }
+
+            if (input2.IsHubSet)
+            {
+                map.Add(new("hub", input1.Hub is null ? null : _stringFormatter.Format(input1.Hub)));
+            }
+
+            if (input2.IsOsSet)
+            {
+                map.Add(new("os", input1.Os is null ? null : _stringFormatter.Format(input1.Os)));
+            }
+
+            if (input2.IsProductSet)
+            {
+                map.Add(new("product", input1.Product is null ? null : _stringFormatter.Format(input1.Product)));
+            }
+
+            if (input2.IsSystemIdSet)
+            {
+                map.Add(new("systemId", input1.SystemId is null ? null : _stringFormatter.Format(input1.SystemId)));
+            }
+
+            if (input2.IsTimestampSet)
+            {
+                map.Add(new("timestamp", input1.Timestamp is null ? null : _stringFormatter.Format(input1.Timestamp)));
+            }
+
+            return map;
+        }
+    }
+
     public class PagingInputInputValueFormatter : IInputObjectFormatter
     {
         private IInputValueFormatter _intFormatter = default!;

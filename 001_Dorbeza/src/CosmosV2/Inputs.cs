@@ -404,6 +404,70 @@ namespace Dorbeza.CosmosV2
         bool IParamsInputInfo.IsValueSet => _set_value;
     }
 
+    public class SystemInfoInput : ISystemInfoInputInfo
+    {
+        private string? _value_debugfilepath;
+        private bool _set_debugfilepath;
+        private string? _value_hub;
+        private bool _set_hub;
+        private string? _value_os;
+        private bool _set_os;
+        private string? _value_product;
+        private bool _set_product;
+        private string? _value_systemid;
+        private bool _set_systemid;
+        private string? _value_timestamp;
+        private bool _set_timestamp;
+
+        public string? DebugFilePath
+        {
+            get => _value_debugfilepath;
+            set { _set_debugfilepath = true; _value_debugfilepath = value; }
+        }
+
+        bool ISystemInfoInputInfo.IsDebugFilePathSet => _set_debugfilepath;
+
+        public string? Hub
+        {
+            get => _value_hub;
+            set { _set_hub = true; _value_hub = value; }
+        }
+
+        bool ISystemInfoInputInfo.IsHubSet => _set_hub;
+
+        public string? Os
+        {
+            get => _value_os;
+            set { _set_os = true; _value_os = value; }
+        }
+
+        bool ISystemInfoInputInfo.IsOsSet => _set_os;
+
+        public string? Product
+        {
+            get => _value_product;
+            set { _set_product = true; _value_product = value; }
+        }
+
+        bool ISystemInfoInputInfo.IsProductSet => _set_product;
+
+        public string? SystemId
+        {
+            get => _value_systemid;
+            set { _set_systemid = true; _value_systemid = value; }
+        }
+
+        bool ISystemInfoInputInfo.IsSystemIdSet => _set_systemid;
+
+        public string? Timestamp
+        {
+            get => _value_timestamp;
+            set { _set_timestamp = true; _value_timestamp = value; }
+        }
+
+        bool ISystemInfoInputInfo.IsTimestampSet => _set_timestamp;
+    }
+
     public class PagingInput : IPagingInputInfo
     {
         private int? _value_limit;

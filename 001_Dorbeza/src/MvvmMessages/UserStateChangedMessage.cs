@@ -9,3 +9,25 @@ namespace Dorbeza.MvvmMessages;
 /// <param name="ExtraInfo">Optional additional info for the current <paramref name="Reason"/>.</param>
 public record UserStateChangedMessage(UserStateChangedReason Reason, string? ExtraInfo = null);
 
+/// <summary>
+/// An enumeration of possible reasons for a user state change notification.
+/// </summary>
+public enum UserStateChangedReason
+{
+    /// <summary>
+    /// The user just signed in.
+    /// </summary>
+    SignedIn,
+    /// <summary>
+    /// The user just signed-out.
+    /// </summary>
+    SignedOut,
+    /// <summary>
+    /// The user just signed-in with previous credentials.
+    /// </summary>
+    RestoredLock,
+    /// <summary>
+    /// The user just signed in with a new app version.
+    /// </summary>
+    NewDorbezaVersion
+}

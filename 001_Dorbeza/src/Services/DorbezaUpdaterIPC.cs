@@ -1,14 +1,17 @@
 using System.Runtime.InteropServices;
 using Microsoft.Extensions.Logging;
+using Windows.Win32;
+using Windows.Win32.System.Services;
 
 namespace Dorbeza.Services;
 
 /// <summary>
 /// Talks to the ZalraVex updater, a Windows service, through the service control manager.
 /// </summary>
-public partial class DorbezaUpdaterIPC
+public class DorbezaUpdaterIPC
 {
     private const string ServiceName = "ZalraVexUpdater";
+    private const int ERROR_SERVICE_DOES_NOT_EXIST = 1060;
 
     private readonly ILogger<DorbezaUpdaterIPC> _logger;
 
@@ -23,8 +26,8 @@ public partial class DorbezaUpdaterIPC
     /// </summary>
     public Task<bool> TryStopService(CancellationToken cancellationToken) => Task.Run(async () =>
     {
-        var manager = NativeMethods.OpenSCManagerW(null, null, NativeMethods.SC_MANAGER_CONNECT);
-        if (manager == 0)
+        var manager = PInvoke.OpenSCManager(null, null, PInvoke.SC_MANAGER_CONNECT);
+        if (manager == default)
         {
             _logger.LogWarning("Unable to open the service control manager: {Error}", Marshal.GetLastPInvokeError());
             return false;
@@ -32,32 +35,32 @@ public partial class DorbezaUpdaterIPC
 
         try
         {
-            var service = NativeMethods.OpenServiceW(manager, ServiceName, NativeMethods.SERVICE_STOP | NativeMethods.SERVICE_QUERY_STATUS);
-            if (service == 0)
+            var service = PInvoke.OpenService(manager, ServiceName, PInvoke.SERVICE_STOP | PInvoke.SERVICE_QUERY_STATUS);
+            if (service == default)
             {
                 var error = Marshal.GetLastPInvokeError();
                 _logger.LogDebug("Unable to open the updater service: {Error}", error);
-                return error == NativeMethods.ERROR_SERVICE_DOES_NOT_EXIST;
+                return error == ERROR_SERVICE_DOES_NOT_EXIST;
             }
 
             try
             {
-                if (!NativeMethods.QueryServiceStatus(service, out var status))
+                if (!PInvoke.QueryServiceStatus(service, out var status))
                 {
                     return false;
                 }
 
-                if (status.CurrentState != NativeMethods.SERVICE_STOPPED && status.CurrentState != NativeMethods.SERVICE_STOP_PENDING
-                    && !NativeMethods.ControlService(service, NativeMethods.SERVICE_CONTROL_STOP, out status))
+                if (status.dwCurrentState != SERVICE_STATUS_CURRENT_STATE.SERVICE_STOPPED && status.dwCurrentState != SERVICE_STATUS_CURRENT_STATE.SERVICE_STOP_PENDING
+                    && !PInvoke.ControlService(service, PInvoke.SERVICE_CONTROL_STOP, out status))
                 {
                     _logger.LogWarning("Unable to stop the updater service: {Error}", Marshal.GetLastPInvokeError());
                     return false;
                 }
 
-                while (status.CurrentState != NativeMethods.SERVICE_STOPPED)
+                while (status.dwCurrentState != SERVICE_STATUS_CURRENT_STATE.SERVICE_STOPPED)
                 {
                     await Task.Delay(TimeSpan.FromMilliseconds(250), cancellationToken);
-                    if (!NativeMethods.QueryServiceStatus(service, out status))
+                    if (!PInvoke.QueryServiceStatus(service, out status))
                     {
                         return false;
                     }
@@ -68,7 +71,7 @@ public partial class DorbezaUpdaterIPC
             }
             finally
             {
-                NativeMethods.CloseServiceHandle(service);
+                PInvoke.CloseServiceHandle(service);
             }
         }
         catch (OperationCanceledException)
@@ -78,48 +81,7 @@ public partial class DorbezaUpdaterIPC
         }
         finally
         {
-            NativeMethods.CloseServiceHandle(manager);
+            PInvoke.CloseServiceHandle(manager);
         }
     }, CancellationToken.None);
-
-    private static partial class NativeMethods
-    {
-        internal const uint SC_MANAGER_CONNECT = 0x0001;
-        internal const uint SERVICE_QUERY_STATUS = 0x0004;
-        internal const uint SERVICE_STOP = 0x0020;
-        internal const uint SERVICE_CONTROL_STOP = 0x00000001;
-        internal const uint SERVICE_STOPPED = 1;
-        internal const uint SERVICE_STOP_PENDING = 3;
-        internal const int ERROR_SERVICE_DOES_NOT_EXIST = 1060;
-
-        [StructLayout(LayoutKind.Sequential)]
-        internal struct SERVICE_STATUS
-        {
-            internal uint ServiceType;
-            internal uint CurrentState;
-            internal uint ControlsAccepted;
-            internal uint Win32ExitCode;
-            internal uint ServiceSpecificExitCode;
-            internal uint CheckPoint;
-            internal uint WaitHint;
-        }
-
-        [LibraryImport("advapi32.dll", SetLastError = true, StringMarshalling = StringMarshalling.Utf16)]
-        internal static partial nint OpenSCManagerW(string? machineName, string? databaseName, uint desiredAccess);
-
-        [LibraryImport("advapi32.dll", SetLastError = true, StringMarshalling = StringMarshalling.Utf16)]
-        internal static partial nint OpenServiceW(nint scManager, string serviceName, uint desiredAccess);
-
-        [LibraryImport("advapi32.dll", SetLastError = true)]
-        [return: MarshalAs(UnmanagedType.Bool)]
-        internal static partial bool QueryServiceStatus(nint service, out SERVICE_STATUS status);
-
-        [LibraryImport("advapi32.dll", SetLastError = true)]
-        [return: MarshalAs(UnmanagedType.Bool)]
-        internal static partial bool ControlService(nint service, uint control, out SERVICE_STATUS status);
-
-        [LibraryImport("advapi32.dll")]
-        [return: MarshalAs(UnmanagedType.Bool)]
-        internal static partial bool CloseServiceHandle(nint handle);
-    }
 }

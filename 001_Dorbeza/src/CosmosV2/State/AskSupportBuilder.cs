@@ -14,8 +14,8 @@ namespace Dorbeza.CosmosV2.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class AskSupportBuilder : global::StrawberryShake.OperationResultBuilder<IAskSupportResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Dorbeza.CosmosV2.State.ProductType> _productTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Dorbeza.CosmosV2.State.HelpStatus> _helpStatusParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Dorbeza.CosmosV2.ProductType> _productTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Dorbeza.CosmosV2.HelpStatus> _helpStatusParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _iDParser;
 
@@ -26,8 +26,8 @@ namespace Dorbeza.CosmosV2.State
         public AskSupportBuilder(global::StrawberryShake.IOperationResultDataFactory<IAskSupportResult> resultDataFactory, global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
-            _productTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Dorbeza.CosmosV2.State.ProductType>("ProductType") ?? throw new global::System.ArgumentException("No serializer for type `ProductType` found.");
-            _helpStatusParser = serializerResolver.GetLeafValueParser<global::System.String, global::Dorbeza.CosmosV2.State.HelpStatus>("HelpStatus") ?? throw new global::System.ArgumentException("No serializer for type `HelpStatus` found.");
+            _productTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Dorbeza.CosmosV2.ProductType>("ProductType") ?? throw new global::System.ArgumentException("No serializer for type `ProductType` found.");
+            _helpStatusParser = serializerResolver.GetLeafValueParser<global::System.String, global::Dorbeza.CosmosV2.HelpStatus>("HelpStatus") ?? throw new global::System.ArgumentException("No serializer for type `HelpStatus` found.");
             _stringParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
             _iDParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("ID") ?? throw new global::System.ArgumentException("No serializer for type `ID` found.");
         }
@@ -66,14 +66,14 @@ namespace Dorbeza.CosmosV2.State
         /// Unlike the required fields, absent and null both map to no value here instead of
         /// throwing.
         /// </summary>
-        private global::System.Nullable<Dorbeza.CosmosV2.State.HelpStatus> Deserialize_HelpStatus(global::System.Text.Json.JsonElement? obj)
+        private global::System.Nullable<Dorbeza.CosmosV2.HelpStatus> Deserialize_HelpStatus(global::System.Text.Json.JsonElement? obj)
         {
             if (!obj.HasValue)
             {
                 return default;
             }
 
-            return obj.Value.ValueKind == global::System.Text.Json.JsonValueKind.Null ? default(global::System.Nullable<Dorbeza.CosmosV2.State.HelpStatus>) : _helpStatusParser.Parse(obj.Value.GetString());
+            return obj.Value.ValueKind == global::System.Text.Json.JsonValueKind.Null ? default(global::System.Nullable<Dorbeza.CosmosV2.HelpStatus>) : _helpStatusParser.Parse(obj.Value.GetString());
         }
     }
 }

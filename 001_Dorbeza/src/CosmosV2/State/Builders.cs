@@ -743,4 +743,164 @@ namespace Dorbeza.CosmosV2.State
             new TipProductResultInfo(
                 ResultDataReader.Boolean(obj.GetPropertyOrNull("store_tipProduct")));
     }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class GetBannerBuilder : global::StrawberryShake.OperationResultBuilder<global::Dorbeza.CosmosV2.IGetBannerResult>
+    {
+        private readonly ResultDataReader _reader;
+
+        public GetBannerBuilder(
+            global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IGetBannerResult> resultDataFactory,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
+            _reader = new ResultDataReader(serializerResolver);
+        }
+
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IGetBannerResult> ResultDataFactory { get; }
+
+        protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj) =>
+            new GetBannerResultInfo(
+                _reader.ReadBannerData(obj.GetPropertyOrNull("banners_getActiveBanner")));
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class ElementsForPackBuilder : global::StrawberryShake.OperationResultBuilder<global::Dorbeza.CosmosV2.IElementsForPackResult>
+    {
+        private readonly ResultDataReader _reader;
+
+        public ElementsForPackBuilder(
+            global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IElementsForPackResult> resultDataFactory,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
+            _reader = new ResultDataReader(serializerResolver);
+        }
+
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IElementsForPackResult> ResultDataFactory { get; }
+
+        protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj) =>
+            new ElementsForPackResultInfo(
+                _reader.ReadElementsSearchResultData(obj.GetPropertyOrNull("elements_search")));
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class ApplicationDownloadInfoBuilder : global::StrawberryShake.OperationResultBuilder<global::Dorbeza.CosmosV2.IApplicationDownloadInfoResult>
+    {
+        private readonly ResultDataReader _reader;
+
+        public ApplicationDownloadInfoBuilder(
+            global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IApplicationDownloadInfoResult> resultDataFactory,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
+            _reader = new ResultDataReader(serializerResolver);
+        }
+
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IApplicationDownloadInfoResult> ResultDataFactory { get; }
+
+        protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj) =>
+            new ApplicationDownloadInfoResultInfo(
+                _reader.ReadIProductData(obj.GetPropertyOrNull("product")) ?? throw new global::System.ArgumentNullException());
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class LibraryDownloadInfoBuilder : global::StrawberryShake.OperationResultBuilder<global::Dorbeza.CosmosV2.ILibraryDownloadInfoResult>
+    {
+        private readonly ResultDataReader _reader;
+
+        public LibraryDownloadInfoBuilder(
+            global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.ILibraryDownloadInfoResult> resultDataFactory,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
+            _reader = new ResultDataReader(serializerResolver);
+        }
+
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.ILibraryDownloadInfoResult> ResultDataFactory { get; }
+
+        protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj) =>
+            new LibraryDownloadInfoResultInfo(
+                _reader.ReadIProductData(obj.GetPropertyOrNull("product")) ?? throw new global::System.ArgumentNullException());
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class PluginDownloadInfoBuilder : global::StrawberryShake.OperationResultBuilder<global::Dorbeza.CosmosV2.IPluginDownloadInfoResult>
+    {
+        private readonly ResultDataReader _reader;
+
+        public PluginDownloadInfoBuilder(
+            global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IPluginDownloadInfoResult> resultDataFactory,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
+            _reader = new ResultDataReader(serializerResolver);
+        }
+
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IPluginDownloadInfoResult> ResultDataFactory { get; }
+
+        protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj) =>
+            new PluginDownloadInfoResultInfo(
+                _reader.ReadIProductData(obj.GetPropertyOrNull("product")) ?? throw new global::System.ArgumentNullException());
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class TutorialDownloadInfoBuilder : global::StrawberryShake.OperationResultBuilder<global::Dorbeza.CosmosV2.ITutorialDownloadInfoResult>
+    {
+        private readonly ResultDataReader _reader;
+
+        public TutorialDownloadInfoBuilder(
+            global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.ITutorialDownloadInfoResult> resultDataFactory,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
+            _reader = new ResultDataReader(serializerResolver);
+        }
+
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.ITutorialDownloadInfoResult> ResultDataFactory { get; }
+
+        protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj) =>
+            new TutorialDownloadInfoResultInfo(
+                _reader.ReadIProductData(obj.GetPropertyOrNull("product")) ?? throw new global::System.ArgumentNullException());
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class RefundCustomerLicenseBuilder : global::StrawberryShake.OperationResultBuilder<global::Dorbeza.CosmosV2.IRefundCustomerLicenseResult>
+    {
+        private readonly ResultDataReader _reader;
+
+        public RefundCustomerLicenseBuilder(
+            global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IRefundCustomerLicenseResult> resultDataFactory,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
+            _reader = new ResultDataReader(serializerResolver);
+        }
+
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.IRefundCustomerLicenseResult> ResultDataFactory { get; }
+
+        protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj) =>
+            new RefundCustomerLicenseResultInfo(
+                _reader.ReadRefundResultData(obj.GetPropertyOrNull("store_refundCustomerLicense")) ?? throw new global::System.ArgumentNullException());
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class CancelCustomerLicenseBuilder : global::StrawberryShake.OperationResultBuilder<global::Dorbeza.CosmosV2.ICancelCustomerLicenseResult>
+    {
+        private readonly ResultDataReader _reader;
+
+        public CancelCustomerLicenseBuilder(
+            global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.ICancelCustomerLicenseResult> resultDataFactory,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
+            _reader = new ResultDataReader(serializerResolver);
+        }
+
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.ICancelCustomerLicenseResult> ResultDataFactory { get; }
+
+        protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj) =>
+            new CancelCustomerLicenseResultInfo(
+                ResultDataReader.Boolean(obj.GetPropertyOrNull("store_cancelCustomerLicense")));
+    }
 }

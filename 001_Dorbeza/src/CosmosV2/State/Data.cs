@@ -238,4 +238,54 @@ namespace Dorbeza.CosmosV2.State
         public int? ElementsCount { get; }
         public string? Tag { get; }
     }
+
+    public class BannerData
+    {
+        public BannerData(string __typename, string? id = default, string? name = default, global::Dorbeza.CosmosV2.BannerType? type = default, global::Dorbeza.CosmosV2.BannerPosition? position = default, bool? isPersistent = default, IReadOnlyList<BannerTextPartData>? bannerTitle = default, IReadOnlyList<BannerTextPartData>? bannerDescription = default, string? imageSrc = default, string? backgroundColor = default, string? ctaText = default, string? ctaUrl = default, string? startDate = default, string? endDate = default)
+        {
+            this.__typename = __typename ?? throw new ArgumentNullException(nameof(__typename));
+            Id = id;
+            Name = name;
+            Type = type;
+            Position = position;
+            IsPersistent = isPersistent;
+            BannerTitle = bannerTitle;
+            BannerDescription = bannerDescription;
+            ImageSrc = imageSrc;
+            BackgroundColor = backgroundColor;
+            CtaText = ctaText;
+            CtaUrl = ctaUrl;
+            StartDate = startDate;
+            EndDate = endDate;
+        }
+
+        public string __typename { get; }
+        public string? Id { get; }
+        public string? Name { get; }
+        public global::Dorbeza.CosmosV2.BannerType? Type { get; }
+        public global::Dorbeza.CosmosV2.BannerPosition? Position { get; }
+        public bool? IsPersistent { get; }
+        public IReadOnlyList<BannerTextPartData>? BannerTitle { get; }
+        public IReadOnlyList<BannerTextPartData>? BannerDescription { get; }
+        public string? ImageSrc { get; }
+        public string? BackgroundColor { get; }
+        public string? CtaText { get; }
+        public string? CtaUrl { get; }
+        public string? StartDate { get; }
+        public string? EndDate { get; }
+    }
+
+    public class BannerTextPartData
+    {
+        public BannerTextPartData(string __typename, string? color = default, string? text = default)
+        {
+            this.__typename = __typename ?? throw new ArgumentNullException(nameof(__typename));
+            Color = color;
+            Text = text;
+        }
+
+        public string __typename { get; }
+        public string? Color { get; }
+        public string? Text { get; }
+    }
 }

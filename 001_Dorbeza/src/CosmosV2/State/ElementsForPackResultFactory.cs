@@ -15,7 +15,7 @@ namespace Dorbeza.CosmosV2.State
     /// <inheritdoc />
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class ElementsForPackResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.ElementsForPackResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.ElementsForPackResult>
     {
         /// <inheritdoc />
         public ElementsForPackResultFactory()
@@ -23,14 +23,14 @@ namespace Dorbeza.CosmosV2.State
         }
 
         /// <inheritdoc />
-        public global::Dorbeza.CosmosV2.State.ElementsForPackResult Create(
+        public global::Dorbeza.CosmosV2.ElementsForPackResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             // Only ElementsForPackResultInfo is accepted; snapshot is ignored.
             if (dataInfo is global::Dorbeza.CosmosV2.State.ElementsForPackResultInfo casted)
             {
-                return new global::Dorbeza.CosmosV2.State.ElementsForPackResult(
+                return new global::Dorbeza.CosmosV2.ElementsForPackResult(
                     MapIElementsForPack_Elements_search(casted.Elements_search));
             }
 
@@ -41,7 +41,7 @@ namespace Dorbeza.CosmosV2.State
         /// This result reads only items and the total count; genres, instruments and tags are not
         /// read even when present.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IElementsForPack_Elements_search? MapIElementsForPack_Elements_search(
+        private global::Dorbeza.CosmosV2.IElementsForPack_Elements_search? MapIElementsForPack_Elements_search(
             global::Dorbeza.CosmosV2.State.ElementsSearchResultData? data)
         {
             if (data is null)
@@ -49,7 +49,7 @@ namespace Dorbeza.CosmosV2.State
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IElementsForPack_Elements_search? retVal = null;
+            global::Dorbeza.CosmosV2.IElementsForPack_Elements_search? retVal = null;
 
             if (data?.__typename.Equals("ElementsSearchResult", global::System.StringComparison.Ordinal) == true)
             {
@@ -66,7 +66,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                retVal = new global::Dorbeza.CosmosV2.State.ElementsForPack_Elements_search_ElementsSearchResult(
+                retVal = new global::Dorbeza.CosmosV2.ElementsForPack_Elements_search_ElementsSearchResult(
                     IList_Items,
                     NotNullInt_TotalCount.Value);
             }
@@ -79,7 +79,7 @@ namespace Dorbeza.CosmosV2.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<
-            global::Dorbeza.CosmosV2.State.IElementsForPack_Elements_search_Items
+            global::Dorbeza.CosmosV2.IElementsForPack_Elements_search_Items
              > MapNonNullableIElementsForPack_Elements_search_ItemsNonNullableArray(global::System.Collections.Generic.
             IReadOnlyList<global::Dorbeza.CosmosV2.State.ElementData> list)
         {
@@ -89,7 +89,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var temp300 =
-                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IElementsForPack_Elements_search_Items
+                new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IElementsForPack_Elements_search_Items
                 >();
 
             foreach (var temp301 in list)
@@ -104,10 +104,10 @@ namespace Dorbeza.CosmosV2.State
         /// Only Id, Title and AudioFileRefreshUrl are read, and all three are required; other item
         /// fields are ignored here.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IElementsForPack_Elements_search_Items
+        private global::Dorbeza.CosmosV2.IElementsForPack_Elements_search_Items
             MapNonNullableIElementsForPack_Elements_search_Items(global::Dorbeza.CosmosV2.State.ElementData data)
         {
-            global::Dorbeza.CosmosV2.State.IElementsForPack_Elements_search_Items? retVal = null;
+            global::Dorbeza.CosmosV2.IElementsForPack_Elements_search_Items? retVal = null;
 
             if (data.__typename.Equals("Element", global::System.StringComparison.Ordinal))
             {
@@ -118,7 +118,7 @@ namespace Dorbeza.CosmosV2.State
                 var NotNull_AudioFileRefreshUrl =
                     data.AudioFileRefreshUrl ?? throw new global::System.ArgumentNullException();
 
-                retVal = new global::Dorbeza.CosmosV2.State.ElementsForPack_Elements_search_Items_Element(
+                retVal = new global::Dorbeza.CosmosV2.ElementsForPack_Elements_search_Items_Element(
                     NotNull_Id,
                     NotNull_Title,
                     NotNull_AudioFileRefreshUrl);

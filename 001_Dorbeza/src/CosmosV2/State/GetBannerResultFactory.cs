@@ -32,7 +32,7 @@ namespace Dorbeza.CosmosV2.State
         /// required fields, or mapping throws.
         /// </summary>
         private global::Dorbeza.CosmosV2.IGetBanner_Banners_getActiveBanner? MapIGetBanner_Banners_getActiveBanner(
-            global::Dorbeza.CosmosV2.BannerData? data)
+            global::Dorbeza.CosmosV2.State.BannerData? data)
         {
             if (data is null)
             {
@@ -98,7 +98,7 @@ namespace Dorbeza.CosmosV2.State
         /// and any item of an unknown type aborts the whole banner.
         /// </summary>
         private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IGetBanner_Banners_getActiveBanner_BannerTitle>? MapIGetBanner_Banners_getActiveBanner_BannerTitleNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.BannerTextPartData>? list)
+            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.BannerTextPartData>? list)
         {
             if (list is null)
             {
@@ -107,7 +107,7 @@ namespace Dorbeza.CosmosV2.State
 
             // A fresh list is built, so the mapped result never shares the input list instance.
             var nonNullList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IGetBanner_Banners_getActiveBanner_BannerTitle>();
-            foreach (global::Dorbeza.CosmosV2.BannerTextPartData item in list)
+            foreach (global::Dorbeza.CosmosV2.State.BannerTextPartData item in list)
             {
                 nonNullList.Add(MapNonNullableIGetBanner_Banners_getActiveBanner_BannerTitle(item));
             }
@@ -119,7 +119,7 @@ namespace Dorbeza.CosmosV2.State
         /// Color may be null, but Text is required and throws when missing.
         /// </summary>
         private global::Dorbeza.CosmosV2.IGetBanner_Banners_getActiveBanner_BannerTitle MapNonNullableIGetBanner_Banners_getActiveBanner_BannerTitle(
-            global::Dorbeza.CosmosV2.BannerTextPartData data)
+            global::Dorbeza.CosmosV2.State.BannerTextPartData data)
         {
             global::Dorbeza.CosmosV2.IGetBanner_Banners_getActiveBanner_BannerTitle returnValue = null!;
             if (data.__typename.Equals("BannerTextPart", global::System.StringComparison.Ordinal))
@@ -141,7 +141,7 @@ namespace Dorbeza.CosmosV2.State
         /// throws.
         /// </summary>
         private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IGetBanner_Banners_getActiveBanner_BannerDescription>? MapIGetBanner_Banners_getActiveBanner_BannerDescriptionNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.BannerTextPartData>? list)
+            global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.BannerTextPartData>? list)
         {
             if (list is null)
             {
@@ -149,7 +149,7 @@ namespace Dorbeza.CosmosV2.State
             }
 
             var nonNullList = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IGetBanner_Banners_getActiveBanner_BannerDescription>();
-            foreach (global::Dorbeza.CosmosV2.BannerTextPartData item in list)
+            foreach (global::Dorbeza.CosmosV2.State.BannerTextPartData item in list)
             {
                 nonNullList.Add(MapNonNullableIGetBanner_Banners_getActiveBanner_BannerDescription(item));
             }
@@ -162,7 +162,7 @@ namespace Dorbeza.CosmosV2.State
         /// keep separate types.
         /// </summary>
         private global::Dorbeza.CosmosV2.IGetBanner_Banners_getActiveBanner_BannerDescription MapNonNullableIGetBanner_Banners_getActiveBanner_BannerDescription(
-            global::Dorbeza.CosmosV2.BannerTextPartData data)
+            global::Dorbeza.CosmosV2.State.BannerTextPartData data)
         {
             global::Dorbeza.CosmosV2.IGetBanner_Banners_getActiveBanner_BannerDescription returnValue = null!;
             if (data.__typename.Equals("BannerTextPart", global::System.StringComparison.Ordinal))

@@ -7,7 +7,7 @@ namespace Dorbeza.CosmosV2.State
     public class GetBannerResultInfo
         : global::StrawberryShake.IOperationResultDataInfo
     {
-        public GetBannerResultInfo(global::Dorbeza.CosmosV2.BannerData? banners_GetActiveBanner)
+        public GetBannerResultInfo(global::Dorbeza.CosmosV2.State.BannerData? banners_GetActiveBanner)
         {
             Banners_getActiveBanner = banners_GetActiveBanner;
         }
@@ -15,6 +15,6 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// Null means no banner is currently active, and the factory maps it to a null banner.
         /// </summary>
-        public global::Dorbeza.CosmosV2.BannerData? Banners_getActiveBanner { get; }
+        public global::Dorbeza.CosmosV2.State.BannerData? Banners_getActiveBanner { get; }
     }
 }

@@ -6,7 +6,7 @@ namespace Dorbeza.CosmosV2.State
 {
     /// <inheritdoc />
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-    public class LibraryDownloadInfoResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.LibraryDownloadInfoResult>
+    public class LibraryDownloadInfoResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.LibraryDownloadInfoResult>
     {
         /// <inheritdoc />
         public LibraryDownloadInfoResultFactory()
@@ -14,7 +14,7 @@ namespace Dorbeza.CosmosV2.State
         }
 
         /// <inheritdoc />
-        public global::Dorbeza.CosmosV2.State.LibraryDownloadInfoResult Create(
+        public global::Dorbeza.CosmosV2.LibraryDownloadInfoResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -23,43 +23,43 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentException("LibraryDownloadInfoResultInfo expected.");
             }
 
-            return new global::Dorbeza.CosmosV2.State.LibraryDownloadInfoResult(
+            return new global::Dorbeza.CosmosV2.LibraryDownloadInfoResult(
                 MapNonNullableILibraryDownloadInfo_Product(resultInfo.Product));
         }
 
-        private global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product MapNonNullableILibraryDownloadInfo_Product(global::Dorbeza.CosmosV2.State.IProductData data)
+        private global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product MapNonNullableILibraryDownloadInfo_Product(global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product entityResult;
+            global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product entityResult;
 
             if (data is global::Dorbeza.CosmosV2.State.ProductApiData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_ProductApi();
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_ProductApi();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductApplicationData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_ProductApplication();
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_ProductApplication();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductElementPackData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_ProductElementPack();
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_ProductElementPack();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductLibraryData productLibraryData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_ProductLibrary(
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_ProductLibrary(
                     productLibraryData.LatestVersion ?? throw new global::System.ArgumentNullException(),
                     MapNonNullableILibraryDownloadInfo_Product_InstrumentsNonNullableArray(productLibraryData.Instruments));
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductPluginData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_ProductPlugin();
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_ProductPlugin();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductProjectData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_ProductProject();
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_ProductProject();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductTutorialData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_ProductTutorial();
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_ProductTutorial();
             }
             else
             {
@@ -69,14 +69,14 @@ namespace Dorbeza.CosmosV2.State
             return entityResult;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product_Instruments> MapNonNullableILibraryDownloadInfo_Product_InstrumentsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.LibraryInstrumentData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product_Instruments> MapNonNullableILibraryDownloadInfo_Product_InstrumentsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.LibraryInstrumentData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product_Instruments> retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product_Instruments>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product_Instruments> retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product_Instruments>();
             foreach (global::Dorbeza.CosmosV2.State.LibraryInstrumentData item in list)
             {
                 retVal.Add(MapNonNullableILibraryDownloadInfo_Product_Instruments(item));
@@ -85,13 +85,13 @@ namespace Dorbeza.CosmosV2.State
             return retVal;
         }
 
-        private global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product_Instruments MapNonNullableILibraryDownloadInfo_Product_Instruments(global::Dorbeza.CosmosV2.State.LibraryInstrumentData data)
+        private global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product_Instruments MapNonNullableILibraryDownloadInfo_Product_Instruments(global::Dorbeza.CosmosV2.State.LibraryInstrumentData data)
         {
-            global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product_Instruments entityResult = null !;
+            global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product_Instruments entityResult = null !;
 
             if (data.__typename.Equals("LibraryInstrument", global::System.StringComparison.Ordinal))
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_Instruments_LibraryInstrument(
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_Instruments_LibraryInstrument(
                     MapNonNullableILibraryDownloadInfo_Product_Instruments_DefinitionFileInfo(data.DefinitionFileInfo ?? throw new global::System.ArgumentNullException()),
                     MapILibraryDownloadInfo_Product_Instruments_SamplesFileInfo(data.SamplesFileInfo));
             }
@@ -103,13 +103,13 @@ namespace Dorbeza.CosmosV2.State
             return entityResult;
         }
 
-        private global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product_Instruments_DefinitionFileInfo MapNonNullableILibraryDownloadInfo_Product_Instruments_DefinitionFileInfo(global::Dorbeza.CosmosV2.State.LibraryInstrumentAssetInfoData data)
+        private global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product_Instruments_DefinitionFileInfo MapNonNullableILibraryDownloadInfo_Product_Instruments_DefinitionFileInfo(global::Dorbeza.CosmosV2.State.LibraryInstrumentAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product_Instruments_DefinitionFileInfo entityResult = null !;
+            global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product_Instruments_DefinitionFileInfo entityResult = null !;
 
             if (data.__typename.Equals("LibraryInstrumentAssetInfo", global::System.StringComparison.Ordinal))
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_Instruments_DefinitionFileInfo_LibraryInstrumentAssetInfo(
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_Instruments_DefinitionFileInfo_LibraryInstrumentAssetInfo(
                     data.FileRefreshUrl ?? throw new global::System.ArgumentNullException(),
                     data.LocalPath ?? throw new global::System.ArgumentNullException(),
                     data.Md5Checksum ?? throw new global::System.ArgumentNullException());
@@ -122,18 +122,18 @@ namespace Dorbeza.CosmosV2.State
             return entityResult;
         }
 
-        private global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product_Instruments_SamplesFileInfo? MapILibraryDownloadInfo_Product_Instruments_SamplesFileInfo(global::Dorbeza.CosmosV2.State.LibraryInstrumentAssetInfoData? data)
+        private global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product_Instruments_SamplesFileInfo? MapILibraryDownloadInfo_Product_Instruments_SamplesFileInfo(global::Dorbeza.CosmosV2.State.LibraryInstrumentAssetInfoData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.ILibraryDownloadInfo_Product_Instruments_SamplesFileInfo entityResult = null !;
+            global::Dorbeza.CosmosV2.ILibraryDownloadInfo_Product_Instruments_SamplesFileInfo entityResult = null !;
 
             if (data?.__typename.Equals("LibraryInstrumentAssetInfo", global::System.StringComparison.Ordinal) == true)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.LibraryDownloadInfo_Product_Instruments_SamplesFileInfo_LibraryInstrumentAssetInfo(
+                entityResult = new global::Dorbeza.CosmosV2.LibraryDownloadInfo_Product_Instruments_SamplesFileInfo_LibraryInstrumentAssetInfo(
                     data.FileRefreshUrl ?? throw new global::System.ArgumentNullException(),
                     data.LocalPath ?? throw new global::System.ArgumentNullException(),
                     data.Md5Checksum ?? throw new global::System.ArgumentNullException());

@@ -9,7 +9,7 @@ namespace Dorbeza.CosmosV2.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute(
         "StrawberryShake", "15.1.10.0")]
     public class ResolveProductResultFactory
-        : IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.ResolveProductResult>,
+        : IOperationResultDataFactory<global::Dorbeza.CosmosV2.ResolveProductResult>,
             IOperationResultDataFactory
     {
         public ResolveProductResultFactory()
@@ -20,12 +20,12 @@ namespace Dorbeza.CosmosV2.State
         /// The snapshot is not used. Any info type other than ResolveProductResultInfo throws
         /// ArgumentException.
         /// </summary>
-        public global::Dorbeza.CosmosV2.State.ResolveProductResult Create(
+        public global::Dorbeza.CosmosV2.ResolveProductResult Create(
             IOperationResultDataInfo dataInfo, IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is global::Dorbeza.CosmosV2.State.ResolveProductResultInfo typedInfo)
             {
-                return new global::Dorbeza.CosmosV2.State.ResolveProductResult(
+                return new global::Dorbeza.CosmosV2.ResolveProductResult(
                     product: MapNonNullableIResolveProduct_Product(typedInfo.Product));
             }
 
@@ -37,12 +37,12 @@ namespace Dorbeza.CosmosV2.State
         /// Dispatches on runtime type across the same seven product kinds as the update mapper.
         /// Only ProductType and Id are required here, and ProductVersionType is not read.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IResolveProduct_Product MapNonNullableIResolveProduct_Product(
+        private global::Dorbeza.CosmosV2.IResolveProduct_Product MapNonNullableIResolveProduct_Product(
             global::Dorbeza.CosmosV2.State.IProductData data)
         {
             // A null product matches none of the type tests and so ends in NotSupportedException,
             // not ArgumentNullException.
-            global::Dorbeza.CosmosV2.State.IResolveProduct_Product result;
+            global::Dorbeza.CosmosV2.IResolveProduct_Product result;
 
             if (data is global::Dorbeza.CosmosV2.State.ProductApiData typedData_1)
             {
@@ -51,7 +51,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ResolveProduct_Product_ProductApi(
+                result = new Dorbeza.CosmosV2.ResolveProduct_Product_ProductApi(
                     id: typedData_1.Id ?? throw new ArgumentNullException(),
                     productType: typedData_1.ProductType.Value);
 
@@ -65,7 +65,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ResolveProduct_Product_ProductApplication(
+                result = new Dorbeza.CosmosV2.ResolveProduct_Product_ProductApplication(
                     id: typedData_2.Id ?? throw new ArgumentNullException(),
                     productType: typedData_2.ProductType.Value);
 
@@ -79,7 +79,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ResolveProduct_Product_ProductElementPack(
+                result = new Dorbeza.CosmosV2.ResolveProduct_Product_ProductElementPack(
                     id: typedData_3.Id ?? throw new ArgumentNullException(),
                     productType: typedData_3.ProductType.Value);
 
@@ -93,7 +93,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ResolveProduct_Product_ProductLibrary(
+                result = new Dorbeza.CosmosV2.ResolveProduct_Product_ProductLibrary(
                     id: typedData_4.Id ?? throw new ArgumentNullException(),
                     productType: typedData_4.ProductType.Value);
 
@@ -107,7 +107,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ResolveProduct_Product_ProductPlugin(
+                result = new Dorbeza.CosmosV2.ResolveProduct_Product_ProductPlugin(
                     id: typedData_5.Id ?? throw new ArgumentNullException(),
                     productType: typedData_5.ProductType.Value);
 
@@ -121,7 +121,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ResolveProduct_Product_ProductProject(
+                result = new Dorbeza.CosmosV2.ResolveProduct_Product_ProductProject(
                     id: typedData_6.Id ?? throw new ArgumentNullException(),
                     productType: typedData_6.ProductType.Value);
 
@@ -135,7 +135,7 @@ namespace Dorbeza.CosmosV2.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                result = new Dorbeza.CosmosV2.State.ResolveProduct_Product_ProductTutorial(
+                result = new Dorbeza.CosmosV2.ResolveProduct_Product_ProductTutorial(
                     id: typedData_7.Id ?? throw new ArgumentNullException(),
                     productType: typedData_7.ProductType.Value);
 

@@ -8,7 +8,7 @@ namespace Dorbeza.CosmosV2.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute(
         "StrawberryShake", "15.1.10.0")]
     public class AskSupportResultFactory
-        : IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.AskSupportResult>,
+        : IOperationResultDataFactory<global::Dorbeza.CosmosV2.AskSupportResult>,
             IOperationResultDataFactory
     {
         public AskSupportResultFactory()
@@ -18,12 +18,12 @@ namespace Dorbeza.CosmosV2.State
         /// <summary>
         /// The snapshot is not used, and the wrong info type throws ArgumentException.
         /// </summary>
-        public global::Dorbeza.CosmosV2.State.AskSupportResult Create(
+        public global::Dorbeza.CosmosV2.AskSupportResult Create(
             IOperationResultDataInfo dataInfo, IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is global::Dorbeza.CosmosV2.State.AskSupportResultInfo typedInfo)
             {
-                return new global::Dorbeza.CosmosV2.State.AskSupportResult(
+                return new global::Dorbeza.CosmosV2.AskSupportResult(
                     help_askSupport: MapNonNullableIAskSupport_Help_askSupport(typedInfo.Help_askSupport));
             }
 
@@ -35,14 +35,14 @@ namespace Dorbeza.CosmosV2.State
         /// The __typename must be exactly "AskSupportResult". Status is copied unchecked, so it may
         /// be null.
         /// </summary>
-        private global::Dorbeza.CosmosV2.State.IAskSupport_Help_askSupport MapNonNullableIAskSupport_Help_askSupport(
+        private global::Dorbeza.CosmosV2.IAskSupport_Help_askSupport MapNonNullableIAskSupport_Help_askSupport(
             global::Dorbeza.CosmosV2.State.AskSupportResultData data)
         {
-            global::Dorbeza.CosmosV2.State.IAskSupport_Help_askSupport result = null;
+            global::Dorbeza.CosmosV2.IAskSupport_Help_askSupport result = null;
 
             if (data.__typename.Equals("AskSupportResult", global::System.StringComparison.Ordinal))
             {
-                result = new Dorbeza.CosmosV2.State.AskSupport_Help_askSupport_AskSupportResult(
+                result = new Dorbeza.CosmosV2.AskSupport_Help_askSupport_AskSupportResult(
                     status: data.Status);
 
                 return result;

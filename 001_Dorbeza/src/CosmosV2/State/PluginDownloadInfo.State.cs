@@ -6,7 +6,7 @@ namespace Dorbeza.CosmosV2.State
 {
     /// <inheritdoc />
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
-    public class PluginDownloadInfoResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.State.PluginDownloadInfoResult>
+    public class PluginDownloadInfoResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.PluginDownloadInfoResult>
     {
         /// <inheritdoc />
         public PluginDownloadInfoResultFactory()
@@ -14,7 +14,7 @@ namespace Dorbeza.CosmosV2.State
         }
 
         /// <inheritdoc />
-        public global::Dorbeza.CosmosV2.State.PluginDownloadInfoResult Create(
+        public global::Dorbeza.CosmosV2.PluginDownloadInfoResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -23,43 +23,43 @@ namespace Dorbeza.CosmosV2.State
                 throw new global::System.ArgumentException("PluginDownloadInfoResultInfo expected.");
             }
 
-            return new global::Dorbeza.CosmosV2.State.PluginDownloadInfoResult(
+            return new global::Dorbeza.CosmosV2.PluginDownloadInfoResult(
                 MapNonNullableIPluginDownloadInfo_Product(resultInfo.Product));
         }
 
-        private global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product MapNonNullableIPluginDownloadInfo_Product(global::Dorbeza.CosmosV2.State.IProductData data)
+        private global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product MapNonNullableIPluginDownloadInfo_Product(global::Dorbeza.CosmosV2.State.IProductData data)
         {
-            global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product entityResult;
+            global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product entityResult;
 
             if (data is global::Dorbeza.CosmosV2.State.ProductApiData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_ProductApi();
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_ProductApi();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductApplicationData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_ProductApplication();
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_ProductApplication();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductElementPackData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_ProductElementPack();
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_ProductElementPack();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductLibraryData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_ProductLibrary();
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_ProductLibrary();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductPluginData productPluginData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_ProductPlugin(
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_ProductPlugin(
                     MapNonNullableIPluginDownloadInfo_Product_PluginAssetsNonNullableArray(productPluginData.PluginAssets),
                     MapIPluginDownloadInfo_Product_WinProps(productPluginData.WinProps));
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductProjectData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_ProductProject();
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_ProductProject();
             }
             else if (data is global::Dorbeza.CosmosV2.State.ProductTutorialData)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_ProductTutorial();
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_ProductTutorial();
             }
             else
             {
@@ -69,14 +69,14 @@ namespace Dorbeza.CosmosV2.State
             return entityResult;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_PluginAssets> MapNonNullableIPluginDownloadInfo_Product_PluginAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_PluginAssets> MapNonNullableIPluginDownloadInfo_Product_PluginAssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Dorbeza.CosmosV2.State.PluginAssetInfoData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_PluginAssets> retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_PluginAssets>();
+            global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_PluginAssets> retVal = new global::System.Collections.Generic.List<global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_PluginAssets>();
             foreach (global::Dorbeza.CosmosV2.State.PluginAssetInfoData item in list)
             {
                 retVal.Add(MapNonNullableIPluginDownloadInfo_Product_PluginAssets(item));
@@ -85,13 +85,13 @@ namespace Dorbeza.CosmosV2.State
             return retVal;
         }
 
-        private global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_PluginAssets MapNonNullableIPluginDownloadInfo_Product_PluginAssets(global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
+        private global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_PluginAssets MapNonNullableIPluginDownloadInfo_Product_PluginAssets(global::Dorbeza.CosmosV2.State.PluginAssetInfoData data)
         {
-            global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_PluginAssets entityResult = null !;
+            global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_PluginAssets entityResult = null !;
 
             if (data.__typename.Equals("PluginAssetInfo", global::System.StringComparison.Ordinal))
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_PluginAssets_PluginAssetInfo(
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_PluginAssets_PluginAssetInfo(
                     data.AssetType ?? throw new global::System.ArgumentNullException(),
                     data.PackageFileRefreshUrl ?? throw new global::System.ArgumentNullException(),
                     data.Version);
@@ -104,18 +104,18 @@ namespace Dorbeza.CosmosV2.State
             return entityResult;
         }
 
-        private global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_WinProps? MapIPluginDownloadInfo_Product_WinProps(global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
+        private global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_WinProps? MapIPluginDownloadInfo_Product_WinProps(global::Dorbeza.CosmosV2.State.WinEffectPropsData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_WinProps entityResult = null !;
+            global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_WinProps entityResult = null !;
 
             if (data?.__typename.Equals("WinEffectProps", global::System.StringComparison.Ordinal) == true)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_WinProps_WinEffectProps(
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_WinProps_WinEffectProps(
                     MapIPluginDownloadInfo_Product_WinProps_MinSupportedVersion(data.MinSupportedVersion));
             }
             else
@@ -126,18 +126,18 @@ namespace Dorbeza.CosmosV2.State
             return entityResult;
         }
 
-        private global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_WinProps_MinSupportedVersion? MapIPluginDownloadInfo_Product_WinProps_MinSupportedVersion(global::Dorbeza.CosmosV2.State.OsVersionData? data)
+        private global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_WinProps_MinSupportedVersion? MapIPluginDownloadInfo_Product_WinProps_MinSupportedVersion(global::Dorbeza.CosmosV2.State.OsVersionData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_WinProps_MinSupportedVersion entityResult = null !;
+            global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_WinProps_MinSupportedVersion entityResult = null !;
 
             if (data?.__typename.Equals("OsVersion", global::System.StringComparison.Ordinal) == true)
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_WinProps_MinSupportedVersion_OsVersion(
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_WinProps_MinSupportedVersion_OsVersion(
                     data.VersionName,
                     MapNonNullableIPluginDownloadInfo_Product_WinProps_MinSupportedVersion_VersionNumber(data.VersionNumber ?? throw new global::System.ArgumentNullException()));
             }
@@ -149,13 +149,13 @@ namespace Dorbeza.CosmosV2.State
             return entityResult;
         }
 
-        private global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_WinProps_MinSupportedVersion_VersionNumber MapNonNullableIPluginDownloadInfo_Product_WinProps_MinSupportedVersion_VersionNumber(global::Dorbeza.CosmosV2.State.OsVersionNumberData data)
+        private global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_WinProps_MinSupportedVersion_VersionNumber MapNonNullableIPluginDownloadInfo_Product_WinProps_MinSupportedVersion_VersionNumber(global::Dorbeza.CosmosV2.State.OsVersionNumberData data)
         {
-            global::Dorbeza.CosmosV2.State.IPluginDownloadInfo_Product_WinProps_MinSupportedVersion_VersionNumber entityResult = null !;
+            global::Dorbeza.CosmosV2.IPluginDownloadInfo_Product_WinProps_MinSupportedVersion_VersionNumber entityResult = null !;
 
             if (data.__typename.Equals("OsVersionNumber", global::System.StringComparison.Ordinal))
             {
-                entityResult = new global::Dorbeza.CosmosV2.State.PluginDownloadInfo_Product_WinProps_MinSupportedVersion_VersionNumber_OsVersionNumber(
+                entityResult = new global::Dorbeza.CosmosV2.PluginDownloadInfo_Product_WinProps_MinSupportedVersion_VersionNumber_OsVersionNumber(
                     data.Major ?? throw new global::System.ArgumentNullException(),
                     data.Minor,
                     data.Patch);

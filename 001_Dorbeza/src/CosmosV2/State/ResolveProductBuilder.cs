@@ -15,7 +15,7 @@ namespace Dorbeza.CosmosV2.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class ResolveProductBuilder : global::StrawberryShake.OperationResultBuilder<IResolveProductResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Dorbeza.CosmosV2.State.ProductType> _productTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Dorbeza.CosmosV2.ProductType> _productTypeParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Dorbeza.CosmosV2.State
         public ResolveProductBuilder(global::StrawberryShake.IOperationResultDataFactory<IResolveProductResult> resultDataFactory, global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
-            _productTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Dorbeza.CosmosV2.State.ProductType>("ProductType") ?? throw new global::System.ArgumentException("No serializer for type `ProductType` found.");
+            _productTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Dorbeza.CosmosV2.ProductType>("ProductType") ?? throw new global::System.ArgumentException("No serializer for type `ProductType` found.");
             _stringParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
         }
 
@@ -62,37 +62,37 @@ namespace Dorbeza.CosmosV2.State
                 // Each branch passes "id" and "productType" at a different position because each
                 // data class has its own constructor order. Adding a field means matching that
                 // class's parameter list.
-                return new ProductApiData(typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.State.ProductVersionType>), null, null, null, null, null, null, null);
+                return new ProductApiData(typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.ProductVersionType>), null, null, null, null, null, null, null);
             }
 
             if (typename?.Equals("ProductApplication", global::System.StringComparison.Ordinal) == true)
             {
-                return new ProductApplicationData(typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.State.ProductVersionType>), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                return new ProductApplicationData(typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.ProductVersionType>), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
             }
 
             if (typename?.Equals("ProductElementPack", global::System.StringComparison.Ordinal) == true)
             {
-                return new ProductElementPackData(typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), null, null, null, null, Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.State.ProductVersionType>), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                return new ProductElementPackData(typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), null, null, null, null, Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.ProductVersionType>), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
             }
 
             if (typename?.Equals("ProductLibrary", global::System.StringComparison.Ordinal) == true)
             {
-                return new ProductLibraryData(typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::System.Double>), default(global::System.Nullable<global::Dorbeza.CosmosV2.State.ProductVersionType>), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                return new ProductLibraryData(typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::System.Double>), default(global::System.Nullable<global::Dorbeza.CosmosV2.ProductVersionType>), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
             }
 
             if (typename?.Equals("ProductPlugin", global::System.StringComparison.Ordinal) == true)
             {
-                return new ProductPluginData(typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.State.ProductVersionType>), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                return new ProductPluginData(typename, null, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.ProductVersionType>), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
             }
 
             if (typename?.Equals("ProductProject", global::System.StringComparison.Ordinal) == true)
             {
-                return new ProductProjectData(typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.State.ProductVersionType>), null, null, null, null, null, null, null);
+                return new ProductProjectData(typename, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.ProductVersionType>), null, null, null, null, null, null, null);
             }
 
             if (typename?.Equals("ProductTutorial", global::System.StringComparison.Ordinal) == true)
             {
-                return new ProductTutorialData(typename, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.State.ProductVersionType>), null, null, null, null, null, null, null, null, null, null);
+                return new ProductTutorialData(typename, null, Deserialize_NonNullableString(obj.GetPropertyOrNull("id")), Deserialize_NonNullableProductType(obj.GetPropertyOrNull("productType")), null, null, null, default(global::System.Nullable<global::Dorbeza.CosmosV2.ProductVersionType>), null, null, null, null, null, null, null, null, null, null);
             }
 
             // A type name outside these seven, or a null "__typename", ends up here, so a product
@@ -118,7 +118,7 @@ namespace Dorbeza.CosmosV2.State
         /// The ProductType text is handed to the resolved parser; how unknown enum names are
         /// handled depends on that parser.
         /// </summary>
-        private Dorbeza.CosmosV2.State.ProductType Deserialize_NonNullableProductType(global::System.Text.Json.JsonElement? obj)
+        private Dorbeza.CosmosV2.ProductType Deserialize_NonNullableProductType(global::System.Text.Json.JsonElement? obj)
         {
             if (!obj.HasValue)
             {

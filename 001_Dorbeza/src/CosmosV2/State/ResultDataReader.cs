@@ -70,6 +70,27 @@ namespace Dorbeza.CosmosV2.State
             packageFileSize: Double(obj.GetPropertyOrNull("packageFileSize")),
             os: Enum<OperatingSystem>(obj.GetPropertyOrNull("os"), "OperatingSystem"));
 
+        public BannerData? ReadBannerData(JsonElement? obj) => IsNull(obj) ? null : new BannerData(
+            TypeName(obj),
+            id: String(obj.GetPropertyOrNull("id")),
+            name: String(obj.GetPropertyOrNull("name")),
+            type: Enum<BannerType>(obj.GetPropertyOrNull("type"), "BannerType"),
+            position: Enum<BannerPosition>(obj.GetPropertyOrNull("position"), "BannerPosition"),
+            isPersistent: Boolean(obj.GetPropertyOrNull("isPersistent")),
+            bannerTitle: List(obj.GetPropertyOrNull("bannerTitle"), ReadBannerTextPartData),
+            bannerDescription: List(obj.GetPropertyOrNull("bannerDescription"), ReadBannerTextPartData),
+            imageSrc: String(obj.GetPropertyOrNull("imageSrc")),
+            backgroundColor: String(obj.GetPropertyOrNull("backgroundColor")),
+            ctaText: String(obj.GetPropertyOrNull("ctaText")),
+            ctaUrl: String(obj.GetPropertyOrNull("ctaUrl")),
+            startDate: String(obj.GetPropertyOrNull("startDate")),
+            endDate: String(obj.GetPropertyOrNull("endDate")));
+
+        public BannerTextPartData? ReadBannerTextPartData(JsonElement? obj) => IsNull(obj) ? null : new BannerTextPartData(
+            TypeName(obj),
+            color: String(obj.GetPropertyOrNull("color")),
+            text: String(obj.GetPropertyOrNull("text")));
+
         public CheckoutPreviewData? ReadCheckoutPreviewData(JsonElement? obj) => IsNull(obj) ? null : new CheckoutPreviewData(
             TypeName(obj),
             totalAmount: String(obj.GetPropertyOrNull("totalAmount")),
@@ -572,6 +593,11 @@ namespace Dorbeza.CosmosV2.State
             TypeName(obj),
             items: List(obj.GetPropertyOrNull("items"), ReadIProductData),
             totalCount: Int(obj.GetPropertyOrNull("totalCount")));
+
+        public RefundResultData? ReadRefundResultData(JsonElement? obj) => IsNull(obj) ? null : new RefundResultData(
+            TypeName(obj),
+            refundType: Enum<RefundType>(obj.GetPropertyOrNull("refundType"), "RefundType"),
+            status: Enum<RefundResultStatus>(obj.GetPropertyOrNull("status"), "RefundResultStatus"));
 
         public TaxBreakdownData? ReadTaxBreakdownData(JsonElement? obj) => IsNull(obj) ? null : new TaxBreakdownData(
             TypeName(obj),

@@ -304,4 +304,40 @@ namespace Dorbeza.CosmosV2.State
             return new global::Dorbeza.CosmosV2.TipProductResult(info.Store_TipProduct ?? throw new global::System.ArgumentNullException());
         }
     }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class RefundCustomerLicenseResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.RefundCustomerLicenseResult>
+    {
+        public global::Dorbeza.CosmosV2.RefundCustomerLicenseResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        {
+            if (dataInfo is not RefundCustomerLicenseResultInfo info)
+            {
+                throw new global::System.ArgumentException("RefundCustomerLicenseResultInfo expected.");
+            }
+
+            var data = info.Store_RefundCustomerLicense;
+            if (!data.__typename.Equals("RefundResult", global::System.StringComparison.Ordinal))
+            {
+                throw new global::System.NotSupportedException();
+            }
+
+            return new global::Dorbeza.CosmosV2.RefundCustomerLicenseResult(
+                new global::Dorbeza.CosmosV2.RefundCustomerLicense_Store_refundCustomerLicense_RefundResult(data.RefundType, data.Status));
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class CancelCustomerLicenseResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Dorbeza.CosmosV2.CancelCustomerLicenseResult>
+    {
+        public global::Dorbeza.CosmosV2.CancelCustomerLicenseResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        {
+            if (dataInfo is not CancelCustomerLicenseResultInfo info)
+            {
+                throw new global::System.ArgumentException("CancelCustomerLicenseResultInfo expected.");
+            }
+
+            return new global::Dorbeza.CosmosV2.CancelCustomerLicenseResult(
+                info.Store_CancelCustomerLicense ?? throw new global::System.ArgumentNullException());
+        }
+    }
 }

@@ -159,4 +159,26 @@ namespace Dorbeza.CosmosV2.State
 
         public bool? Store_TipProduct { get; }
     }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class RefundCustomerLicenseResultInfo : global::StrawberryShake.IOperationResultDataInfo
+    {
+        public RefundCustomerLicenseResultInfo(RefundResultData store_RefundCustomerLicense)
+        {
+            Store_RefundCustomerLicense = store_RefundCustomerLicense;
+        }
+
+        public RefundResultData Store_RefundCustomerLicense { get; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class CancelCustomerLicenseResultInfo : global::StrawberryShake.IOperationResultDataInfo
+    {
+        public CancelCustomerLicenseResultInfo(bool? store_CancelCustomerLicense)
+        {
+            Store_CancelCustomerLicense = store_CancelCustomerLicense;
+        }
+
+        public bool? Store_CancelCustomerLicense { get; }
+    }
 }

@@ -7,6 +7,21 @@ using System.Text.Json.Serialization.Metadata;
 namespace Dorbeza.Generated.Cosmos;
 
 [GeneratedCode("ZalraVex.CosmosGenerator", "1.0.0")]
+public class RefundCustomerLicenseResponse
+{
+    public required RefundCustomerLicenseResponse_Store_RefundCustomerLicense? store_refundCustomerLicense { get; set; }
+}
+
+[GeneratedCode("ZalraVex.CosmosGenerator", "1.0.0")]
+public class RefundCustomerLicenseResponse_Store_RefundCustomerLicense
+{
+    [JsonPropertyName("__typename")]
+    public required string Typename { get; set; }
+    public required string? RefundType { get; set; }
+    public required string? Status { get; set; }
+}
+
+[GeneratedCode("ZalraVex.CosmosGenerator", "1.0.0")]
 public sealed class RefundCustomerLicenseMutation : IGraphQLOperation<RefundCustomerLicenseResponse, RefundCustomerLicenseArguments>
 {
     public string Body { get; } = "mutation RefundCustomerLicense($customerLicenseId: ID!, $refundReason: String!) { store_refundCustomerLicense(customerLicenseId: $customerLicenseId, refundReason: $refundReason) { refundType status }}";

@@ -134,6 +134,7 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<ISerializer, ProductRefInputInputValueFormatter>();
             services.AddSingleton<ISerializer, BetaProductSearchOrderByInputInputValueFormatter>();
             services.AddSingleton<ISerializer, ProductSearchOrderByInputInputValueFormatter>();
+            services.AddSingleton<ISerializer, SystemInfoInputInputValueFormatter>();
             services.AddSingleton<ISerializer, CheckoutLicenseInputInputValueFormatter>();
             services.AddSingleton<ISerializer, ProductReviewSearchOrderByInputInputValueFormatter>();
             services.AddSingleton<ISerializer, ProductReviewTextInputInputValueFormatter>();
@@ -195,6 +196,17 @@ namespace Microsoft.Extensions.DependencyInjection
             // patcher, and the operation class with its interface. A new operation needs the whole
             // set, with the result interface and operation type swapped consistently in each line.
             // A mismatched generic argument only shows up when that service is resolved.
+            services.AddSingleton<IOperationResultDataFactory<IGetBannerResult>, global::Dorbeza.CosmosV2.State.GetBannerResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IGetBannerResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IGetBannerQuery>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IGetBannerResult>, global::Dorbeza.CosmosV2.State.GetBannerBuilder>();
+            services.AddSingleton<IOperationExecutor<IGetBannerResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, IGetBannerResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IGetBannerResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<GetBannerQuery>();
+            services.AddSingleton<IGetBannerQuery>(sp => sp.GetRequiredService<GetBannerQuery>());
             // Same pattern as the operations above. Its variables are serialized through the
             // formatters registered in the serializer list, since the executor itself does not
             // format input.
@@ -220,6 +232,17 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
             services.AddSingleton<RecentElementsQuery>();
             services.AddSingleton<IRecentElementsQuery>(sp => sp.GetRequiredService<RecentElementsQuery>());
+            services.AddSingleton<IOperationResultDataFactory<IElementsForPackResult>, global::Dorbeza.CosmosV2.State.ElementsForPackResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IElementsForPackResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IElementsForPackQuery>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IElementsForPackResult>, global::Dorbeza.CosmosV2.State.ElementsForPackBuilder>();
+            services.AddSingleton<IOperationExecutor<IElementsForPackResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, IElementsForPackResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IElementsForPackResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<ElementsForPackQuery>();
+            services.AddSingleton<IElementsForPackQuery>(sp => sp.GetRequiredService<ElementsForPackQuery>());
             services.AddSingleton<IOperationResultDataFactory<IPartnerDetailsResult>, global::Dorbeza.CosmosV2.State.PartnerDetailsResultFactory>();
             services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IPartnerDetailsResult>>());
             services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IPartnerDetailsQuery>());
@@ -231,6 +254,50 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
             services.AddSingleton<PartnerDetailsQuery>();
             services.AddSingleton<IPartnerDetailsQuery>(sp => sp.GetRequiredService<PartnerDetailsQuery>());
+            services.AddSingleton<IOperationResultDataFactory<IApplicationDownloadInfoResult>, global::Dorbeza.CosmosV2.State.ApplicationDownloadInfoResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IApplicationDownloadInfoResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IApplicationDownloadInfoQuery>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IApplicationDownloadInfoResult>, global::Dorbeza.CosmosV2.State.ApplicationDownloadInfoBuilder>();
+            services.AddSingleton<IOperationExecutor<IApplicationDownloadInfoResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, IApplicationDownloadInfoResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IApplicationDownloadInfoResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<ApplicationDownloadInfoQuery>();
+            services.AddSingleton<IApplicationDownloadInfoQuery>(sp => sp.GetRequiredService<ApplicationDownloadInfoQuery>());
+            services.AddSingleton<IOperationResultDataFactory<ILibraryDownloadInfoResult>, global::Dorbeza.CosmosV2.State.LibraryDownloadInfoResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<ILibraryDownloadInfoResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<ILibraryDownloadInfoQuery>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, ILibraryDownloadInfoResult>, global::Dorbeza.CosmosV2.State.LibraryDownloadInfoBuilder>();
+            services.AddSingleton<IOperationExecutor<ILibraryDownloadInfoResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, ILibraryDownloadInfoResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, ILibraryDownloadInfoResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<LibraryDownloadInfoQuery>();
+            services.AddSingleton<ILibraryDownloadInfoQuery>(sp => sp.GetRequiredService<LibraryDownloadInfoQuery>());
+            services.AddSingleton<IOperationResultDataFactory<IPluginDownloadInfoResult>, global::Dorbeza.CosmosV2.State.PluginDownloadInfoResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IPluginDownloadInfoResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IPluginDownloadInfoQuery>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IPluginDownloadInfoResult>, global::Dorbeza.CosmosV2.State.PluginDownloadInfoBuilder>();
+            services.AddSingleton<IOperationExecutor<IPluginDownloadInfoResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, IPluginDownloadInfoResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IPluginDownloadInfoResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<PluginDownloadInfoQuery>();
+            services.AddSingleton<IPluginDownloadInfoQuery>(sp => sp.GetRequiredService<PluginDownloadInfoQuery>());
+            services.AddSingleton<IOperationResultDataFactory<ITutorialDownloadInfoResult>, global::Dorbeza.CosmosV2.State.TutorialDownloadInfoResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<ITutorialDownloadInfoResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<ITutorialDownloadInfoQuery>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, ITutorialDownloadInfoResult>, global::Dorbeza.CosmosV2.State.TutorialDownloadInfoBuilder>();
+            services.AddSingleton<IOperationExecutor<ITutorialDownloadInfoResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, ITutorialDownloadInfoResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, ITutorialDownloadInfoResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<TutorialDownloadInfoQuery>();
+            services.AddSingleton<ITutorialDownloadInfoQuery>(sp => sp.GetRequiredService<TutorialDownloadInfoQuery>());
             services.AddSingleton<IOperationResultDataFactory<IHomePageResult>, global::Dorbeza.CosmosV2.State.HomePageResultFactory>();
             services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IHomePageResult>>());
             services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IHomePageQuery>());
@@ -357,6 +424,28 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
             services.AddSingleton<ProductUpdatesQuery>();
             services.AddSingleton<IProductUpdatesQuery>(sp => sp.GetRequiredService<ProductUpdatesQuery>());
+            services.AddSingleton<IOperationResultDataFactory<IResolveProductResult>, global::Dorbeza.CosmosV2.State.ResolveProductResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IResolveProductResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IResolveProductQuery>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IResolveProductResult>, global::Dorbeza.CosmosV2.State.ResolveProductBuilder>();
+            services.AddSingleton<IOperationExecutor<IResolveProductResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, IResolveProductResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IResolveProductResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<ResolveProductQuery>();
+            services.AddSingleton<IResolveProductQuery>(sp => sp.GetRequiredService<ResolveProductQuery>());
+            services.AddSingleton<IOperationResultDataFactory<IAskSupportResult>, global::Dorbeza.CosmosV2.State.AskSupportResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IAskSupportResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IAskSupportMutation>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IAskSupportResult>, global::Dorbeza.CosmosV2.State.AskSupportBuilder>();
+            services.AddSingleton<IOperationExecutor<IAskSupportResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, IAskSupportResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IAskSupportResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<AskSupportMutation>();
+            services.AddSingleton<IAskSupportMutation>(sp => sp.GetRequiredService<AskSupportMutation>());
             services.AddSingleton<IOperationResultDataFactory<IProductResult>, global::Dorbeza.CosmosV2.State.ProductResultFactory>();
             services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IProductResult>>());
             services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IProductQuery>());
@@ -586,8 +675,30 @@ namespace Microsoft.Extensions.DependencyInjection
             // With the storeless executor, a refund does not update any CustomerLicenses or
             // ProductLicenses result a caller already holds, because there is no store to patch.
             // Those queries have to be executed again to see the new state.
+            services.AddSingleton<IOperationResultDataFactory<IRefundCustomerLicenseResult>, global::Dorbeza.CosmosV2.State.RefundCustomerLicenseResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IRefundCustomerLicenseResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IRefundCustomerLicenseMutation>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IRefundCustomerLicenseResult>, global::Dorbeza.CosmosV2.State.RefundCustomerLicenseBuilder>();
+            services.AddSingleton<IOperationExecutor<IRefundCustomerLicenseResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, IRefundCustomerLicenseResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, IRefundCustomerLicenseResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<RefundCustomerLicenseMutation>();
+            services.AddSingleton<IRefundCustomerLicenseMutation>(sp => sp.GetRequiredService<RefundCustomerLicenseMutation>());
             // Cancelling goes through the same storeless path. Earlier license results stay as
             // they were until the license queries are run again.
+            services.AddSingleton<IOperationResultDataFactory<ICancelCustomerLicenseResult>, global::Dorbeza.CosmosV2.State.CancelCustomerLicenseResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<ICancelCustomerLicenseResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<ICancelCustomerLicenseMutation>());
+            services.AddSingleton<IOperationResultBuilder<global::System.Text.Json.JsonDocument, ICancelCustomerLicenseResult>, global::Dorbeza.CosmosV2.State.CancelCustomerLicenseBuilder>();
+            services.AddSingleton<IOperationExecutor<ICancelCustomerLicenseResult>>(sp => new global::StrawberryShake.StorelessOperationExecutor<global::System.Text.Json.JsonDocument, ICancelCustomerLicenseResult>(
+                sp.GetRequiredService<IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<global::System.Text.Json.JsonDocument, ICancelCustomerLicenseResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, JsonResultPatcher>();
+            services.AddSingleton<CancelCustomerLicenseMutation>();
+            services.AddSingleton<ICancelCustomerLicenseMutation>(sp => sp.GetRequiredService<CancelCustomerLicenseMutation>());
             services.AddSingleton<IOperationResultDataFactory<IPaymentMethodsResult>, global::Dorbeza.CosmosV2.State.PaymentMethodsResultFactory>();
             services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IPaymentMethodsResult>>());
             services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IPaymentMethodsQuery>());

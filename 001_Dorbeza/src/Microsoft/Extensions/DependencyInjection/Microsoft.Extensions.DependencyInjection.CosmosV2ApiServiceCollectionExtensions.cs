@@ -24,9 +24,15 @@ public static partial class CosmosV2ApiServiceCollectionExtensions
         });
         services.AddSingleton(sp => new CosmosV2ApiStoreAccessor());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<AnalyticsTrackEventMutation>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<GetBannerQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<SearchElementsQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<RecentElementsQuery>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<ElementsForPackQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<PartnerDetailsQuery>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<ApplicationDownloadInfoQuery>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<LibraryDownloadInfoQuery>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<PluginDownloadInfoQuery>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<TutorialDownloadInfoQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<HomePageQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<AppsPageQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<PluginsPageQuery>());
@@ -38,6 +44,8 @@ public static partial class CosmosV2ApiServiceCollectionExtensions
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<ProductSearchQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<ProductSearchInlineQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<ProductUpdatesQuery>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<ResolveProductQuery>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<AskSupportMutation>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<ProductQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<ZalraVexProductQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<PurchaseLicensePreviewQuery>());
@@ -57,6 +65,8 @@ public static partial class CosmosV2ApiServiceCollectionExtensions
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<UpdateSharingWithPartnersPreferenceMutation>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<CustomerLicensesQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<ProductLicensesQuery>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<RefundCustomerLicenseMutation>());
+        services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<CancelCustomerLicenseMutation>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<PaymentMethodsQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<WalletBalanceQuery>());
         services.AddSingleton(sp => sp.GetRequiredService<ClientServiceProvider>().GetRequiredService<WalletPricesQuery>());
