@@ -29,10 +29,11 @@ public partial class App
             .AddSentryLogger());
 
         // Both store clients talk to the same GraphQL address and sign their requests with the
-        // signed-in user's token. The token is read from the account manager once it exists, never
-        // by resolving it, since the account manager itself sends requests while it is being built.
+        // signed-in user's token. The token is read from the account manager, which its constructor
+        // hands out before the session restore sends requests; never by resolving it, since the
+        // account manager itself sends requests while it is being built.
         AccountManager? accountManager = null;
-        services.AddSingleton(serviceProvider => accountManager = ActivatorUtilities.CreateInstance<AccountManager>(serviceProvider));
+        services.AddSingleton(serviceProvider => ActivatorUtilities.CreateInstance<AccountManager>(serviceProvider, (Action<AccountManager>)(created => accountManager = created)));
         services.AddHttpClient("GraphQLClient", client => client.BaseAddress = GraphQLClient.StoreAddress)
                 .AddHttpMessageHandler(() => new BearerTokenHandler(() => accountManager?.AccessToken));
         services.AddHttpClient("CosmosV2Api", client => client.BaseAddress = GraphQLClient.StoreAddress)

@@ -212,6 +212,9 @@ public class DorbezaWindow : Window
                                 case ZalraVexDownloader.NoDirectoryAccessReason.Directory.Elements:
                                     settings.ElementDownloadLocation = Constants.DefaultElementDownloadLocation;
                                     break;
+                                case ZalraVexDownloader.NoDirectoryAccessReason.Directory.Courses:
+                                    settings.CoursesDownloadLocation = Constants.DefaultCoursesDownloadLocation;
+                                    break;
                             }
                             if (InitCore(@this, App.Current.Services.GetRequiredService<ZalraVexDownloader>().Init(account.CoreAuth), account)) OnInitComplete();
                         };

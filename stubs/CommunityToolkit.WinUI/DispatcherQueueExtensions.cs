@@ -1,5 +1,6 @@
 // Stand-in for CommunityToolkit.WinUI's DispatcherQueueExtensions (package CommunityToolkit.WinUI.Extensions,
-// not served): the EnqueueAsync overloads the app calls, written from those calls.
+// not served): the EnqueueAsync overloads the app calls, written from those calls. Without a queue (off Windows,
+// where the app has no UI thread) the work runs inline on the caller.
 using Microsoft.UI.Dispatching;
 
 namespace CommunityToolkit.WinUI;
@@ -17,7 +18,7 @@ public static class DispatcherQueueExtensions
 
     public static Task EnqueueAsync(this DispatcherQueue dispatcher, Func<Task> function, DispatcherQueuePriority priority = DispatcherQueuePriority.Normal)
     {
-        if (dispatcher.HasThreadAccess)
+        if (dispatcher is null || dispatcher.HasThreadAccess)
         {
             try
             {

@@ -25,6 +25,8 @@ public class ZalraVexAnalytics
         var saved = File.Exists(SessionFile) ? File.ReadAllLines(SessionFile) : [];
         _unifiedId = saved.Length > 0 && Guid.TryParse(saved[0], out _) ? saved[0] : Guid.NewGuid().ToString();
         _sessionCount = (saved.Length > 1 && int.TryParse(saved[1], out var count) ? count : 0) + 1;
+        // Saved at once: no finaliser is sure to run when the app exits.
+        Shutdown();
     }
 
     public string GetUnifiedId() => _unifiedId;
@@ -39,7 +41,7 @@ public class ZalraVexAnalytics
         _featureConfigurations.TryGetValue(key, out var value) ? value : defaultValue;
 
     /// <summary>
-    /// Saves the session count; called from a finaliser, so it never throws.
+    /// Saves the unified id and the session count; also called from a finaliser, so it never throws.
     /// </summary>
     public void Shutdown()
     {

@@ -1,5 +1,7 @@
 using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
+using System.Text.Json;
+using System.Text.Json.Serialization;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging;
 using Dorbeza.CosmosV2;
@@ -40,8 +42,12 @@ public class ZalraVexDownloader
 
     // What an install or uninstall needs that the core does not carry, by product.
     private readonly ConcurrentDictionary<CosmosID, (string? ApplicationId, bool IsPackaged, bool Silent)> _installInfo = new();
-    // Element packs have no entry of their own in the core: each element is one download.
-    private readonly ConcurrentDictionary<CosmosID, string[]> _packElements = new();
+    // Element packs have no entry of their own in the core: each element is one download, and a pack's state is made
+    // from its elements' states. The packs are kept in a file, so that they are known again after a restart.
+    private readonly ConcurrentDictionary<CosmosID, ElementPack> _packElements = new();
+    private static string ElementPacksFile => Path.Join(Constants.AppDataPath, "element_packs.json");
+
+    internal sealed record ElementPack(string Id, string Title, DorbezaVersion Version, string[] Elements);
 
     // Held in fields from initialize to finalize, so the core never calls a collected delegate.
     private DownloaderNative.ZalraVexDownloader_initial_state_proc? _initialStateCallback;
@@ -83,6 +89,17 @@ public class ZalraVexDownloader
             result = DownloaderNative.ZalraVexDownloader_setPluginInstallLocation(pluginType, location);
             if (result != SetFolderResult.Success)
                 _logger.LogWarning("Unable to use {Location} for {PluginType} plugins: {Result}", location, pluginType, result);
+        }
+
+        try
+        {
+            var packs = File.Exists(ElementPacksFile) ? JsonSerializer.Deserialize(File.ReadAllText(ElementPacksFile), ElementPacksContext.Default.ElementPackArray) : null;
+            foreach (var pack in packs ?? [])
+                _packElements[new CosmosID(ProductType.Elementpack, pack.Id)] = pack;
+        }
+        catch (Exception e) when (e is IOException or UnauthorizedAccessException or JsonException)
+        {
+            _logger.LogWarning(e, "Unable to read the element packs");
         }
 
         _initialStateCallback = OnInitialState;
@@ -143,7 +160,7 @@ public class ZalraVexDownloader
         if (string.IsNullOrEmpty(info.AssetUrl))
             return ValueResult.Failure($"{info.Title} has no download for Windows.");
         // Stored first: the core may ask for the install before the start returns.
-        _installInfo[info.Id] = (info.ApplicationId, info.AssetType == ApplicationAssetType.Msix, !info.DisplayInstallerUI);
+        _installInfo[info.Id] = (info.ApplicationId, info.AssetType == ApplicationAssetType.Msix, _settingsService.RunInstallersSilently && !info.DisplayInstallerUI);
         return Queued(DownloaderNative.ZalraVexDownloader_startDownloadApplication(new BaseDownloadInfo(info.Id.Id, info.Title, info.Version, info.AssetUrl, true)), info.Title);
     }
 
@@ -159,7 +176,8 @@ public class ZalraVexDownloader
         var elements = (info.Elements ?? []).Where(x => !string.IsNullOrEmpty(x.AudioRefreshUrl)).ToList();
         if (elements.Count == 0)
             return ValueResult.Failure($"{info.Title} has no elements to download.");
-        _packElements[info.Id] = [.. elements.Select(x => x.Id.Id)];
+        _packElements[info.Id] = new ElementPack(info.Id.Id, info.Title, info.Version ?? default, [.. elements.Select(x => x.Id.Id)]);
+        SaveElementPacks();
         foreach (var element in elements)
         {
             var result = DownloaderNative.ZalraVexDownloader_startDownloadElement(info.Title,
@@ -203,7 +221,7 @@ public class ZalraVexDownloader
         }
         if (added == 0)
             return ValueResult.Failure($"{info.Title} has no download for Windows.");
-        _installInfo[info.Id] = (info.ApplicationId, info.Assets!.Any(x => x.AssetType == PluginAssetType.Msix), !info.DisplayInstallerUI);
+        _installInfo[info.Id] = (info.ApplicationId, info.Assets!.Any(x => x.AssetType == PluginAssetType.Msix), _settingsService.RunInstallersSilently && !info.DisplayInstallerUI);
         return Queued(DownloaderNative.ZalraVexDownloader_startDownloadPlugin(new BaseDownloadInfo(info.Id.Id, info.Title, info.Version, null!, true), plugin), info.Title);
     }
 
@@ -241,11 +259,50 @@ public class ZalraVexDownloader
             _ => (DownloadState.Downloading, 0.0),
         };
         _zalraVexStateManager.UpdateItemState(ToCosmosId(itemType, id), name, version, progress, state, 0, 0, isHidden != 0);
+        UpdatePackStates(itemType, id);
     }
 
     // The core reports percent; the state manager takes 0..1.
-    private unsafe void OnUpdate(void* data, ItemType itemType, string id, string name, DorbezaVersion version, DownloadState mode, float percent, float bytesPerSecond, float secondsLeft, int isHidden) =>
+    private unsafe void OnUpdate(void* data, ItemType itemType, string id, string name, DorbezaVersion version, DownloadState mode, float percent, float bytesPerSecond, float secondsLeft, int isHidden)
+    {
         _zalraVexStateManager.UpdateItemState(ToCosmosId(itemType, id), name, version, percent / 100.0, mode, bytesPerSecond, secondsLeft, isHidden != 0);
+        UpdatePackStates(itemType, id);
+    }
+
+    // A pack is Installed once all its elements are, Uninstalled once none is, Paused while one is paused and none
+    // runs, else Downloading. An uninstalled pack is forgotten.
+    private void UpdatePackStates(ItemType itemType, string elementId)
+    {
+        if (itemType != ItemType.Element) return;
+        foreach (var (packId, pack) in _packElements.Where(x => x.Value.Elements.Contains(elementId)))
+        {
+            var items = pack.Elements.Select(x => _zalraVexStateManager.GetItemState(new CosmosID(ProductType.Element, x))).ToList();
+            var states = items.Select(x => x?.State ?? DownloadState.Uninstalled).ToList();
+            var state = states.All(x => x == DownloadState.Uninstalled) ? DownloadState.Uninstalled
+                : states.All(x => x == DownloadState.Installed) ? DownloadState.Installed
+                : states.Contains(DownloadState.Paused) && !states.Any(x => x is DownloadState.Downloading or DownloadState.Installing) ? DownloadState.Paused
+                : DownloadState.Downloading;
+            _zalraVexStateManager.UpdateItemState(packId, pack.Title, pack.Version, items.Average(x => x?.Progress ?? 0), state, 0, 0, false);
+            if (state == DownloadState.Uninstalled && _packElements.TryRemove(packId, out _))
+                SaveElementPacks();
+        }
+    }
+
+    private void SaveElementPacks()
+    {
+        try
+        {
+            lock (_packElements)
+            {
+                Directory.CreateDirectory(Constants.AppDataPath);
+                File.WriteAllText(ElementPacksFile, JsonSerializer.Serialize(_packElements.Values.ToArray(), ElementPacksContext.Default.ElementPackArray));
+            }
+        }
+        catch (Exception e) when (e is IOException or UnauthorizedAccessException)
+        {
+            _logger.LogWarning(e, "Unable to save the element packs");
+        }
+    }
 
     /// <summary>
     /// Answers Pending and runs the installer off the core's thread; the outcome goes back through completeInstall.
@@ -272,7 +329,11 @@ public class ZalraVexDownloader
             result = ValueResult.Failure(e);
         }
         if (result.IsFailure)
+        {
             _logger.LogWarning("{InstallType} of {Name} failed: {Error}", installType, name, result.Error);
+            WeakReferenceMessenger.Default.Send(new InformationDialogMessage(
+                $"{L.Localized(installType == InstallType.Install ? "Unable to install" : "Unable to uninstall")} {name}", result.Error ?? L.Localized("Unknown Error")));
+        }
         DownloaderNative.ZalraVexDownloader_completeInstall(result.IsSuccess ? CoreResult.Success : CoreResult.Failure, installType, itemType, id, name, version);
     }
 
@@ -318,7 +379,7 @@ public class ZalraVexDownloader
 
     private ValueResult Control(CosmosID id, Func<ItemType, string, CoreResult> action, string verb)
     {
-        var ids = _packElements.TryGetValue(id, out var elements) ? elements : [id.Id];
+        var ids = _packElements.TryGetValue(id, out var pack) ? pack.Elements : [id.Id];
         var succeeded = ids.Count(x => action(ToItemType(id.Type), x) == CoreResult.Success);
         return succeeded > 0 ? ValueResult.Success() : ValueResult.Failure($"Unable to {verb} the download.");
     }
@@ -328,7 +389,8 @@ public class ZalraVexDownloader
 
     private static (SetFolderResult, string) SetLocation(string path, string defaultPath, Func<string, int, SetFolderResult> set)
     {
-        var fullPath = Path.GetFullPath(path);
+        // An empty path goes to the core as it is: the core answers it, GetFullPath would throw.
+        var fullPath = string.IsNullOrWhiteSpace(path) ? path : Path.GetFullPath(path);
         return (set(fullPath, fullPath == Path.GetFullPath(defaultPath) ? 1 : 0), fullPath);
     }
 
@@ -365,3 +427,6 @@ public class ZalraVexDownloader
         _ => null,
     };
 }
+
+[JsonSerializable(typeof(ZalraVexDownloader.ElementPack[]))]
+internal partial class ElementPacksContext : JsonSerializerContext;

@@ -133,11 +133,14 @@ public sealed class AccountManager : IDisposable
     /// Subscribes to auth events first, then restores any previous session in the background. The
     /// constructor returns before cached data has loaded.
     /// </summary>
-    public AccountManager(ILogger<AccountManager> logger, ICosmosV2Api cosmos, SettingsService settingsService, ZalraVexStateManager zalraVexStateManager, SdkManager sdkManager)
+    public AccountManager(ILogger<AccountManager> logger, ICosmosV2Api cosmos, SettingsService settingsService, ZalraVexStateManager zalraVexStateManager, SdkManager sdkManager,
+                          Action<AccountManager>? created = null)
     {
         _logger = logger;
-        // GetForCurrentThread returns null on a thread without a dispatcher, and every later auth
-        // callback would then fail. That is why construction has to happen on the UI thread.
+        // Handed out before the restore below sends its first requests, so they are signed.
+        created?.Invoke(this);
+        // GetForCurrentThread returns null on a thread without a dispatcher; the auth callbacks
+        // then run on the thread the core calls from.
         _dispatcher = System.OperatingSystem.IsWindows() ? DispatcherQueue.GetForCurrentThread() : null;
         CoreAuth = new ZalraVexAuth(logger);
         CoreAuth.LoginError += Auth_LoginError;

@@ -1,9 +1,11 @@
 using System.Collections.ObjectModel;
+using System.Runtime.InteropServices;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Extensions.Logging;
 using Dorbeza.Extensions;
 using Dorbeza.Generated.Cosmos;
+using Dorbeza.Interop;
 using Dorbeza.Models;
 using Dorbeza.Models.Navigation;
 using Dorbeza.Models.Store.Support;
@@ -87,7 +89,7 @@ public partial class SupportModalViewModel : ObservableModalViewModel<SupportMod
             {
                 var product = new ProductRefInput { ProductId = _args.Product.Id, ProductType = _args.Product.Type.ToMHGenerated<ProductType, CosmosV2.ProductType>() };
                 result = await _graphQLClient.ExecuteAsync(AskSupportMutation.Instance,
-                    new AskSupportArguments(text, null!, product, _accountManager.GetProductLicense(_args.Product)?.Id!, []),
+                    new AskSupportArguments(text, SystemInfo(), product, _accountManager.GetProductLicense(_args.Product)?.Id!, []),
                     cancellationToken: cancellationToken);
             }
 
@@ -115,6 +117,15 @@ public partial class SupportModalViewModel : ObservableModalViewModel<SupportMod
             IsLoading = false;
         }
     }
+
+    // What the program knows of itself and the system: app version, OS version, architecture and language.
+    private static SystemInfoInput SystemInfo() => new()
+    {
+        Hub = Constants.AppVersion,
+        Os = $"Windows {Constants.PlatformVersion} ({RuntimeInformation.OSArchitecture}, {L.SystemLanguage.Locale})",
+        SystemId = ZalraVexAuth.GetSystemId(),
+        Timestamp = DateTimeOffset.UtcNow.ToString("O"),
+    };
 
     public enum View
     {

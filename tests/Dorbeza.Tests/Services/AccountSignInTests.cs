@@ -1,0 +1,82 @@
+using CommunityToolkit.Mvvm.Messaging;
+using Dorbeza.Interop;
+using Dorbeza.MvvmMessages;
+using Dorbeza.Services;
+using Microsoft.Extensions.Logging.Abstractions;
+using ZalraVex.Core.CoreTypes;
+
+namespace Dorbeza.Tests.Services;
+
+// The core's sign-in session is one for the process, as are the other stand-in tests of the "ServiceCore" collection.
+[Collection("ServiceCore")]
+public class AccountSignInTests
+{
+    [Fact]
+    public async Task CallbackLinkWithACodeSignsInAndTheStoreRequestsCarryTheToken()
+    {
+        await using var app = await AppWithStore.StartAsync();
+        var walletUser = app.UserOfNext("WalletBalance");
+        var account = app.Get<AccountManager>();
+        try
+        {
+            account.StartLogin();
+            Assert.True(account.DorbezaIdCallbackForward("zalravex://museidcallback?code=4f2a&state=1"));
+
+            Assert.Equal("local-user", await walletUser.WaitAsync(AppWithStore.Timeout));
+            Assert.True(account.IsLoggedIn);
+            Assert.Equal("local-user", account.User.Id);
+        }
+        finally
+        {
+            account.StartLogout();
+        }
+    }
+
+    [Fact]
+    public async Task CallbackLinkWithoutACodeIsRefused()
+    {
+        await using var app = await AppWithStore.StartAsync();
+        var account = app.Get<AccountManager>();
+        var failure = new TaskCompletionSource<string?>(TaskCreationOptions.RunContinuationsAsynchronously);
+        var recipient = new object();
+        WeakReferenceMessenger.Default.Register<object, UserStateChangedMessage>(recipient, (_, m) =>
+        {
+            if (m.Reason == UserStateChangedReason.LoginFailed) failure.TrySetResult(m.ExtraInfo);
+        });
+        try
+        {
+            account.StartLogin();
+
+            Assert.False(account.DorbezaIdCallbackForward("zalravex://museidcallback?error=access_denied"));
+            Assert.False(string.IsNullOrEmpty(await failure.Task.WaitAsync(AppWithStore.Timeout)));
+            Assert.False(account.IsLoggedIn);
+        }
+        finally
+        {
+            WeakReferenceMessenger.Default.UnregisterAll(recipient);
+        }
+    }
+
+    [Fact]
+    public async Task ASessionRestoredAtStartSignsItsFirstRequests()
+    {
+        using (var auth = new ZalraVexAuth(NullLogger.Instance))
+        {
+            auth.StartLogin();
+            Assert.Equal(CoreResult.Success, auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=4f2a"));
+        }
+        await using var app = await AppWithStore.StartAsync();
+        var licensesUser = app.UserOfNext("CustomerLicenses");
+        var walletUser = app.UserOfNext("WalletBalance");
+        var account = app.Get<AccountManager>();
+        try
+        {
+            Assert.Equal("local-user", await licensesUser.WaitAsync(AppWithStore.Timeout));
+            Assert.Equal("local-user", await walletUser.WaitAsync(AppWithStore.Timeout));
+        }
+        finally
+        {
+            account.StartLogout();
+        }
+    }
+}
