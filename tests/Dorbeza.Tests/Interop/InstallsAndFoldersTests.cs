@@ -20,7 +20,7 @@ public class InstallsAndFoldersTests
     [Fact]
     public async Task AnEmptiedFolderSettingIsRefusedByTheCoreAndNamedAtStart()
     {
-        await using var app = await AppWithStore.StartAsync();
+        await using var app = await StoreServices.StartAsync();
         var settings = app.Get<SettingsService>();
         var downloader = app.Get<ZalraVexDownloader>();
         try
@@ -42,9 +42,9 @@ public class InstallsAndFoldersTests
     [Fact]
     public async Task InstallersRunSilentlyOnlyWhenTheSettingSaysSo()
     {
-        await using var app = await AppWithStore.StartAsync();
+        await using var app = await StoreServices.StartAsync();
         var appLog = new RecordingLogger<AppManager>();
-        var downloader = ActivatorUtilities.CreateInstance<ZalraVexDownloader>(app.Services, ActivatorUtilities.CreateInstance<AppManager>(app.Services, appLog));
+        var downloader = ActivatorUtilities.CreateInstance<ZalraVexDownloader>(app.Provider, ActivatorUtilities.CreateInstance<AppManager>(app.Provider, appLog));
         var settings = app.Get<SettingsService>();
         var id = new CosmosID(ProductType.Application, "app-quiet");
         // The core hands its data folder over as the installer folder. An MSI installer with an upgrade code asks
@@ -63,7 +63,7 @@ public class InstallsAndFoldersTests
                 Id = id, ApplicationId = Guid.NewGuid().ToString(), Title = "Quiet", Version = new DorbezaVersion(1),
                 AssetUrl = "https://store.example/refresh/app-quiet", AssetType = ApplicationAssetType.Msi, DisplayInstallerUI = false,
             }).IsSuccess);
-            await ended.WaitAsync(AppWithStore.Timeout);
+            await ended.WaitAsync(StoreServices.Timeout);
 
             Assert.Contains("Silent=False", appLog.Messages);
         }
@@ -78,7 +78,7 @@ public class InstallsAndFoldersTests
     [Fact]
     public async Task AFailedInstallIsToldToTheUser()
     {
-        await using var app = await AppWithStore.StartAsync();
+        await using var app = await StoreServices.StartAsync();
         var downloader = app.Get<ZalraVexDownloader>();
         var told = new TaskCompletionSource<InformationDialogMessage>(TaskCreationOptions.RunContinuationsAsynchronously);
         var recipient = new object();
@@ -97,7 +97,7 @@ public class InstallsAndFoldersTests
                 Version = new DorbezaVersion(2, 4, 1), AssetUrl = "https://store.example/refresh/app-tonewright", AssetType = ApplicationAssetType.Exe,
             }).IsSuccess);
 
-            var message = await told.Task.WaitAsync(AppWithStore.Timeout);
+            var message = await told.Task.WaitAsync(StoreServices.Timeout);
             Assert.Equal("Unable to install Tonewright", message.Title);
             Assert.Contains("Could not find the required installer", message.Message);
         }
@@ -111,7 +111,7 @@ public class InstallsAndFoldersTests
     [Fact]
     public async Task AnElementPackTakesItsStateFromItsElementsAndIsRemovedAfterARestart()
     {
-        await using var app = await AppWithStore.StartAsync();
+        await using var app = await StoreServices.StartAsync();
         var pack = new ElementPackStub { Id = new CosmosID(ProductType.Elementpack, "pack-lofi"), Title = "Lo-fi Drums", LatestVersion = new DorbezaVersion(1) };
         var downloader = app.Get<ZalraVexDownloader>();
         try
@@ -139,7 +139,7 @@ public class InstallsAndFoldersTests
     }
 
     // Completes when the item's install or uninstall has ended and the core has taken it back.
-    private static Task Ended(AppWithStore app, CosmosID id)
+    private static Task Ended(StoreServices app, CosmosID id)
     {
         var ended = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
         app.Get<ZalraVexStateManager>().ItemStateChanged += (_, e) =>

@@ -14,7 +14,7 @@ public class AccountSignInTests
     [Fact]
     public async Task CallbackLinkWithACodeSignsInAndTheStoreRequestsCarryTheToken()
     {
-        await using var app = await AppWithStore.StartAsync();
+        await using var app = await StoreServices.StartAsync();
         var walletUser = app.UserOfNext("WalletBalance");
         var account = app.Get<AccountManager>();
         try
@@ -22,7 +22,7 @@ public class AccountSignInTests
             account.StartLogin();
             Assert.True(account.DorbezaIdCallbackForward("zalravex://museidcallback?code=4f2a&state=1"));
 
-            Assert.Equal("local-user", await walletUser.WaitAsync(AppWithStore.Timeout));
+            Assert.Equal("local-user", await walletUser.WaitAsync(StoreServices.Timeout));
             Assert.True(account.IsLoggedIn);
             Assert.Equal("local-user", account.User.Id);
         }
@@ -35,7 +35,7 @@ public class AccountSignInTests
     [Fact]
     public async Task CallbackLinkWithoutACodeIsRefused()
     {
-        await using var app = await AppWithStore.StartAsync();
+        await using var app = await StoreServices.StartAsync();
         var account = app.Get<AccountManager>();
         var failure = new TaskCompletionSource<string?>(TaskCreationOptions.RunContinuationsAsynchronously);
         var recipient = new object();
@@ -48,7 +48,7 @@ public class AccountSignInTests
             account.StartLogin();
 
             Assert.False(account.DorbezaIdCallbackForward("zalravex://museidcallback?error=access_denied"));
-            Assert.False(string.IsNullOrEmpty(await failure.Task.WaitAsync(AppWithStore.Timeout)));
+            Assert.False(string.IsNullOrEmpty(await failure.Task.WaitAsync(StoreServices.Timeout)));
             Assert.False(account.IsLoggedIn);
         }
         finally
@@ -65,14 +65,14 @@ public class AccountSignInTests
             auth.StartLogin();
             Assert.Equal(CoreResult.Success, auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=4f2a"));
         }
-        await using var app = await AppWithStore.StartAsync();
+        await using var app = await StoreServices.StartAsync();
         var licensesUser = app.UserOfNext("CustomerLicenses");
         var walletUser = app.UserOfNext("WalletBalance");
         var account = app.Get<AccountManager>();
         try
         {
-            Assert.Equal("local-user", await licensesUser.WaitAsync(AppWithStore.Timeout));
-            Assert.Equal("local-user", await walletUser.WaitAsync(AppWithStore.Timeout));
+            Assert.Equal("local-user", await licensesUser.WaitAsync(StoreServices.Timeout));
+            Assert.Equal("local-user", await walletUser.WaitAsync(StoreServices.Timeout));
         }
         finally
         {

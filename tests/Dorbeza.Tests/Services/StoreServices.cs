@@ -10,17 +10,19 @@ namespace Dorbeza.Tests.Services;
 /// </summary>
 internal sealed class StoreServices : IAsyncDisposable
 {
+    public static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
     private readonly Uri _previousAddress;
 
-    private StoreServices(StoreServerInstance server, ServiceProvider provider, Uri previousAddress)
+    private StoreServices(StoreServerInstance server, Uri previousAddress)
     {
         Server = server;
-        Provider = provider;
         _previousAddress = previousAddress;
+        Provider = Start();
     }
 
     public StoreServerInstance Server { get; }
-    public ServiceProvider Provider { get; }
+    public ServiceProvider Provider { get; private set; }
 
     public T Get<T>() where T : notnull => Provider.GetRequiredService<T>();
 
@@ -29,10 +31,36 @@ internal sealed class StoreServices : IAsyncDisposable
         var server = await StoreServerHost.StartAsync();
         var previousAddress = GraphQLClient.StoreAddress;
         GraphQLClient.StoreAddress = server.Endpoint;
+        return new StoreServices(server, previousAddress);
+    }
+
+    /// <summary>A new container, as at the program's next start, against the same store.</summary>
+    public async Task RestartAsync()
+    {
+        await Provider.DisposeAsync();
+        Provider = Start();
+    }
+
+    // Settings changes are tracked through AnalyticsManager.Instance, which is the first one made, as the program
+    // makes it at start.
+    private static ServiceProvider Start()
+    {
         var provider = App.ConfigureServices();
-        // Settings changes are tracked through AnalyticsManager.Instance, which is the first one made.
         _ = provider.GetRequiredService<AnalyticsManager>();
-        return new StoreServices(server, provider, previousAddress);
+        return provider;
+    }
+
+    /// <summary>The user ("Authorization: Bearer") of the first request of the operation from now on.</summary>
+    public Task<string?> UserOfNext(string operation)
+    {
+        var user = new TaskCompletionSource<string?>(TaskCreationOptions.RunContinuationsAsynchronously);
+        var answer = Server.Store.Operations[operation];
+        Server.Store.Operations[operation] = request =>
+        {
+            user.TrySetResult(StoreApi.RequestUser.Value);
+            return answer(request);
+        };
+        return user.Task;
     }
 
     public async ValueTask DisposeAsync()

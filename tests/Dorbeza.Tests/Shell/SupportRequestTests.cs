@@ -13,7 +13,7 @@ public class SupportRequestTests
     [Fact]
     public async Task ASupportRequestCarriesWhatTheProgramKnowsOfTheSystem()
     {
-        await using var app = await AppWithStore.StartAsync();
+        await using var app = await StoreServices.StartAsync();
         var sent = new TaskCompletionSource<JsonObject>(TaskCreationOptions.RunContinuationsAsynchronously);
         // The store's answer to a support request is a status.
         app.Server.Store.Operations["AskSupport"] = request =>
@@ -27,7 +27,7 @@ public class SupportRequestTests
 
         await viewModel.SendCommand.ExecuteAsync(null);
 
-        var systemInfo = (await sent.Task.WaitAsync(AppWithStore.Timeout))["systemInfo"];
+        var systemInfo = (await sent.Task.WaitAsync(StoreServices.Timeout))["systemInfo"];
         Assert.Null(viewModel.ErrorInfo);
         Assert.Equal(Constants.AppVersion, (string?)systemInfo?["hub"]);
         Assert.Contains(Constants.PlatformVersion.ToString(), (string?)systemInfo?["os"]);
