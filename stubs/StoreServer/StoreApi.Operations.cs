@@ -27,7 +27,7 @@ public sealed partial class StoreApi
 
     private JsonObject ApplicationDownloadInfo(OperationRequest request)
     {
-        var product = FindProduct(request, "application");
+        var product = Licensed(FindProduct(request, "application"));
         return new JsonObject
         {
             ["product"] = new JsonObject
@@ -40,7 +40,7 @@ public sealed partial class StoreApi
 
     private JsonObject PluginDownloadInfo(OperationRequest request)
     {
-        var product = FindProduct(request, "plugin");
+        var product = Licensed(FindProduct(request, "plugin"));
         return new JsonObject
         {
             ["product"] = new JsonObject
@@ -53,20 +53,25 @@ public sealed partial class StoreApi
 
     private JsonObject LibraryDownloadInfo(OperationRequest request)
     {
-        var product = FindProduct(request, "library");
+        var product = Licensed(FindProduct(request, "library"));
         return new JsonObject
         {
             ["product"] = new JsonObject
             {
                 ["latestVersion"] = (string?)product["latestVersion"],
-                ["instruments"] = product["instruments"]?.DeepClone() ?? new JsonArray(),
+                ["instruments"] = new JsonArray([.. (product["instruments"] as JsonArray ?? []).Select(i => i?.DeepClone()).Select(i =>
+                {
+                    foreach (var file in new[] { i?["definitionFileInfo"], i?["samplesFileInfo"] }.OfType<JsonObject>())
+                        file["fileRefreshUrl"] = FileUrl((string?)file["fileRefreshUrl"]);
+                    return i;
+                })]),
             },
         };
     }
 
     private JsonObject TutorialDownloadInfo(OperationRequest request)
     {
-        var product = FindProduct(request, "tutorial");
+        var product = Licensed(FindProduct(request, "tutorial"));
         return new JsonObject
         {
             ["product"] = new JsonObject
@@ -74,7 +79,7 @@ public sealed partial class StoreApi
                 ["tutorialAssets"] = new JsonArray([.. Assets(product, null).Select(a => new JsonObject
                 {
                     ["fileSize"] = a["size"]?.DeepClone(),
-                    ["fileRefreshUrl"] = (string?)a["url"],
+                    ["fileRefreshUrl"] = FileUrl((string?)a["url"]),
                 })]),
             },
         };
@@ -98,7 +103,7 @@ public sealed partial class StoreApi
                 {
                     ["id"] = (string?)e["id"],
                     ["title"] = (string?)e["title"],
-                    ["audioFileRefreshUrl"] = (string?)e["audioFileRefreshUrl"],
+                    ["audioFileRefreshUrl"] = FileUrl((string?)e["audioFileRefreshUrl"]),
                 })]),
                 ["totalCount"] = elements.Count,
             },
@@ -375,7 +380,7 @@ public sealed partial class StoreApi
     private static JsonObject DownloadAsset(JsonObject product, JsonObject asset) => new()
     {
         ["assetType"] = (string?)asset["assetType"],
-        ["packageFileRefreshUrl"] = (string?)asset["url"],
+        ["packageFileRefreshUrl"] = FileUrl((string?)asset["url"]),
         ["version"] = (string?)asset["version"] ?? (string?)product["latestVersion"],
     };
 

@@ -47,6 +47,9 @@ public sealed partial class StoreApi
         Operations["GetBanner"] = GetBanner;
         Operations["HomePage"] = HomePage;
         Operations["AnalyticsTrackEvent"] = AnalyticsTrackEvent;
+        Operations["AskSupport"] = AskSupport;
+        Operations["CancelCustomerLicense"] = CancelCustomerLicense;
+        Operations["RefundCustomerLicense"] = RefundCustomerLicense;
         AddGeneratedClientOperations();
     }
 
@@ -83,7 +86,8 @@ public sealed partial class StoreApi
         {
         }
 
-RequestUser.Value = UserOf(context.Request.Headers.Authorization.ToString());
+        RequestUser.Value = UserOf(context.Request.Headers.Authorization.ToString());
+        RequestBase.Value = new Uri($"{context.Request.Scheme}://{context.Request.Host}/");
         var (status, body) = request is null
             ? (400, Error("The request is not a JSON GraphQL request.", "BAD_REQUEST"))
             : Execute(request, HttpMethods.IsGet(context.Request.Method));
@@ -159,6 +163,6 @@ RequestUser.Value = UserOf(context.Request.Headers.Authorization.ToString());
     [GeneratedRegex(@"^\s*(query|mutation|subscription)\s*(\w*)")]
     private static partial Regex OperationHeader();
 
-    /// <summary>The operations only the generated (StrawberryShake) client sends, in StoreApi.Generated.cs.</summary>
+    /// <summary>The operations only the generated (StrawberryShake) client sends, in StoreApi.Queries.cs.</summary>
     partial void AddGeneratedClientOperations();
 }

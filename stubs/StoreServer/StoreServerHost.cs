@@ -21,15 +21,17 @@ public static class StoreServerHost
     public const string GraphQLPath = "/graphql";
     public const string DefaultUrl = "http://127.0.0.1:5180";
 
-    /// <summary>Builds the host; the data comes from <paramref name="dataFile"/>, a --data argument or the embedded store-data.json.</summary>
+    /// <summary>Builds the host; the data comes from <paramref name="dataFile"/>, else the embedded store-data.json.</summary>
     public static WebApplication Build(string[] args, string? dataFile = null)
     {
         var builder = WebApplication.CreateSlimBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
-        builder.Services.AddSingleton(new StoreApi(StoreApi.LoadData(dataFile ?? builder.Configuration["data"])));
+        builder.Services.AddSingleton(new StoreApi(StoreApi.LoadData(dataFile)));
 
         var app = builder.Build();
         app.MapMethods(GraphQLPath, ["GET", "POST"], (HttpContext context, StoreApi store) => store.HandleAsync(context));
+        app.MapGet("/files/{**name}", (string name, StoreApi store) =>
+            store.AssetFile(name) is { } bytes ? Results.Bytes(bytes, "application/octet-stream") : Results.NotFound());
         return app;
     }
 

@@ -1,15 +1,25 @@
 /* Stand-in for the native "ServiceCore" library that ZalraVex.Core binds to (002_ZalraVexCore/src).
-   It is not the real core: it does no network transfer, hashing, extraction or copy protection.
-   It keeps the callbacks and folders it is given, records each download request, and drives the
-   state, install and hub-update callbacks the way the core reports them, so the managed wrappers run.
-   DRM grants nothing. Its sign-in part does not reach a sign-in service: a sign-in started by the app
-   completes when the app forwards a callback link carrying a code, and then signs in one local user
-   (id "local-user", name from $USER) with a fresh token "local.<id>.<random hex>".
-   Functions named ServiceCoreStub_* exist only for tests to inspect it. */
+   It is not the real core: it does no hashing, extraction or copy protection, and it fetches only from this machine.
+   It keeps the callbacks and folders it is given and runs each download at once: a plain HTTP/1.1 GET of every
+   asset URL on this machine (127.0.0.0/8, localhost) into the item's own folder, with progress from the bytes
+   received; any other address ends in the error callback. It then drives the install callback (applications and
+   installer plugins), the file-operation callback (VST3/AAX/AU plugin files) and the state callbacks the way the
+   core reports them, so the managed wrappers run. A hub update is offered when the file "hub-update/version" in
+   the internal data folder names a version newer than the running one. DRM grants nothing. Its sign-in part does
+   not reach a sign-in service: a sign-in started by the app completes when the app forwards a callback link
+   carrying a code, and then signs in one local user (id "local-user", name from $USER) with a fresh token
+   "local.<id>.<random hex>". Functions named ServiceCoreStub_* exist only for tests to inspect it. */
+#define _GNU_SOURCE
+#include <arpa/inet.h>
+#include <errno.h>
+#include <netinet/in.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <sys/socket.h>
+#include <sys/stat.h>
+#include <sys/time.h>
 #include <unistd.h>
 
 #define EXPORT __attribute__((visibility("default")))
@@ -51,28 +61,62 @@ static struct {
     hub_check_proc hub_check; void *hub_check_data;
     update_hub_proc update_hub; void *update_hub_data;
     error_proc error; void *error_data;
-    track_event_proc track_event;
 } dl;
 
 static char data_location[4096], instrument_location[4096], element_location[4096], tutorial_location[4096];
 static char plugin_locations[7][4096];
 
-/* What the last request carried: kind, id, name, url, whether it is a refresh url, folder, entries. */
-static char last_call[64], last_id[256], last_name[512], last_url[2048], last_folder[8192];
-static int last_is_refresh, last_entries, last_is_free;
+/* What the last request carried: kind, url, whether it is a refresh url, folder, entries. */
+static char last_call[64], last_url[2048], last_folder[8192];
+static int last_is_refresh, last_entries;
+
+/* Plugin types as the bindings number them; VST3, AU and AAX files go through the file-operation callback. */
+enum { VST3, AU, AAX, Msi, Exe, Pkg, Msix };
+enum { InstallAvid = 0, DeleteAvid = 1, InstallVst3 = 2, DeleteVst3 = 3, InstallAu = 4, DeleteAu = 5 };
+static const int install_operation[3] = { InstallVst3, InstallAu, InstallAvid }, delete_operation[3] = { DeleteVst3, DeleteAu, DeleteAvid };
 
 #define MAX_ITEMS 64
-typedef struct { int used, type, state; char id[256], name[512]; Version version; } Item;
+/* files: where each plugin file was placed, by plugin type; installer: a plugin that came with an installer. */
+typedef struct { int used, type, state, installer; char id[256], name[512], files[3][1024]; Version version; } Item;
 static Item items[MAX_ITEMS];
 
+/* The files of a download: url, where it goes, and its plugin type (-1 for other items). */
 #define MAX_LISTS 32
-typedef struct { int used, entries; } List;
-static List lists[MAX_LISTS];
+#define MAX_FILES 16
+typedef struct { int used, entries, count; struct { int type; char url[1024], path[1024]; } files[MAX_FILES]; } List;
+static List lists[MAX_LISTS], single;
 
 static void copy(char *dst, size_t size, const char *src) { snprintf(dst, size, "%s", src ? src : ""); }
 
 static void log_message(const char *message) {
     if (log_cb) log_cb(log_data, message, SeverityInfo, LogFile);
+}
+
+static List *list_at(intptr_t handle) { return handle >= 1 && handle <= MAX_LISTS && lists[handle - 1].used ? &lists[handle - 1] : NULL; }
+
+static int add_file(List *list, int type, const char *url, const char *folder, const char *name) {
+    if (!url || list->count >= MAX_FILES) return Failure;
+    list->files[list->count].type = type;
+    copy(list->files[list->count].url, sizeof list->files[0].url, url);
+    snprintf(list->files[list->count].path, sizeof list->files[0].path, "%s/%s", folder, name);
+    list->count++;
+    return Success;
+}
+
+/* The last part of a URL's path: the name its file gets. */
+static const char *url_name(const char *url, char *name, size_t size) {
+    size_t end = strcspn(url, "?#"), start = end;
+    while (start > 0 && url[start - 1] != '/') start--;
+    snprintf(name, size, "%.*s", (int)(end - start), url + start);
+    return name;
+}
+
+static int make_parents(const char *path) {
+    char dir[4096];
+    copy(dir, sizeof dir, path);
+    for (char *p = dir + 1; *p; p++)
+        if (*p == '/') { *p = '\0'; if (mkdir(dir, 0755) != 0 && errno != EEXIST) return -1; *p = '/'; }
+    return 0;
 }
 
 static Item *find_item(int type, const char *id) {
@@ -84,7 +128,7 @@ static Item *find_item(int type, const char *id) {
 static Item *item_for(int type, const char *id, const char *name, Version version) {
     Item *item = find_item(type, id);
     for (int i = 0; !item && i < MAX_ITEMS; i++)
-        if (!items[i].used) { item = &items[i]; item->used = 1; item->type = type; copy(item->id, sizeof item->id, id); }
+        if (!items[i].used) { item = &items[i]; memset(item, 0, sizeof *item); item->used = 1; item->type = type; copy(item->id, sizeof item->id, id); }
     if (!item) return NULL;
     copy(item->name, sizeof item->name, name);
     item->version = version;
@@ -96,31 +140,110 @@ static void report(Item *item, int state, float percent) {
     if (dl.update) dl.update(dl.update_data, item->type, item->id, item->name, item->version, state, percent, 0.0f, 0.0f, 0);
 }
 
+static void fail(Item *item, const char *what, const char *reason) {
+    char message[4096];
+    snprintf(message, sizeof message, "Unable to download %s: %s", what, reason);
+    log_message(message);
+    if (dl.error) dl.error(dl.error_data, item->type, item->id, item->name, message);
+    report(item, Uninstalled, 0.0f);
+}
+
+/* A plain HTTP/1.1 GET of a URL on this machine into path. Progress goes to the item as its share
+   [done, done + share) of 100 percent. Returns NULL when the file is in place, else the reason. */
+static const char *fetch(Item *item, const char *url, const char *path, float done, float share) {
+    char host[256], buffer[65536];
+    int port = 80;
+    if (strncmp(url, "http://", 7) != 0) return "only http:// addresses on this machine are fetched";
+    const char *rest = url + 7;
+    size_t length = strcspn(rest, ":/?#");
+    if (length == 0 || length >= sizeof host) return "the address names no host";
+    snprintf(host, sizeof host, "%.*s", (int)length, rest);
+    rest += length;
+    if (*rest == ':') { port = atoi(rest + 1); rest += 1 + strspn(rest + 1, "0123456789"); }
+    struct sockaddr_in address = { .sin_family = AF_INET, .sin_port = htons((uint16_t)port) };
+    if (strcmp(host, "localhost") == 0) address.sin_addr.s_addr = htonl(INADDR_LOOPBACK);
+    else if (inet_pton(AF_INET, host, &address.sin_addr) != 1 || ntohl(address.sin_addr.s_addr) >> 24 != 127)
+        return "the address is not on this machine";
+
+    int s = socket(AF_INET, SOCK_STREAM, 0);
+    struct timeval timeout = { 30, 0 };
+    if (s < 0) return "no socket";
+    setsockopt(s, SOL_SOCKET, SO_RCVTIMEO, &timeout, sizeof timeout);
+    int n = snprintf(buffer, sizeof buffer, "GET %s HTTP/1.1\r\nHost: %s:%d\r\nConnection: close\r\n\r\n", *rest == '/' ? rest : "/", host, port);
+    if (connect(s, (struct sockaddr *)&address, sizeof address) != 0 || send(s, buffer, (size_t)n, 0) != n) { close(s); return "the address cannot be reached"; }
+
+    /* The header, then the body as it arrives. */
+    size_t got = 0;
+    char *body = NULL;
+    ssize_t r;
+    while (!body && got < sizeof buffer - 1 && (r = recv(s, buffer + got, sizeof buffer - 1 - got, 0)) > 0) {
+        got += (size_t)r;
+        buffer[got] = '\0';
+        if ((body = strstr(buffer, "\r\n\r\n"))) body += 4;
+    }
+    int status = 0;
+    if (!body || sscanf(buffer, "HTTP/1.%*d %d", &status) != 1 || status != 200) { close(s); return "the server did not give the file"; }
+    char *field = strcasestr(buffer, "\r\nContent-Length:");
+    long total = field && field < body ? atol(field + 17) : -1, received = (long)(got - (size_t)(body - buffer));
+    FILE *file = make_parents(path) == 0 ? fopen(path, "wb") : NULL;
+    if (!file) { close(s); return "the file cannot be written"; }
+    fwrite(body, 1, (size_t)received, file);
+    while ((r = recv(s, buffer, sizeof buffer, 0)) > 0) {
+        fwrite(buffer, 1, (size_t)r, file);
+        received += r;
+        if (total > 0) report(item, Downloading, done + share * (float)received / (float)total);
+    }
+    close(s);
+    if (fclose(file) != 0 || r < 0 || (total >= 0 && received != total)) return "the transfer broke off";
+    return NULL;
+}
+
 static void finish(Item *item, int install_type, int result) {
     if (install_type == Install) report(item, result == Success ? Installed : Uninstalled, 100.0f);
     else report(item, result == Success ? Uninstalled : Installed, 0.0f);
 }
 
-/* A download runs to its end at once: progress, then the install hand-over for applications. */
-static int run_download(int type, const char *call, BaseDownloadInfo info, const char *folder) {
+/* Hands an application's or installer plugin's folder (data folder/<id>) to the app, which installs or uninstalls. */
+static void install(Item *item, int install_type) {
+    char folder[8192], manifest[8300];
+    snprintf(folder, sizeof folder, "%s/%s", data_location, item->id);
+    snprintf(manifest, sizeof manifest, "%s/manifest.json", folder);
+    report(item, install_type == Install ? Installing : Uninstalling, install_type == Install ? 100.0f : 0.0f);
+    int result = dl.install ? dl.install(dl.install_data, install_type, item->type, item->id, item->name, item->version,
+                                         folder, install_type == Install ? manifest : "")
+                            : InstallResultSuccess;
+    if (result != InstallResultPending) finish(item, install_type, result == InstallResultSuccess ? Success : Failure);
+}
+
+/* A download runs to its end at once: each file is fetched, then plugin files are placed and installers handed over. */
+static int run_download(int type, const char *call, BaseDownloadInfo info, const char *folder, List *list) {
     if (!dl.initialized || !info.id) return Failure;
     copy(last_call, sizeof last_call, call);
-    copy(last_id, sizeof last_id, info.id);
-    copy(last_name, sizeof last_name, info.name);
     copy(last_url, sizeof last_url, info.refresh_url ? info.refresh_url : info.direct_url);
     copy(last_folder, sizeof last_folder, folder);
     last_is_refresh = info.refresh_url != NULL;
     Item *item = item_for(type, info.id, info.name, info.version);
     if (!item) return Failure;
     report(item, Downloading, 0.0f);
+    for (int i = 0; i < list->count; i++) {
+        const char *reason = fetch(item, list->files[i].url, list->files[i].path, 100.0f * i / list->count, 100.0f / list->count);
+        if (reason) { fail(item, list->files[i].url, reason); return Success; }
+    }
     report(item, Downloading, 100.0f);
-    if (type != Application) { report(item, Installed, 100.0f); return Success; }
-    report(item, Installing, 100.0f);
-    char manifest[8192];
-    snprintf(manifest, sizeof manifest, "%s/%s/manifest.json", data_location, item->id);
-    int result = dl.install ? dl.install(dl.install_data, Install, type, item->id, item->name, item->version, data_location, manifest)
-                            : InstallResultSuccess;
-    if (result != InstallResultPending) finish(item, Install, result == InstallResultSuccess ? Success : Failure);
+    item->installer = 0;
+    for (int i = 0; i < list->count; i++) {
+        int plugin_type = list->files[i].type;
+        if (plugin_type < VST3 || plugin_type > AAX) { item->installer |= plugin_type >= Msi; continue; }
+        char name[1024], destination[6000];
+        snprintf(destination, sizeof destination, "%s/%s", plugin_locations[plugin_type], url_name(list->files[i].url, name, sizeof name));
+        if (!dl.file_operations || dl.file_operations(dl.file_operations_data, 0, NULL, install_operation[plugin_type], list->files[i].path, destination) == Failure) {
+            fail(item, list->files[i].url, "the app refused to place the plugin file");
+            return Success;
+        }
+        copy(item->files[plugin_type], sizeof item->files[0], destination);
+    }
+    if (type == Application || item->installer) install(item, Install);
+    else report(item, Installed, 100.0f);
     return Success;
 }
 
@@ -137,21 +260,21 @@ EXPORT void ZalraVexSdk_SetPersonalDataSharing(int opted_in) { sdk_sharing = opt
 EXPORT void ZalraVexDrm_Initialize(AuthManager auth) { (void)auth; drm_initialized = 1; }
 EXPORT void ZalraVexDrm_Finalize(void) { drm_initialized = 0; }
 
-/* Downloader set-up */
+/* Downloader set-up. The stand-in raises no analytics events of its own, so it keeps no track-event callback. */
 EXPORT void ZalraVexDownloader_initialize(Version version, AuthManager auth,
     initial_state_proc initial_state, void *initial_state_data, update_proc update, void *update_data,
-    install_proc install, void *install_data, file_operations_proc file_operations, void *file_operations_data,
+    install_proc install_cb, void *install_data, file_operations_proc file_operations, void *file_operations_data,
     hub_check_proc hub_check, void *hub_check_data, update_hub_proc update_hub, void *update_hub_data,
     error_proc error, void *error_data, track_event_proc track_event) {
+    (void)track_event;
     dl.initialized = 1; dl.version = version; dl.auth = auth;
     dl.initial_state = initial_state; dl.initial_state_data = initial_state_data;
     dl.update = update; dl.update_data = update_data;
-    dl.install = install; dl.install_data = install_data;
+    dl.install = install_cb; dl.install_data = install_data;
     dl.file_operations = file_operations; dl.file_operations_data = file_operations_data;
     dl.hub_check = hub_check; dl.hub_check_data = hub_check_data;
     dl.update_hub = update_hub; dl.update_hub_data = update_hub_data;
     dl.error = error; dl.error_data = error_data;
-    dl.track_event = track_event;
     log_message("ServiceCore downloader initialized");
     /* Report every item the core already knows, as the real core does at start-up. */
     for (int i = 0; i < MAX_ITEMS; i++)
@@ -161,7 +284,6 @@ EXPORT void ZalraVexDownloader_initialize(Version version, AuthManager auth,
 }
 
 EXPORT void ZalraVexDownloader_finalize(void) { memset(&dl, 0, sizeof dl); }
-EXPORT void ZalraVexDownloader_wakeup(void) {}
 
 static int set_folder(char *dst, const char *path) {
     if (!path || !*path) return 1; /* OtherError */
@@ -182,54 +304,90 @@ EXPORT const char *ZalraVexDownloader_getTutorialDownloadLocation(void) { return
 
 /* Downloads */
 EXPORT intptr_t ZalraVexDownloader_createInstrumentLibrary(void) {
-    for (int i = 0; i < MAX_LISTS; i++) if (!lists[i].used) { lists[i].used = 1; lists[i].entries = 0; return i + 1; }
+    for (int i = 0; i < MAX_LISTS; i++) if (!lists[i].used) { memset(&lists[i], 0, sizeof lists[i]); lists[i].used = 1; return i + 1; }
     return 0;
 }
 
+/* An instrument's definition goes to its path in the library folder; its samples into the folder their path names. */
 EXPORT int ZalraVexDownloader_addToInstrumentLibrary(intptr_t library, const char *definition_url, const char *definition_path,
     const char *definition_hash, const char *samples_url, const char *samples_path, const char *samples_hash) {
-    (void)definition_path; (void)definition_hash; (void)samples_path; (void)samples_hash;
-    if (library < 1 || library > MAX_LISTS || !lists[library - 1].used) return Failure;
-    if (!definition_url && !samples_url) return Failure;
-    lists[library - 1].entries++;
+    (void)definition_hash; (void)samples_hash;
+    List *list = list_at(library);
+    char name[1024], folder[6000];
+    if (!list || (!definition_url && !samples_url)) return Failure;
+    if (definition_url && add_file(list, -1, definition_url, instrument_location, definition_path ? definition_path : url_name(definition_url, name, sizeof name)) != Success)
+        return Failure;
+    snprintf(folder, sizeof folder, "%s/%s", instrument_location, samples_path ? samples_path : "");
+    if (samples_url && add_file(list, -1, samples_url, folder, url_name(samples_url, name, sizeof name)) != Success)
+        return Failure;
+    list->entries++;
     return Success;
 }
 
 EXPORT int ZalraVexDownloader_startDownloadInstrumentLibrary(BaseDownloadInfo info, intptr_t library, int is_free) {
-    if (library < 1 || library > MAX_LISTS || !lists[library - 1].used) return Failure;
-    last_entries = lists[library - 1].entries;
-    last_is_free = is_free;
-    lists[library - 1].used = 0;
-    return run_download(Instrument, "library", info, instrument_location);
+    (void)is_free;
+    List *list = list_at(library);
+    if (!list) return Failure;
+    last_entries = list->entries;
+    list->used = 0;
+    return run_download(Instrument, "library", info, instrument_location, list);
 }
 
 EXPORT intptr_t ZalraVexDownloader_createPlugin(void) { return ZalraVexDownloader_createInstrumentLibrary(); }
 
+/* Each plugin file is fetched into the plugin's data folder first; see run_download for where it goes next. */
 EXPORT int ZalraVexDownloader_addToPlugin(intptr_t plugin, const char *url, int plugin_type) {
-    if (plugin < 1 || plugin > MAX_LISTS || !lists[plugin - 1].used || !url || plugin_type < 0 || plugin_type >= 7) return Failure;
-    lists[plugin - 1].entries++;
-    return Success;
+    List *list = list_at(plugin);
+    char name[1024];
+    if (!list || !url || plugin_type < 0 || plugin_type >= 7) return Failure;
+    list->entries++;
+    return add_file(list, plugin_type, url, "", url_name(url, name, sizeof name));
 }
 
 EXPORT int ZalraVexDownloader_startDownloadPlugin(BaseDownloadInfo info, intptr_t plugin) {
-    if (plugin < 1 || plugin > MAX_LISTS || !lists[plugin - 1].used) return Failure;
-    last_entries = lists[plugin - 1].entries;
-    lists[plugin - 1].used = 0;
-    return run_download(Plugin, "plugin", info, plugin_locations[0]);
+    List *list = list_at(plugin);
+    char folder[4400];
+    if (!list || !info.id) return Failure;
+    snprintf(folder, sizeof folder, "%s/%s", data_location, info.id);
+    for (int i = 0; i < list->count; i++) {
+        char name[1024];
+        snprintf(list->files[i].path, sizeof list->files[i].path, "%s/%s", folder, url_name(list->files[i].url, name, sizeof name));
+    }
+    last_entries = list->entries;
+    list->used = 0;
+    return run_download(Plugin, "plugin", info, folder, list);
 }
 
-EXPORT int ZalraVexDownloader_startDownloadApplication(BaseDownloadInfo info) { return run_download(Application, "application", info, data_location); }
+static const char *url_of(BaseDownloadInfo info) { return info.refresh_url ? info.refresh_url : info.direct_url; }
 
+EXPORT int ZalraVexDownloader_startDownloadApplication(BaseDownloadInfo info) {
+    char folder[4400], name[1024];
+    if (!info.id || !url_of(info)) return Failure;
+    snprintf(folder, sizeof folder, "%s/%s", data_location, info.id);
+    single.count = 0;
+    add_file(&single, -1, url_of(info), folder, url_name(url_of(info), name, sizeof name));
+    return run_download(Application, "application", info, folder, &single);
+}
+
+/* An element's file is named after the element, with the extension of its URL. */
 EXPORT int ZalraVexDownloader_startDownloadElement(const char *subdir, BaseDownloadInfo info) {
-    char folder[8192];
+    char folder[8192], name[1024], file[1600];
+    if (!info.id || !url_of(info)) return Failure;
     snprintf(folder, sizeof folder, "%s/%s", element_location, subdir ? subdir : "");
-    return run_download(Element, "element", info, folder);
+    const char *extension = strrchr(url_name(url_of(info), name, sizeof name), '.');
+    snprintf(file, sizeof file, "%s%s", info.name ? info.name : info.id, extension ? extension : "");
+    single.count = 0;
+    add_file(&single, -1, url_of(info), folder, file);
+    return run_download(Element, "element", info, folder, &single);
 }
 
 EXPORT int ZalraVexDownloader_startDownloadTutorial(const char *tutorial_fs_name, BaseDownloadInfo info) {
-    char folder[8192];
+    char folder[8192], name[1024];
+    if (!info.id || !url_of(info)) return Failure;
     snprintf(folder, sizeof folder, "%s/%s", tutorial_location, tutorial_fs_name ? tutorial_fs_name : "");
-    return run_download(Tutorial, "tutorial", info, folder);
+    single.count = 0;
+    add_file(&single, -1, url_of(info), folder, url_name(url_of(info), name, sizeof name));
+    return run_download(Tutorial, "tutorial", info, folder, &single);
 }
 
 /* Control */
@@ -247,13 +405,16 @@ EXPORT int ZalraVexDownloader_resumeDownload(int type, const char *id) {
     return Success;
 }
 
+/* Removing an installed plugin takes its files away through the app, and hands installers back to the app. */
 EXPORT int ZalraVexDownloader_deleteDownload(int type, const char *id) {
     Item *item = id ? find_item(type, id) : NULL;
     if (!item) return Failure;
-    if (type == Application && item->state == Installed && dl.install) {
-        report(item, Uninstalling, 0.0f);
-        int result = dl.install(dl.install_data, Uninstall, type, item->id, item->name, item->version, data_location, "");
-        if (result != InstallResultPending) finish(item, Uninstall, result == InstallResultSuccess ? Success : Failure);
+    for (int t = VST3; t <= AAX; t++) {
+        if (item->files[t][0] && dl.file_operations) dl.file_operations(dl.file_operations_data, 0, NULL, delete_operation[t], "", item->files[t]);
+        item->files[t][0] = '\0';
+    }
+    if ((type == Application || item->installer) && item->state == Installed && dl.install) {
+        install(item, Uninstall);
         return Success;
     }
     report(item, Uninstalled, 0.0f);
@@ -273,13 +434,31 @@ EXPORT int ZalraVexDownloader_completeInstall(int result, int install_type, int 
     return Success;
 }
 
-/* The stand-in has no update server: it reports that it checked and found the running version current. */
+static int newer(Version a, Version b) {
+    int x[4] = { a.major, a.minor, a.build, a.revision }, y[4] = { b.major, b.minor, b.build, b.revision };
+    for (int i = 0; i < 4; i++) if (x[i] != y[i]) return x[i] > y[i];
+    return 0;
+}
+
+/* The stand-in has no update server: "hub-update/version" in the data folder (e.g. "2.1.0.0") names the available
+   version. A newer one is reported available, "extracted" into hub-update/<version> and handed to the app. */
 EXPORT int ZalraVexDownloader_checkForHubUpdate(void) {
     if (!dl.initialized) return Failure;
-    if (dl.hub_check) {
-        dl.hub_check(dl.hub_check_data, dl.version, Checking);
-        dl.hub_check(dl.hub_check_data, dl.version, HubSuccess);
+    char path[4200], folder[4300];
+    Version available = { 0, 0, 0, 0 };
+    snprintf(path, sizeof path, "%s/hub-update/version", data_location);
+    FILE *file = fopen(path, "r");
+    if (file && fscanf(file, "%d.%d.%d.%d", &available.major, &available.minor, &available.build, &available.revision) < 1) available.major = 0;
+    if (file) fclose(file);
+    if (dl.hub_check) dl.hub_check(dl.hub_check_data, dl.version, Checking);
+    if (!newer(available, dl.version)) {
+        if (dl.hub_check) dl.hub_check(dl.hub_check_data, dl.version, HubSuccess);
+        return Success;
     }
+    if (dl.hub_check) dl.hub_check(dl.hub_check_data, available, HubDownloading);
+    snprintf(folder, sizeof folder, "%s/hub-update/%d.%d.%d.%d/", data_location, available.major, available.minor, available.build, available.revision);
+    int applied = make_parents(folder) == 0 && dl.update_hub && dl.update_hub(dl.update_hub_data, available, folder) == Success;
+    if (dl.hub_check) dl.hub_check(dl.hub_check_data, available, applied ? HubSuccess : HubFailure);
     return Success;
 }
 
@@ -384,7 +563,6 @@ EXPORT const char *ZalraVexAuth_getSystemId(void) {
 
 /* Test inspection hooks */
 EXPORT const char *ServiceCoreStub_lastCall(void) { return last_call; }
-EXPORT const char *ServiceCoreStub_lastId(void) { return last_id; }
 EXPORT const char *ServiceCoreStub_lastUrl(void) { return last_url; }
 EXPORT const char *ServiceCoreStub_lastFolder(void) { return last_folder; }
 EXPORT int ServiceCoreStub_lastIsRefresh(void) { return last_is_refresh; }
@@ -393,4 +571,3 @@ EXPORT int ServiceCoreStub_personalDataSharing(void) { return sdk_sharing; }
 EXPORT int ServiceCoreStub_drmInitialized(void) { return drm_initialized; }
 EXPORT void ServiceCoreStub_log(const char *message, int severity, int style) { if (log_cb) log_cb(log_data, message, severity, style); }
 EXPORT void ServiceCoreStub_raiseSdkEvent(int type, void *args) { if (sdk_callback) sdk_callback(type, args, sdk_data); }
-EXPORT int ServiceCoreStub_itemState(int type, const char *id) { Item *item = id ? find_item(type, id) : NULL; return item ? item->state : -1; }

@@ -276,10 +276,52 @@ public class ZalraVexDownloader
         DownloaderNative.ZalraVexDownloader_completeInstall(result.IsSuccess ? CoreResult.Success : CoreResult.Failure, installType, itemType, id, name, version);
     }
 
+    /// <summary>
+    /// Places and removes plugin files for the core: install copies the source (a file or a folder) to the destination,
+    /// delete removes the destination, touch sets its write time to now. The macOS (AU) operations and the others fail.
+    /// </summary>
     private unsafe FileOperationResult OnFileOperation(void* data, uint sourceEvent, void* sourceData, FileOperation action, string srcPath, string dstPath)
     {
-        _logger.LogWarning("Unsupported plugin file operation {Action} ({Source} -> {Destination})", action, srcPath, dstPath);
-        return FileOperationResult.Failure;
+        try
+        {
+            switch (action)
+            {
+                case FileOperation.InstallVst3 or FileOperation.InstallAvid when Directory.Exists(srcPath):
+                    foreach (var file in Directory.EnumerateFiles(srcPath, "*", SearchOption.AllDirectories))
+                    {
+                        var target = Path.Combine(dstPath, Path.GetRelativePath(srcPath, file));
+                        Directory.CreateDirectory(Path.GetDirectoryName(target)!);
+                        File.Copy(file, target, true);
+                    }
+                    break;
+                case FileOperation.InstallVst3 or FileOperation.InstallAvid:
+                    Directory.CreateDirectory(Path.GetDirectoryName(dstPath)!);
+                    File.Copy(srcPath, dstPath, true);
+                    break;
+                case FileOperation.DeleteVst3 or FileOperation.DeleteAvid when Directory.Exists(dstPath):
+                    Directory.Delete(dstPath, true);
+                    break;
+                case FileOperation.DeleteVst3 or FileOperation.DeleteAvid:
+                    File.Delete(dstPath);
+                    break;
+                case FileOperation.TouchVst3 when Directory.Exists(dstPath):
+                    Directory.SetLastWriteTime(dstPath, DateTime.Now);
+                    break;
+                case FileOperation.TouchVst3:
+                    File.SetLastWriteTime(dstPath, DateTime.Now);
+                    break;
+                default:
+                    _logger.LogWarning("Unsupported plugin file operation {Action} ({Source} -> {Destination})", action, srcPath, dstPath);
+                    return FileOperationResult.Failure;
+            }
+            _logger.LogInformation("Plugin file operation {Action} done ({Source} -> {Destination})", action, srcPath, dstPath);
+            return FileOperationResult.Success;
+        }
+        catch (Exception e)
+        {
+            _logger.LogError(e, "Plugin file operation {Action} failed ({Source} -> {Destination})", action, srcPath, dstPath);
+            return FileOperationResult.Failure;
+        }
     }
 
     private unsafe void OnCheckForHubUpdate(void* data, DorbezaVersion version, CheckForHubUpdateState state) =>

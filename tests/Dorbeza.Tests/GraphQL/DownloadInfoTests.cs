@@ -1,3 +1,4 @@
+using System.Text.Json.Nodes;
 using Dorbeza.Generated.Cosmos;
 using StoreServer;
 using OperatingSystem = Dorbeza.Generated.Cosmos.OperatingSystem;
@@ -11,27 +12,29 @@ public class DownloadInfoTests
     public async Task ApplicationGivesWindowsAssetAndMinimumVersion()
     {
         await using var server = await StoreServerHost.StartAsync();
-        var result = await StoreClient.Create(server).ExecuteAsync(ApplicationDownloadInfoQuery.Instance,
+        var result = await StoreClient.Create(server, token: Licensed(server, "app-tonewright")).ExecuteAsync(ApplicationDownloadInfoQuery.Instance,
             new ApplicationDownloadInfoArguments("app-tonewright", OperatingSystem.Win, ProductVariant.Release));
 
         Assert.True(result.IsSuccess, result.Error);
         var asset = Assert.Single(result.Value!.Product.AppAssets);
         Assert.Equal(ApplicationAssetType.Exe, asset.AssetType);
-        Assert.Equal("https://cdn.example.invalid/files/tonewright-2.4.1-win.exe", asset.PackageFileRefreshUrl);
+        Assert.Equal(new Uri(server.BaseAddress, "files/tonewright-2.4.1-win.exe").ToString(), asset.PackageFileRefreshUrl);
         var version = result.Value.Product.WinProps!.MinSupportedVersion!.VersionNumber;
         Assert.Equal((10, 0, 17763), (version.Major, version.Minor, version.Patch));
     }
 
     [Fact]
-    public async Task PluginGivesEveryWindowsAsset()
+    public async Task PluginGivesEveryWindowsAssetOnlyToALicenceHolder()
     {
         await using var server = await StoreServerHost.StartAsync();
-        var result = await StoreClient.Create(server).ExecuteAsync(PluginDownloadInfoQuery.Instance,
-            new PluginDownloadInfoArguments("velvet-reverb", OperatingSystem.Win, ProductVariant.Release));
+        var arguments = new PluginDownloadInfoArguments("velvet-reverb", OperatingSystem.Win, ProductVariant.Release);
+        Assert.True((await StoreClient.Create(server).ExecuteAsync(PluginDownloadInfoQuery.Instance, arguments)).IsFailure);
+
+        var result = await StoreClient.Create(server, token: Licensed(server, "plg-velvet")).ExecuteAsync(PluginDownloadInfoQuery.Instance, arguments);
 
         Assert.True(result.IsSuccess, result.Error);
         Assert.Equal([PluginAssetType.Vst3, PluginAssetType.Aax], result.Value!.Product.PluginAssets.Select(a => a.AssetType));
-        Assert.Equal("https://cdn.example.invalid/files/velvet-3.1.0-aax.zip", result.Value.Product.PluginAssets[1].PackageFileRefreshUrl);
+        Assert.Equal(new Uri(server.BaseAddress, "files/velvet-3.1.0-aax.zip").ToString(), result.Value.Product.PluginAssets[1].PackageFileRefreshUrl);
         Assert.Null(result.Value.Product.WinProps.MinSupportedVersion.VersionNumber.Patch);
     }
 
@@ -60,7 +63,7 @@ public class DownloadInfoTests
 
         Assert.True(result.IsSuccess, result.Error);
         var asset = Assert.Single(result.Value!.Product.TutorialAssets);
-        Assert.Equal("https://cdn.example.invalid/files/mixing-basics.zip", asset.FileRefreshUrl);
+        Assert.Equal(new Uri(server.BaseAddress, "files/mixing-basics.zip").ToString(), asset.FileRefreshUrl);
         Assert.Equal(1073741824, asset.FileSize);
     }
 
@@ -79,6 +82,13 @@ public class DownloadInfoTests
         Assert.Equal(7, first.Value!.ElementsSearch!.TotalCount);
         Assert.Equal(5, first.Value.ElementsSearch.Items.Length);
         Assert.Equal(["el-lofi-break-2", "el-lofi-vinyl-1"], second.Value!.ElementsSearch!.Items.Select(e => e.Id));
-        Assert.Equal("https://cdn.example.invalid/audio/el-lofi-vinyl-1.wav", second.Value.ElementsSearch.Items[1].AudioFileRefreshUrl);
+        Assert.Equal(new Uri(server.BaseAddress, "files/audio/el-lofi-vinyl-1.wav").ToString(), second.Value.ElementsSearch.Items[1].AudioFileRefreshUrl);
+    }
+
+    // A completed licence order, as only a test may make one, and the sign-in token of its user.
+    private static string Licensed(StoreServerInstance server, string productId)
+    {
+        server.Store.Orders[productId] = new JsonObject { ["user"] = "local-user", ["kind"] = "license", ["status"] = "completed", ["productId"] = productId };
+        return "local.local-user.0123abcd";
     }
 }

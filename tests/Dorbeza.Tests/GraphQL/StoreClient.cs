@@ -8,10 +8,12 @@ namespace Dorbeza.Tests.GraphQL;
 /// <summary>Builds GraphQLClient the program's way: the named "GraphQLClient" HttpClient, pointed at the stand-in.</summary>
 internal static class StoreClient
 {
-    public static GraphQLClient Create(StoreServerInstance server, List<HttpMethod>? sentMethods = null)
+    public static GraphQLClient Create(StoreServerInstance server, List<HttpMethod>? sentMethods = null, string? token = null)
     {
         var services = new ServiceCollection();
         var httpClient = services.AddHttpClient("GraphQLClient", c => c.BaseAddress = server.Endpoint);
+        if (token is not null)
+            httpClient.ConfigureHttpClient(c => c.DefaultRequestHeaders.Authorization = new("Bearer", token));
         if (sentMethods is not null)
             httpClient.AddHttpMessageHandler(() => new MethodRecorder(sentMethods));
 

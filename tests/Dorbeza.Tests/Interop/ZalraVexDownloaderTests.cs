@@ -27,6 +27,8 @@ public sealed class ZalraVexDownloaderTests : IDisposable
     private readonly AppManager _appManager;
     private readonly ZalraVexAuth _auth = new(NullLogger.Instance);
     private readonly ZalraVexDownloader _downloader;
+    // The core fetches into its folders: they are all in this temporary folder.
+    private readonly DirectoryInfo _folder = Directory.CreateTempSubdirectory();
 
     public ZalraVexDownloaderTests()
     {
@@ -34,12 +36,17 @@ public sealed class ZalraVexDownloaderTests : IDisposable
         _appManager = new AppManager(_appLog, new MemoryCacheManager(NullLogger<MemoryCacheManager>.Instance));
         _downloader = new ZalraVexDownloader(NullLogger<ZalraVexDownloader>.Instance, _stateManager, _settings, _appManager);
         Assert.True(_downloader.Init(_auth).IsSuccess);
+        Downloader.Native.ZalraVexDownloader_setInternalDataLocation(_folder.FullName);
+        _downloader.SetInstrumentDownloadLocation(_folder.FullName);
+        _downloader.SetElementDownloadLocation(_folder.FullName);
+        _downloader.SetTutorialDownloadLocation(_folder.FullName);
     }
 
     public void Dispose()
     {
         _downloader.Shutdown();
         _auth.Dispose();
+        _folder.Delete(true);
     }
 
     [Fact]
@@ -57,9 +64,10 @@ public sealed class ZalraVexDownloaderTests : IDisposable
 
         Assert.True(result.IsSuccess, result.Error);
         Assert.Equal("tutorial", Stub.Text(Stub.ServiceCoreStub_lastCall()));
-        Assert.Equal("https://cdn.example.invalid/files/mixing-basics.zip", Stub.Text(Stub.ServiceCoreStub_lastUrl()));
+        Assert.Equal(new Uri(server.BaseAddress, "files/mixing-basics.zip").ToString(), Stub.Text(Stub.ServiceCoreStub_lastUrl()));
         Assert.Equal(1, Stub.ServiceCoreStub_lastIsRefresh());
         Assert.Equal(_downloader.GetTutorialDownloadLocation("Mixing Basics"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
+        Assert.True(File.Exists(Path.Combine(_downloader.GetTutorialDownloadLocation("Mixing Basics"), "mixing-basics.zip")));
         var state = _stateManager.GetItemState(id);
         Assert.Equal(DownloadState.Installed, state?.State);
         Assert.Equal(1.0, state?.Progress);
@@ -69,6 +77,7 @@ public sealed class ZalraVexDownloaderTests : IDisposable
     [Fact]
     public async Task ApplicationInstallGoesToAppManagerAndBackToTheCore()
     {
+        await using var server = await StoreServerHost.StartAsync();
         var id = new CosmosID(ProductType.Application, "app-tonewright");
         var reasons = new ConcurrentQueue<ZalraVexStateManager.ItemStateChangedReason>();
         _stateManager.ItemStateChanged += (_, e) => { if (e.Id == id) reasons.Enqueue(e.Reason); };
@@ -76,10 +85,10 @@ public sealed class ZalraVexDownloaderTests : IDisposable
         var result = _downloader.StartApplicationDownload(new ApplicationDownloadInfo
         {
             Id = id, ApplicationId = "tonewright", Title = "Tonewright", Version = new DorbezaVersion(2, 4, 1),
-            AssetUrl = "https://store.example/refresh/app-tonewright", AssetType = ApplicationAssetType.Exe,
+            AssetUrl = new Uri(server.BaseAddress, "files/tonewright-2.4.1.dmg").ToString(), AssetType = ApplicationAssetType.Exe,
         });
 
-        // The stand-in's data folder holds no installer: AppManager refuses it and the core takes the item back.
+        // The fetched file is no Windows installer: AppManager refuses it and the core takes the item back.
         Assert.True(result.IsSuccess);
         for (var i = 0; i < 100 && !reasons.Contains(ZalraVexStateManager.ItemStateChangedReason.Uninstalled); i++)
             await Task.Delay(50);
@@ -120,10 +129,11 @@ public sealed class ZalraVexDownloaderTests : IDisposable
     }
 
     [Fact]
-    public void ElementPackQueuesEachElementInThePackFolder()
+    public async Task ElementPackQueuesEachElementInThePackFolder()
     {
+        await using var server = await StoreServerHost.StartAsync();
         var pack = new CosmosID(ProductType.Elementpack, "pack-drums");
-        List<ElementDownloadInfo> elements = [Element("element-kick"), Element("element-snare")];
+        List<ElementDownloadInfo> elements = [Element("el-lofi-kick-1"), Element("el-lofi-snare-1")];
 
         Assert.True(_downloader.StartElementPackDownload(new ElementPackDownloadInfo { Id = pack, Title = "Drum Kit", Version = new DorbezaVersion(1), Elements = elements }).IsSuccess);
         Assert.Equal(_downloader.GetElementDownloadLocation("Drum Kit"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
@@ -132,8 +142,8 @@ public sealed class ZalraVexDownloaderTests : IDisposable
         Assert.True(_downloader.DeleteDownload(pack).IsSuccess);
         Assert.All(elements, e => Assert.Null(_stateManager.GetItemState(e.Id)));
 
-        static ElementDownloadInfo Element(string id) =>
-            new() { Id = new CosmosID(ProductType.Element, id), Title = id, AudioRefreshUrl = $"https://store.example/refresh/{id}" };
+        ElementDownloadInfo Element(string id) =>
+            new() { Id = new CosmosID(ProductType.Element, id), Title = id, AudioRefreshUrl = new Uri(server.BaseAddress, $"files/audio/{id}.wav").ToString() };
     }
 
     [Fact]

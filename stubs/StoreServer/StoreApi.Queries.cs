@@ -4,9 +4,7 @@
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.Text.Json.Nodes;
-
-// The file name marks it as generated code for the compiler, which then turns nullable annotations off.
-#nullable enable
+using System.Text.RegularExpressions;
 
 namespace StoreServer;
 
@@ -42,15 +40,12 @@ public sealed partial class StoreApi
         ["partnerResponse"] = "ProductReviewPartnerResponse",
     };
 
-    /// <summary>The user named by an "Authorization: Bearer TOKEN" header: the id in a sign-in token "local.ID.RANDOM", else the token itself.</summary>
-    public static string? UserOf(string? authorization)
-    {
-        if (authorization is null || !authorization.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase))
-            return null;
-        var token = authorization["Bearer ".Length..].Trim();
-        var parts = token.Split('.');
-        return token.Length == 0 ? null : parts is ["local", .. var id, _] && id.Length > 0 ? string.Join('.', id) : token;
-    }
+    /// <summary>The user named by an "Authorization: Bearer TOKEN" header holding a token of the sign-in stand-in, "local.ID.HEX"; null for any other.</summary>
+    public static string? UserOf(string? authorization) =>
+        authorization is not null && SignInToken().Match(authorization) is { Success: true } match ? match.Groups[1].Value : null;
+
+    [GeneratedRegex(@"^Bearer\s+local\.(.+)\.[0-9a-f]+\s*$", RegexOptions.IgnoreCase)]
+    private static partial Regex SignInToken();
 
     partial void AddGeneratedClientOperations()
     {
@@ -67,7 +62,6 @@ public sealed partial class StoreApi
         Operations["PartnerDetails"] = PartnerDetails;
         Operations["ProductUpdates"] = ProductsByRef;
         Operations["ProductSearch"] = ProductSearch;
-        Operations["ProductSearchInline"] = ProductSearch;
         Operations["ProductLicenses"] = ProductLicenses;
         Operations["PurchaseLicensePreview"] = PurchaseLicensePreview;
         Operations["PurchaseLicense"] = PurchaseLicense;
@@ -76,8 +70,10 @@ public sealed partial class StoreApi
         Operations["WalletBalance"] = WalletBalance;
         Operations["WalletPrices"] = WalletPrices;
         Operations["AddToWallet"] = AddToWallet;
-        // No payment method is ever stored, and no device is registered.
-        Operations["PaymentMethods"] = request => CustomerList(request, "customer_paymentMethods");
+        Operations["PurchaseElementsPreview"] = PurchaseElementsPreview;
+        Operations["PurchaseElements"] = PurchaseElements;
+        Operations["TipProduct"] = TipProduct;
+        Operations["PaymentMethods"] = request => CustomerList(request, "customer_paymentMethods", "paymentMethods", "CustomerPaymentMethod");
         Operations["CustomerProfile"] = CustomerProfile;
         Operations["UpdateMarketingPreference"] = request => UpdatePreference(request, "isMarketingOptedIn");
         Operations["UpdateSharingWithPartnersPreference"] = request => UpdatePreference(request, "isSharingProfileWithPartners");
@@ -85,19 +81,20 @@ public sealed partial class StoreApi
         {
             ["store_isCountrySupported"] = Data["countryCurrencies"]?[Required(request, "countryCode")] is not null,
         };
-        Operations["Devices"] = request => CustomerList(request, "customer_getDevices");
+        Operations["Devices"] = request => CustomerList(request, "customer_getDevices", "devices", "CustomerDevice");
         Operations["GetProductReview"] = GetProductReview;
         Operations["SubmitProductReview"] = SubmitProductReview;
         Operations["DeleteProductReview"] = DeleteProductReview;
-        Operations["ProductReviews"] = ProductReviews;
         Operations["SearchElements"] = request => SearchElements(request, "elements_search", recent: false);
         Operations["RecentElements"] = request => SearchElements(request, "elements_recent_search", recent: true);
     }
 
-    private static JsonObject CustomerList(OperationRequest request, string field)
+    // The customer's devices and payment methods, from the data ("customers": {USER: {"devices": [...], "paymentMethods": [...]}}).
+    private JsonObject CustomerList(OperationRequest request, string field, string name, string typeName)
     {
-        User(request);
-        return new JsonObject { [field] = new JsonArray() };
+        var user = User(request);
+        var items = (Data["customers"]?[user]?[name] as JsonArray ?? []).Select(i => i!.DeepClone().AsObject());
+        return new JsonObject { [field] = new JsonArray([.. items.Select(i => { i["__typename"] = typeName; return i; })]) };
     }
 
     private static string User(OperationRequest request) =>
@@ -302,7 +299,7 @@ public sealed partial class StoreApi
                 ["createdDate"] = (string?)o["createdDate"],
                 ["type"] = (string?)o["licenseType"],
                 ["expiryDate"] = null,
-                ["status"] = "active",
+                ["status"] = (string?)o["licenseStatus"] ?? "active",
                 ["isSubscription"] = (string?)o["licenseType"] == "subscription",
             });
         return new JsonObject { ["customer_licenses"] = new JsonArray([.. licenses]) };
@@ -444,42 +441,27 @@ public sealed partial class StoreApi
         return new JsonObject { ["productReviews_deleteCustomerReview"] = removed };
     }
 
-    private JsonObject ProductReviews(OperationRequest request)
-    {
-        var user = RequestUser.Value;
-        var field = (string?)request.Variables["orderBy"]?["field"] == "updatedDate" ? "editedDate" : "createdDate";
-        var reviews = (_reviews.GetValueOrDefault(Required(request, "productID"))?.Values.AsEnumerable() ?? [])
-            .OrderByDescending(r => (string?)r[field] ?? (string?)r["createdDate"], StringComparer.Ordinal)
-            .ToList();
-        if ((string?)request.Variables["orderBy"]?["direction"] == "asc")
-            reviews.Reverse();
-
-        var (offset, limit) = Paging(request);
-        return new JsonObject
-        {
-            ["productReviews_search"] = new JsonObject
-            {
-                ["__typename"] = "ProductReviewsSearchResult",
-                ["items"] = new JsonArray([.. reviews.Skip(offset).Take(limit).Select(r => Review(r, user))]),
-                ["totalCount"] = reviews.Count,
-            },
-        };
-    }
-
     // SearchElements and RecentElements: the filter's search, pack, ids and tag lists; recent ones come from the newest packs first.
     private JsonObject SearchElements(OperationRequest request, string field, bool recent)
     {
         var filter = request.Variables["filter"] as JsonObject;
         var search = (string?)filter?["search"];
         var packId = (string?)filter?["packId"];
+        var bpmExact = (int?)filter?["bpmExact"];
+        var bpmRange = filter?["bpmRange"];
+        var isFree = (bool?)filter?["isFree"];
+        var packs = Products.Where(p => (string?)p["productType"] == "elementPack").ToDictionary(p => (string)p["id"]!);
         var elements = Elements.Where(e =>
             (search is null || ((string?)e["title"] ?? "").Contains(search, StringComparison.OrdinalIgnoreCase))
             && (packId is null || (string?)e["packId"] == packId)
             && Matches(filter?["ids"], e["id"])
             && Matches(filter?["genres"], e["genres"])
             && Matches(filter?["instruments"], e["instruments"])
-            && Matches(filter?["tags"], e["tags"]));
-        var packs = Products.Where(p => (string?)p["productType"] == "elementPack").ToDictionary(p => (string)p["id"]!);
+            && Matches(filter?["tags"], e["tags"])
+            && (bpmExact is null || (int?)e["bpm"] == bpmExact)
+            && (bpmRange is null || (int?)e["bpm"] is { } bpm && bpm >= ((int?)bpmRange["from"] ?? 0) && bpm <= ((int?)bpmRange["to"] ?? int.MaxValue))
+            && KeyMatches(filter?["musicalKey"], e["musicalKey"])
+            && (isFree is null || packs.TryGetValue((string?)e["packId"] ?? "", out var pack) && IsFree(pack) == isFree));
         var list = (recent
             ? elements.OrderByDescending(e => (string?)packs.GetValueOrDefault((string?)e["packId"] ?? "")?["releaseDate"], StringComparer.Ordinal)
             : (string?)request.Variables["orderBy"]?["direction"] == "desc"
@@ -493,13 +475,28 @@ public sealed partial class StoreApi
             [field] = new JsonObject
             {
                 ["__typename"] = "ElementsSearchResult",
-                ["items"] = new JsonArray([.. list.Skip(offset).Take(limit).Select(e => Element(e, packs.GetValueOrDefault((string?)e["packId"] ?? ""), locale))]),
+                ["items"] = new JsonArray([.. list.Skip(offset).Take(limit).Select(e => Element(e, packs.GetValueOrDefault((string?)e["packId"] ?? ""), request))]),
                 ["totalCount"] = list.Count,
                 ["genres"] = Counts(list, "genres", "ElementGenre", "genre"),
                 ["instruments"] = Counts(list, "instruments", "ElementInstrument", "instrument"),
                 ["tags"] = Counts(list, "tags", "ElementTag", "tag"),
             },
         };
+    }
+
+    private static readonly string[] KeyRoots = ["C", "Cs", "D", "Ds", "E", "F", "Fs", "G", "Gs", "A", "As", "B"];
+
+    // musicalKey: {root, mode, closeKeyMaxOffset}: the mode if given, and a root at most that many semitones away.
+    private static bool KeyMatches(JsonNode? wanted, JsonNode? key)
+    {
+        if (wanted is not JsonObject filter)
+            return true;
+        if (key is not JsonObject || (string?)filter["mode"] is { } mode && mode != (string?)key["mode"])
+            return false;
+        if ((string?)filter["root"] is not { } root)
+            return true;
+        var distance = Math.Abs(Array.IndexOf(KeyRoots, root) - Array.IndexOf(KeyRoots, (string?)key["root"]));
+        return Math.Min(distance, 12 - distance) <= ((int?)filter["closeKeyMaxOffset"] ?? 0);
     }
 
     private static bool Matches(JsonNode? wanted, JsonNode? value) =>
@@ -510,7 +507,7 @@ public sealed partial class StoreApi
         new([.. elements.SelectMany(e => (e[field] as JsonArray ?? []).Select(v => (string?)v)).GroupBy(v => v)
             .Select(g => new JsonObject { ["__typename"] = typeName, [name] = g.Key, ["elementsCount"] = g.Count() })]);
 
-    private JsonObject Element(JsonObject element, JsonObject? pack, string? locale) => new()
+    private JsonObject Element(JsonObject element, JsonObject? pack, OperationRequest request) => new()
     {
         ["__typename"] = "Element",
         ["id"] = (string?)element["id"],
@@ -519,7 +516,7 @@ public sealed partial class StoreApi
         ["musicalKey"] = element["musicalKey"] is JsonObject key
             ? new JsonObject { ["__typename"] = "ElementMusicalKey", ["mode"] = (string?)key["mode"], ["root"] = (string?)key["root"] }
             : null,
-        ["audioFileRefreshUrl"] = (string?)element["audioFileRefreshUrl"],
+        ["audioFileRefreshUrl"] = FileUrl((string?)element["audioFileRefreshUrl"]),
         ["opusFileUrl"] = (string?)element["opusFileUrl"],
         ["waveFormAsciiString"] = (string?)element["waveFormAsciiString"],
         ["duration"] = element["duration"]?.DeepClone(),
@@ -527,10 +524,10 @@ public sealed partial class StoreApi
         {
             ["__typename"] = "ProductElementPack",
             ["id"] = (string?)pack["id"],
-            ["title"] = Text(pack["title"], locale),
+            ["title"] = Text(pack["title"], Optional(request, "locale")),
             ["iconImageUrl"] = (string?)pack["iconImageUrl"],
             ["partner"] = new JsonObject { ["__typename"] = "PartnerInfo", ["id"] = (string?)pack["partner"]?["id"], ["name"] = (string?)pack["partner"]?["name"] },
-            ["singleElementPrice"] = null,
+            ["singleElementPrice"] = ElementPriceNode(pack, request),
         },
     };
 
@@ -548,7 +545,8 @@ public sealed partial class StoreApi
     {
         var locale = Optional(request, "locale");
         var stub = CardProduct(product, locale, Optional(request, "country"), Optional(request, "os") ?? "win");
-        stub["productVersionType"] = "release";
+        // The variant asked for, else the product's first: a product published only as beta reads as beta.
+        stub["productVersionType"] = Optional(request, "productVariant") ?? (string?)(product["variants"] as JsonArray)?.FirstOrDefault() ?? "release";
         stub["iconImageUrl"] = (string?)product["iconImageUrl"];
         stub["coverImageUrl"] = (string?)product["coverImageUrl"];
         stub["title"] = Text(product["title"], locale);
