@@ -61,7 +61,7 @@ public class InstallsAndFoldersTests
             Assert.True(downloader.StartApplicationDownload(new ApplicationDownloadInfo
             {
                 Id = id, ApplicationId = Guid.NewGuid().ToString(), Title = "Quiet", Version = new DorbezaVersion(1),
-                AssetUrl = "https://store.example/refresh/app-quiet", AssetType = ApplicationAssetType.Msi, DisplayInstallerUI = false,
+                AssetUrl = new Uri(app.Server.BaseAddress, "files/tonewright-2.4.1.dmg").ToString(), AssetType = ApplicationAssetType.Msi, DisplayInstallerUI = false,
             }).IsSuccess);
             await ended.WaitAsync(StoreServices.Timeout);
 
@@ -90,11 +90,11 @@ public class InstallsAndFoldersTests
         {
             Assert.True(downloader.Init(app.Get<AccountManager>().CoreAuth).IsSuccess);
 
-            // The stand-in's data folder holds no installer for it.
+            // The file fetched is no installer of the asset's type.
             Assert.True(downloader.StartApplicationDownload(new ApplicationDownloadInfo
             {
                 Id = new CosmosID(ProductType.Application, "app-tonewright"), ApplicationId = "tonewright", Title = "Tonewright",
-                Version = new DorbezaVersion(2, 4, 1), AssetUrl = "https://store.example/refresh/app-tonewright", AssetType = ApplicationAssetType.Exe,
+                Version = new DorbezaVersion(2, 4, 1), AssetUrl = new Uri(app.Server.BaseAddress, "files/tonewright-2.4.1.dmg").ToString(), AssetType = ApplicationAssetType.Exe,
             }).IsSuccess);
 
             var message = await told.Task.WaitAsync(StoreServices.Timeout);

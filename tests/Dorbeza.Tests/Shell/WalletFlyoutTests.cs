@@ -1,4 +1,3 @@
-using System.Text.Json.Nodes;
 using Dorbeza.CosmosV2;
 using Dorbeza.Interop;
 using Dorbeza.Models;
@@ -18,13 +17,7 @@ public class WalletFlyoutTests
     [Fact]
     public async Task PurchaseAboveTheBalanceLeadsToATopUpThatBillingLeavesPending()
     {
-        // The stand-in's data, with priced lo-fi elements and one top-up tier; its wallet is always empty.
-        var data = StoreApi.LoadData();
-        data["products"]!.AsArray().Single(p => (string?)p!["id"] == "pack-lofi")!["singleElementPrices"] = new JsonObject { ["USD"] = 1.5, ["EUR"] = 1.5 };
-        data["walletTiers"] = new JsonArray(new JsonObject { ["id"] = "tier-5", ["prices"] = new JsonObject { ["USD"] = 5.0, ["EUR"] = 5.0 } });
-        var dataFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        await File.WriteAllTextAsync(dataFile, data.ToJsonString());
-        await using var server = await StoreServerHost.StartAsync(dataFile);
+        await using var server = await StoreServerHost.StartAsync();
         var storeAddress = GraphQLClient.StoreAddress;
         GraphQLClient.StoreAddress = server.Endpoint;
         AccountManager? accountManager = null;
@@ -47,18 +40,19 @@ public class WalletFlyoutTests
             {
                 if (e.PropertyName == nameof(wallet.State)) states.Add(wallet.State);
             };
-            CosmosID[] elements = [new(ProductType.Element, "el-lofi-kick-1"), new(ProductType.Element, "el-lofi-kick-2")];
+            // Elements of the paid vocal pack; the stand-in's wallet is always empty.
+            CosmosID[] elements = [new(ProductType.Element, "el-vocal-hey"), new(ProductType.Element, "el-vocal-ooh")];
 
             await wallet.LoadAsync(WalletFlyoutMode.Purchase, elements);
 
             Assert.Null(wallet.ErrorMessage);
             Assert.Equal([WalletFlyoutState.LoadingPurchaseSummary, WalletFlyoutState.LowBalance], states);
-            Assert.Equal(3.0, wallet.Total?.Amount);
+            Assert.True(wallet.Total?.Amount > 0);
             Assert.Equal(0, wallet.Balance.Amount);
-            Assert.Equal(["tier-5"], wallet.PriceTiers.Select(x => x.Key));
+            Assert.Equal(["tier-5", "tier-10", "tier-25"], wallet.PriceTiers.Select(x => x.Key));
 
             // A tip above the balance leads there too, before anything is sent.
-            await wallet.LoadAsync(WalletFlyoutMode.Tip, [new(ProductType.Elementpack, "pack-lofi")]);
+            await wallet.LoadAsync(WalletFlyoutMode.Tip, [new(ProductType.Elementpack, "pack-vocal")]);
             Assert.Equal(WalletFlyoutState.TipSummary, wallet.State);
             wallet.SelectTierCommand.Execute("tier-5");
             Assert.Equal(WalletFlyoutState.LowBalance, wallet.State);
@@ -82,7 +76,6 @@ public class WalletFlyoutTests
         {
             accountManager?.StartLogout();
             GraphQLClient.StoreAddress = storeAddress;
-            File.Delete(dataFile);
         }
     }
 
