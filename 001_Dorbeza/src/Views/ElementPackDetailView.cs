@@ -1,9 +1,9 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Navigation;
+using Dorbeza.Controls;
 using Dorbeza.Models.Products;
 using Dorbeza.ViewModels;
 
@@ -24,9 +24,18 @@ public sealed partial class ElementPackDetailView : Page
         var partner = new HyperlinkButton { Command = ViewModel.NavigateToPartnerPageCommand };
         partner.SetBinding(ContentControl.ContentProperty, new Binding { Source = ViewModel, Path = new PropertyPath("Product.PartnerName") });
         panel.Children.Add(partner);
-        var action = new Button();
-        action.SetBinding(ContentControl.ContentProperty, new Binding { Source = ViewModel, Path = new PropertyPath("ActionButtonData.State") });
-        action.SetBinding(ButtonBase.CommandProperty, new Binding { Source = ViewModel, Path = new PropertyPath("ActionButtonData.InvokeCommand") });
+        var action = new ActionButton { HorizontalAlignment = HorizontalAlignment.Left };
+        foreach (var (property, path) in new[]
+                 {
+                     (ActionButton.ProductProperty, "Product.Title"), (ActionButton.LicenseProperty, "Product.License"),
+                     (ActionButton.IsLaunchableProperty, "Product.IsLaunchable"), (ActionButton.ProductDataProperty, "ActionButtonData"),
+                     (ActionButton.CommandProperty, "ActionButtonData.InvokeCommand"), (ActionButton.PauseCommandProperty, "ActionButtonData.PauseCommand"),
+                     (ActionButton.ResumeCommandProperty, "ActionButtonData.ResumeCommand"), (ActionButton.StopCommandProperty, "ActionButtonData.StopCommand"),
+                     (ActionButton.RemoveCommandProperty, "ActionButtonData.RemoveCommand"), (ActionButton.ProgressAmountProperty, "ActionButtonData.DownloadProgress"),
+                 })
+        {
+            action.SetBinding(property, new Binding { Source = ViewModel, Path = new PropertyPath(path) });
+        }
         panel.Children.Add(action);
         var elements = new ListView { SelectionMode = ListViewSelectionMode.None, DisplayMemberPath = "Title" };
         elements.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Source = ViewModel, Path = new PropertyPath("Elements") });

@@ -4,6 +4,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Navigation;
+using Dorbeza.Controls;
 using Dorbeza.Models.Products;
 using Dorbeza.Models.Products.Cards;
 using Dorbeza.Models.Store;
@@ -38,9 +39,17 @@ public sealed partial class ProductDetailView
         partner.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding("NavigateToPartnerPageCommand", BindingMode.OneTime));
         panel.Children.Add(partner);
 
-        var action = new Button();
-        action.SetBinding(ContentControl.ContentProperty, CreateViewModelBinding("ActionButtonData.State"));
-        action.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding("ActionButtonData.InvokeCommand"));
+        var action = new ActionButton { HorizontalAlignment = HorizontalAlignment.Left };
+        action.SetBinding(ActionButton.ProductProperty, CreateViewModelBinding("Product.Title"));
+        action.SetBinding(ActionButton.LicenseProperty, CreateViewModelBinding("Product.License"));
+        action.SetBinding(ActionButton.IsLaunchableProperty, CreateViewModelBinding("Product.IsLaunchable"));
+        action.SetBinding(ActionButton.ProductDataProperty, CreateViewModelBinding("ActionButtonData"));
+        action.SetBinding(ActionButton.CommandProperty, CreateViewModelBinding("ActionButtonData.InvokeCommand"));
+        action.SetBinding(ActionButton.PauseCommandProperty, CreateViewModelBinding("ActionButtonData.PauseCommand"));
+        action.SetBinding(ActionButton.ResumeCommandProperty, CreateViewModelBinding("ActionButtonData.ResumeCommand"));
+        action.SetBinding(ActionButton.StopCommandProperty, CreateViewModelBinding("ActionButtonData.StopCommand"));
+        action.SetBinding(ActionButton.RemoveCommandProperty, CreateViewModelBinding("ActionButtonData.RemoveCommand"));
+        action.SetBinding(ActionButton.ProgressAmountProperty, CreateViewModelBinding("ActionButtonData.DownloadProgress"));
         panel.Children.Add(action);
 
         var promotion = new StackPanel { Spacing = 4 };

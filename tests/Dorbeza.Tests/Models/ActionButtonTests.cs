@@ -1,43 +1,25 @@
+using System.Windows.Input;
+using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.Messaging;
+using Dorbeza.Controls;
 using Dorbeza.CosmosV2;
-using Dorbeza.Interop;
 using Dorbeza.Models;
 using Dorbeza.Models.Cosmos;
 using Dorbeza.Models.Products.Stubs;
 using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
 using Microsoft.Extensions.DependencyInjection;
+using static ZalraVex.Core.Downloader;
 
 namespace Dorbeza.Tests.Models;
 
 [Collection("ServiceCore")]
 public class ActionButtonTests
 {
-    private static ServiceProvider Services()
-    {
-        var services = new ServiceCollection();
-        services.AddLogging();
-        services.AddHttpClient("GraphQLClient");
-        services.AddHttpClient("CosmosV2Api");
-        services.AddCosmosV2Api();
-        foreach (var type in new[]
-                 {
-                     typeof(SettingsService), typeof(StartupService), typeof(DispatcherService), typeof(NavigationService),
-                     typeof(DialogService), typeof(AccountManager), typeof(AnalyticsManager), typeof(AppManager),
-                     typeof(ElementsService), typeof(GraphQLClient), typeof(ItemManager), typeof(UpdateManager),
-                     typeof(ZalraVexStateManager), typeof(MemoryCacheManager), typeof(SurveyManager),
-                     typeof(ZalraVexDownloader), typeof(SdkManager), typeof(BannerManager),
-                 })
-        {
-            services.AddSingleton(type);
-        }
-        return services.BuildServiceProvider();
-    }
-
     [Fact]
     public void AnOwnershipChangeRefreshesTheButton()
     {
-        using var provider = Services();
+        using var provider = App.ConfigureServices();
         var library = new LibraryStub { Id = new CosmosID(ProductType.Library, "lib-strings"), Title = "Strings", License = CosmosLicenseHolder.Empty };
         var button = new ActionButtonProductData(library, provider);
         var stateManager = provider.GetRequiredService<ZalraVexStateManager>();
@@ -50,5 +32,30 @@ public class ActionButtonTests
         WeakReferenceMessenger.Default.Send(new OwnedProductsUpdatedMessage([], [], [library.Id]));
         Assert.False(button.IsOwned);
         Assert.Equal(ActionButtonState.Available, button.State);
+    }
+
+    [Fact]
+    public void TheContextMenuOffersWhatTheStateAllows()
+    {
+        using var provider = App.ConfigureServices();
+        var library = new LibraryStub { Id = new CosmosID(ProductType.Library, "lib-strings"), Title = "Strings", License = CosmosLicenseHolder.Empty };
+        var data = new ActionButtonProductData(library, provider);
+        ICommand pause = new RelayCommand(() => { }), resume = new RelayCommand(() => { }), stop = new RelayCommand(() => { }), remove = new RelayCommand(() => { });
+        ICommand?[] Menu(DownloadState state)
+        {
+            data.UpdateState(new ItemState { State = state });
+            return ActionButton.CreateContextMenuItems(data, pause, resume, stop, remove, debug: false)
+                .OfType<ActionButtonContextMenuItem>().Select(item => item.Command).ToArray();
+        }
+
+        Assert.Equal([pause, stop], Menu(DownloadState.Downloading));
+        Assert.Equal([resume, stop], Menu(DownloadState.Paused));
+        var installed = Menu(DownloadState.Installed);
+        Assert.Contains(remove, installed);
+        Assert.DoesNotContain(data.RemoveCommand, installed);
+        var available = Menu(DownloadState.Uninstalled);
+        Assert.Contains(data.ContactSupportCommand, available);
+        Assert.DoesNotContain(remove, available);
+        Assert.DoesNotContain(pause, available);
     }
 }
