@@ -1,15 +1,39 @@
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Data;
 using Dorbeza.Models.Navigation;
 using Dorbeza.ViewModels.Modals;
 
 namespace Dorbeza.Modals;
 
+/// <summary>
+/// A message to customer support, or the reason for cancelling a subscription: the conversation
+/// so far, the message box, send (or cancel subscription) and close.
+/// </summary>
 public sealed partial class SupportModal : UserControl, IModal<SupportModalViewModel.SupportModalArgs>
 {
+    private readonly TextBlock _title = new() { Style = (Style)Application.Current.Resources["SubtitleTextBlockStyle"] };
+    private readonly Button _send = ModalContent.CommandButton("Send", "SendCommand", accent: true);
+
     public SupportModalViewModel ViewModel => (SupportModalViewModel)DataContext;
+
+    public SupportModal()
+    {
+        Content = ModalContent.Panel(
+            _title,
+            new ItemsControl { DisplayMemberPath = "Text" }.Bind(ItemsControl.ItemsSourceProperty, "Messages", BindingMode.OneTime),
+            new TextBox { AcceptsReturn = true, TextWrapping = TextWrapping.Wrap, MinHeight = 96, PlaceholderText = L.Localized("How can we help?") }
+                .Bind(TextBox.TextProperty, "MessageText", BindingMode.TwoWay),
+            ModalContent.Error(),
+            new ProgressBar { IsIndeterminate = true }.Bind(VisibilityProperty, "IsLoading", converter: ModalContent.VisibleWhenTrue),
+            ModalContent.Buttons(ModalContent.CommandButton("Close", "DismissModalCommand"), _send));
+    }
 
     public void OnDisplay(SupportModalViewModel.SupportModalArgs args)
     {
+        var cancelling = args.View == SupportModalViewModel.View.CancelSubscription;
+        _title.Text = L.Localized(cancelling ? "Cancel Subscription" : "Contact Support");
+        _send.Content = L.Localized(cancelling ? "Cancel Subscription" : "Send");
     }
 
     public void OnDismiss()

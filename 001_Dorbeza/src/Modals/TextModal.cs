@@ -8,6 +8,14 @@ public sealed partial class TextModal : UserControl, IModal<TextModalViewModel.T
 {
     public TextModalViewModel ViewModel => (TextModalViewModel)DataContext;
 
+    public TextModal()
+    {
+        Content = ModalContent.Panel(
+            ModalContent.Text("Title", "SubtitleTextBlockStyle"),
+            new ScrollViewer { MaxHeight = 480, Content = ModalContent.Text("Content") },
+            ModalContent.Buttons(ModalContent.CommandButton("Close", "DismissModalCommand", accent: true)));
+    }
+
     public void OnDisplay(TextModalViewModel.TextModalArgs args)
     {
     }
