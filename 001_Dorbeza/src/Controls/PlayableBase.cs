@@ -9,7 +9,8 @@ namespace Dorbeza.Controls;
 
 /// <summary>
 /// A control that plays an audio preview through the app's audio player: invoking it starts the
-/// preview, or pauses and resumes it while it is the one playing.
+/// preview, or pauses and resumes it while it is the one playing. The duration hint is handed to
+/// the player, which shows it until the media reports its own.
 /// </summary>
 public class PlayableBase : Control
 {
@@ -19,12 +20,16 @@ public class PlayableBase : Control
     public static readonly DependencyProperty TitleProperty =
         DependencyProperty.Register("Title", typeof(string), typeof(PlayableBase), new PropertyMetadata(null));
 
-    public static readonly DependencyProperty AudioTypeProperty =
-        DependencyProperty.Register("AudioType", typeof(AudioType), typeof(PlayableBase), new PropertyMetadata(AudioType.System));
+    public static readonly DependencyProperty SourceTypeProperty =
+        DependencyProperty.Register("SourceType", typeof(AudioType), typeof(PlayableBase), new PropertyMetadata(AudioType.System));
+
+    public static readonly DependencyProperty DurationHintProperty =
+        DependencyProperty.Register("DurationHint", typeof(TimeSpan), typeof(PlayableBase), new PropertyMetadata(TimeSpan.Zero));
 
     public Uri? Source { get => (Uri?)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
     public string? Title { get => (string?)GetValue(TitleProperty); set => SetValue(TitleProperty, value); }
-    public AudioType AudioType { get => (AudioType)GetValue(AudioTypeProperty); set => SetValue(AudioTypeProperty, value); }
+    public AudioType SourceType { get => (AudioType)GetValue(SourceTypeProperty); set => SetValue(SourceTypeProperty, value); }
+    public TimeSpan DurationHint { get => (TimeSpan)GetValue(DurationHintProperty); set => SetValue(DurationHintProperty, value); }
 
     public async Task InvokeAsync()
     {
@@ -38,13 +43,13 @@ public class PlayableBase : Control
         {
             player.TogglePlayPause();
         }
-        else if (AudioType == AudioType.Opus)
+        else if (SourceType == AudioType.Opus)
         {
-            await player.PlayFromOpusUriAsync(Source, Title ?? string.Empty, TimeSpan.Zero, TimeSpan.Zero);
+            await player.PlayFromOpusUriAsync(Source, Title ?? string.Empty, TimeSpan.Zero, DurationHint);
         }
         else
         {
-            player.PlayFromUri(Source, Title ?? string.Empty, TimeSpan.Zero, TimeSpan.Zero);
+            player.PlayFromUri(Source, Title ?? string.Empty, TimeSpan.Zero, DurationHint);
         }
     }
 }
