@@ -1,0 +1,160 @@
+using System.Text.Json.Nodes;
+using Dorbeza.CosmosV2;
+using Dorbeza.Models;
+using Dorbeza.Interop;
+using Dorbeza.Services;
+using Dorbeza.Tests.Services;
+using Dorbeza.ViewModels.Modals;
+using Microsoft.Extensions.Logging.Abstractions;
+using ZalraVex.Core.CoreTypes;
+using ModalState = Dorbeza.ViewModels.Modals.ConfirmPurchaseModalViewModel.ModalState;
+
+namespace Dorbeza.Tests.Shell;
+
+/// <summary>
+/// The modals' view models as the program makes them, against the store stand-in.
+/// </summary>
+[Collection("ServiceCore")]
+public class ModalTests
+{
+    private static readonly CosmosID PaidLibrary = new(ProductType.Library, "lib-strings");
+    private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
+
+    /// <summary>
+    /// The store services with a signed-in user: the sign-in is made in the core first, so the account
+    /// manager restores it as at a start of the program.
+    /// </summary>
+    private static async Task<StoreServices> SignedInAsync()
+    {
+        using (var auth = new ZalraVexAuth(NullLogger.Instance))
+        {
+            auth.StartLogin();
+            Assert.Equal(CoreResult.Success, auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=modal-tests"));
+        }
+
+        var services = await StoreServices.StartAsync();
+        var account = services.Get<AccountManager>();
+        await Until(() => account.IsLoggedIn);
+        return services;
+    }
+
+    private static async Task SignOutAsync(StoreServices services)
+    {
+        services.Get<AccountManager>().StartLogout();
+        await services.DisposeAsync();
+    }
+
+    private static async Task Until(Func<bool> condition)
+    {
+        using var timeout = new CancellationTokenSource(Timeout);
+        while (!condition())
+        {
+            await Task.Delay(20, timeout.Token);
+        }
+    }
+
+    [Fact]
+    public async Task APaidPurchaseStaysPendingAndShowsSo()
+    {
+        var services = await SignedInAsync();
+        try
+        {
+            var pendingAnswered = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+            var orderStatus = services.Server.Store.Operations["OrderStatus"];
+            services.Server.Store.Operations["OrderStatus"] = request =>
+            {
+                var answer = orderStatus(request);
+                if ((string?)answer?["store_getOrder"]?["status"] == "pending")
+                {
+                    pendingAnswered.TrySetResult();
+                }
+                return answer;
+            };
+            var viewModel = services.Get<ConfirmPurchaseModalViewModel>();
+            var states = new List<ModalState>();
+            var failed = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+            viewModel.StateChanged += (_, state) =>
+            {
+                lock (states) states.Add(state);
+                if (state == ModalState.Error) failed.TrySetResult();
+            };
+
+            viewModel.OnDisplay(new ConfirmPurchaseModalViewModel.ConfirmPurchaseModalArgs(PaidLibrary, AllowTrial: false));
+            await Until(() => viewModel.FormattedTotalPrice is not null && !viewModel.IsLoading);
+            Assert.Null(viewModel.ErrorInfo);
+            Assert.Equal("lic-strings-full", Assert.Single(viewModel.PurchaseOptions).Id);
+
+            var purchase = viewModel.PrimaryActionCommand.ExecuteAsync(null);
+            await pendingAnswered.Task.WaitAsync(Timeout);
+
+            lock (states) Assert.Equal(ModalState.Processing, states[^1]);
+            Assert.False(purchase.IsCompleted);
+            Assert.False(services.Get<AccountManager>().HasProductLicense(PaidLibrary));
+            Assert.Equal("pending", (string?)Assert.Single(services.Server.Store.Orders.Values)["status"]);
+
+            // Closing while the payment is pending stops the wait: the modal reports the purchase as not done.
+            viewModel.OnDismiss();
+            await failed.Task.WaitAsync(Timeout);
+            await purchase.WaitAsync(Timeout);
+            Assert.False(string.IsNullOrEmpty(viewModel.PurchaseError));
+            Assert.DoesNotContain(ModalState.Purchased, states);
+        }
+        finally
+        {
+            await SignOutAsync(services);
+        }
+    }
+
+    [Fact]
+    public async Task AReviewWithoutRatingIsRefusedAndAValidOneIsSent()
+    {
+        var services = await SignedInAsync();
+        try
+        {
+            var reviews = services.Get<ReviewService>();
+            var viewModel = services.Get<SubmitReviewModalViewModel>();
+            viewModel.OnDisplay(new SubmitReviewModalViewModel.SubmitReviewModalArgs(null, null, PaidLibrary));
+            viewModel.Author = "Tester";
+            viewModel.Heading = "Warm strings";
+            viewModel.Text = "Lush and easy to play.";
+
+            await viewModel.SubmitReviewCommand.ExecuteAsync(null);
+            Assert.Equal(L.Localized("Please select a rating."), viewModel.ErrorInfo?.Message);
+            Assert.Null((await reviews.GetReviewForProductAsync(PaidLibrary, CancellationToken.None)).Value);
+
+            viewModel.SetReviewPositiveCommand.Execute(null);
+            await viewModel.SubmitReviewCommand.ExecuteAsync(null);
+            Assert.Null(viewModel.ErrorInfo);
+            var sent = (await reviews.GetReviewForProductAsync(PaidLibrary, CancellationToken.None)).Value;
+            Assert.NotNull(sent);
+            Assert.Equal(("Warm strings", "Lush and easy to play.", "Tester", true), (sent.Heading, sent.Text, sent.Author, sent.IsPositive));
+        }
+        finally
+        {
+            await SignOutAsync(services);
+        }
+    }
+
+    [Fact]
+    public async Task ASupportMessageReachesTheStore()
+    {
+        await using var services = await StoreServices.StartAsync();
+        var received = new List<JsonObject>();
+        services.Server.Store.Operations["AskSupport"] = request =>
+        {
+            lock (received) received.Add((JsonObject)request.Variables.DeepClone());
+            return new JsonObject { ["help_askSupport"] = new JsonObject { ["status"] = "success" } };
+        };
+        var viewModel = services.Get<SupportModalViewModel>();
+        viewModel.OnDisplay(new SupportModalViewModel.SupportModalArgs(PaidLibrary, SupportModalViewModel.View.CustomerSupport, IsPaid: true));
+
+        viewModel.MessageText = "The installer stops at 50%.";
+        await viewModel.SendCommand.ExecuteAsync(null);
+
+        Assert.Null(viewModel.ErrorInfo);
+        var request = Assert.Single(received);
+        Assert.Equal("The installer stops at 50%.", (string?)request["message"]);
+        Assert.Equal("lib-strings", (string?)request["optionalProduct"]?["productId"]);
+        Assert.Equal([true, false], viewModel.Messages.Select(m => m.IsFromUser));
+    }
+}
