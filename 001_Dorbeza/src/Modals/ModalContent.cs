@@ -12,8 +12,6 @@ namespace Dorbeza.Modals;
 internal static class ModalContent
 {
     public static readonly IValueConverter VisibleWhenTrue = new VisibilityConverter(value => value is true);
-    public static readonly IValueConverter VisibleWhenFalse = new VisibilityConverter(value => value is false);
-    public static readonly IValueConverter VisibleWhenNotNull = new VisibilityConverter(value => value is not null);
     public static readonly IValueConverter IsNotNull = new NotNullConverter();
 
     /// <summary>
