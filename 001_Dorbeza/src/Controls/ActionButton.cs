@@ -128,7 +128,7 @@ public class ActionButton : Control
             case ActionButtonState.Outdated:
             case ActionButtonState.Expired:
                 var installed = data.GenerateContextMenuFunc?.Invoke(ActionButtonContextMenuArea.Installed, debug) ?? [];
-                return installed.Select(item => item is ActionButtonContextMenuItem { Command: var command } entry && remove is not null && command == data.RemoveCommand
+                return installed.Select(item => item is ActionButtonContextMenuItem entry && entry.Command == data.RemoveCommand && remove is not null
                     ? new ActionButtonContextMenuItem(entry.Label, entry.Glyph, remove, entry.CommandParameter)
                     : item).ToArray();
             default:
