@@ -7,7 +7,7 @@ using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
-using StoreServer;
+using Dorbeza.Tests.Services;
 using ZalraVex.Core;
 using static ZalraVex.Core.Downloader;
 
@@ -17,19 +17,15 @@ namespace Dorbeza.Tests.Interop;
 [Collection("ServiceCore")]
 public sealed class DownloaderCallbackTests : IAsyncLifetime
 {
-    private readonly Uri _storeAddress = GraphQLClient.StoreAddress;
     private readonly DirectoryInfo _folder = Directory.CreateTempSubdirectory();
     private readonly ZalraVexAuth _auth = new(NullLogger.Instance);
-    private StoreServerInstance _server = null!;
-    private ServiceProvider _services = null!;
+    private StoreServices _app = null!;
     private ZalraVexDownloader _downloader = null!;
 
     public async Task InitializeAsync()
     {
-        _server = await StoreServerHost.StartAsync();
-        GraphQLClient.StoreAddress = _server.Endpoint;
-        _services = App.ConfigureServices();
-        _downloader = _services.GetRequiredService<ZalraVexDownloader>();
+        _app = await StoreServices.StartAsync();
+        _downloader = _app.Get<ZalraVexDownloader>();
         Assert.True(_downloader.Init(_auth).IsSuccess);
         Downloader.Native.ZalraVexDownloader_setInternalDataLocation(_folder.FullName);
     }
@@ -37,10 +33,8 @@ public sealed class DownloaderCallbackTests : IAsyncLifetime
     public async Task DisposeAsync()
     {
         _downloader.Shutdown();
-        await _services.DisposeAsync();
         _auth.Dispose();
-        GraphQLClient.StoreAddress = _storeAddress;
-        await _server.DisposeAsync();
+        await _app.DisposeAsync();
         _folder.Delete(true);
     }
 
@@ -49,11 +43,11 @@ public sealed class DownloaderCallbackTests : IAsyncLifetime
     {
         var vst3 = Path.Combine(_folder.FullName, "VST3");
         Downloader.Native.ZalraVexDownloader_setPluginInstallLocation(PluginType.VST3, vst3);
-        var states = _services.GetRequiredService<ZalraVexStateManager>();
+        var states = _app.Get<ZalraVexStateManager>();
         var info = new PluginDownloadInfo
         {
             Id = new CosmosID(ProductType.Plugin, "plg-velvet"), ApplicationId = "velvet-reverb", Title = "Velvet Reverb", Version = new DorbezaVersion(3, 1),
-            Assets = [new() { AssetUrl = new Uri(_server.BaseAddress, "files/velvet-3.1.0-au.zip").ToString(), AssetType = PluginAssetType.Au }],
+            Assets = [new() { AssetUrl = new Uri(_app.Server.BaseAddress, "files/velvet-3.1.0-au.zip").ToString(), AssetType = PluginAssetType.Au }],
         };
 
         // The app refuses the macOS operation: the core takes the plugin back.
@@ -62,7 +56,7 @@ public sealed class DownloaderCallbackTests : IAsyncLifetime
 
         Assert.True(_downloader.StartPluginDownload(info with
         {
-            Assets = [new() { AssetUrl = new Uri(_server.BaseAddress, "files/velvet-3.1.0-vst3.zip").ToString(), AssetType = PluginAssetType.Vst3 }],
+            Assets = [new() { AssetUrl = new Uri(_app.Server.BaseAddress, "files/velvet-3.1.0-vst3.zip").ToString(), AssetType = PluginAssetType.Vst3 }],
         }).IsSuccess);
         var placed = Path.Combine(vst3, "velvet-3.1.0-vst3.zip");
         Assert.Equal(DownloadState.Installed, states.GetItemState(info.Id)?.State);
@@ -79,7 +73,7 @@ public sealed class DownloaderCallbackTests : IAsyncLifetime
         var current = Constants.AppDorbezaVersion;
         Directory.CreateDirectory(Path.Combine(_folder.FullName, "hub-update"));
         File.WriteAllText(Path.Combine(_folder.FullName, "hub-update", "version"), $"{current.Major + 1}.0.0.0");
-        var updateManager = _services.GetRequiredService<UpdateManager>();
+        var updateManager = _app.Get<UpdateManager>();
         var states = new List<CheckForHubUpdateState>();
         var recipient = new object();
         WeakReferenceMessenger.Default.Register<object, CheckForHubUpdateStateChangedMessage>(recipient, (_, m) => states.Add(m.State));

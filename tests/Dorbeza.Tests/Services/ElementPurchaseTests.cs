@@ -5,7 +5,6 @@ using Dorbeza.Models.Products.Stubs;
 using Dorbeza.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
-using StoreServer;
 using StrawberryShake;
 using ZalraVex.Core.CoreTypes;
 using static ZalraVex.Core.Downloader;
@@ -16,27 +15,21 @@ namespace Dorbeza.Tests.Services;
 [Collection("ServiceCore")]
 public sealed class ElementPurchaseTests : IAsyncLifetime
 {
-    private readonly Uri _storeAddress = GraphQLClient.StoreAddress;
     private readonly DirectoryInfo _folder = Directory.CreateTempSubdirectory();
     private readonly ZalraVexAuth _auth = new(NullLogger.Instance);
-    private StoreServerInstance _server = null!;
-    private ServiceProvider _services = null!;
+    private StoreServices _app = null!;
 
     public async Task InitializeAsync()
     {
-        _server = await StoreServerHost.StartAsync();
-        GraphQLClient.StoreAddress = _server.Endpoint;
-        _services = App.ConfigureServices();
+        _app = await StoreServices.StartAsync();
     }
 
     public async Task DisposeAsync()
     {
         _auth.StartLogout();
-        _services.GetRequiredService<ZalraVexDownloader>().Shutdown();
-        await _services.DisposeAsync();
+        _app.Get<ZalraVexDownloader>().Shutdown();
         _auth.Dispose();
-        GraphQLClient.StoreAddress = _storeAddress;
-        await _server.DisposeAsync();
+        await _app.DisposeAsync();
         _folder.Delete(true);
     }
 
@@ -46,28 +39,28 @@ public sealed class ElementPurchaseTests : IAsyncLifetime
         // Signed in before the account manager is made, so it restores the session as at a start.
         _auth.StartLogin();
         Assert.Equal(CoreResult.Success, _auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=4f2a"));
-        var accountManager = _services.GetRequiredService<AccountManager>();
+        var accountManager = _app.Get<AccountManager>();
         for (var i = 0; i < 200 && !accountManager.IsLoggedIn; i++)
             await Task.Delay(25);
         Assert.True(accountManager.IsLoggedIn);
 
         var purchase = await Assert.ThrowsAnyAsync<Exception>(() => accountManager.PurchaseElementsAsync(["el-vocal-hey"], Guid.NewGuid(), CancellationToken.None));
-        var tip = await _services.GetRequiredService<ICosmosV2Api>().TipProduct.ExecuteAsync(
+        var tip = await _app.Get<ICosmosV2Api>().TipProduct.ExecuteAsync(
             new ProductRefInput { ProductId = "pack-vocal", ProductType = ProductType.Elementpack }, "tier-5");
 
         Assert.Contains("awaits payment", purchase.Message);
         Assert.Contains(tip.Errors, e => e.Code == "PAYMENT_REQUIRED");
-        Assert.Equal([("elements", "pending"), ("tip", "pending")], _server.Store.Orders.Values.Select(o => ((string?)o["kind"], (string?)o["status"])).Order());
+        Assert.Equal([("elements", "pending"), ("tip", "pending")], _app.Server.Store.Orders.Values.Select(o => ((string?)o["kind"], (string?)o["status"])).Order());
         Assert.False(accountManager.HasProductLicense(new CosmosID(ProductType.Elementpack, "pack-vocal")));
     }
 
     [Fact]
     public async Task APaidPacksElementIsRefusedWithoutLicenceAndAFreePacksElementIsDownloaded()
     {
-        var downloader = _services.GetRequiredService<ZalraVexDownloader>();
+        var downloader = _app.Get<ZalraVexDownloader>();
         Assert.True(downloader.Init(_auth).IsSuccess);
         downloader.SetElementDownloadLocation(_folder.FullName);
-        var itemManager = _services.GetRequiredService<ItemManager>();
+        var itemManager = _app.Get<ItemManager>();
 
         var paid = await ElementAsync("el-vocal-hey");
         var free = await ElementAsync("el-lofi-kick-1");
@@ -78,7 +71,7 @@ public sealed class ElementPurchaseTests : IAsyncLifetime
         Assert.True(free.License.IsFree);
         Assert.True((await itemManager.DownloadProductAsync(free, silent: true)).IsSuccess);
         Assert.True(File.Exists(ElementFile(free)));
-        Assert.Equal(DownloadState.Installed, _services.GetRequiredService<ZalraVexStateManager>().GetItemState(free.Id)?.State);
+        Assert.Equal(DownloadState.Installed, _app.Get<ZalraVexStateManager>().GetItemState(free.Id)?.State);
 
         // The path ElementsService looks for an element's file at.
         string ElementFile(ElementStub element) => Path.Combine(downloader.GetElementDownloadLocation(element.PackTitle), $"{element.Title}.wav");
@@ -87,7 +80,7 @@ public sealed class ElementPurchaseTests : IAsyncLifetime
     // As the element grid gets its elements.
     private async Task<ElementStub> ElementAsync(string id)
     {
-        var result = await _services.GetRequiredService<ICosmosV2Api>().SearchElements.ExecuteAsync(
+        var result = await _app.Get<ICosmosV2Api>().SearchElements.ExecuteAsync(
             new ElementSearchFilterInput { Ids = [id] }, null, new PagingInput { Limit = 10, Offset = 0 }, "en", CountryCode.Us);
         result.EnsureNoErrors();
         return new ElementStub(Assert.Single(result.Data!.Elements_search.Items));
