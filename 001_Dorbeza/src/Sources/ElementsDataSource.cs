@@ -15,12 +15,15 @@ public class ElementsDataSource
     private readonly ElementsService _elementsService;
     private readonly SettingsService _settingsService;
     private readonly ZalraVexStateManager _zalraVexStateManager;
+    private readonly IServiceProvider _serviceProvider;
     public ElementsDataSource(
         ICosmosV2Api cosmos,
         ElementsService elementsService,
         SettingsService settingsService,
-        ZalraVexStateManager zalraVexStateManager)
+        ZalraVexStateManager zalraVexStateManager,
+        IServiceProvider serviceProvider)
     {
+        _serviceProvider = serviceProvider;
         _cosmos = cosmos;
         _elementsService = elementsService;
         _settingsService = settingsService;
@@ -204,7 +207,7 @@ public class ElementsDataSource
             var element = new ElementStub(product);
             // Each stub's state is prepared one at a time, in result order, before it is added.
             // The page keeps the server's order.
-            await element.SetInitialStateAsync(App.Current.Services);
+            await element.SetInitialStateAsync(_serviceProvider);
             elements.Add(element);
         }
 

@@ -13,6 +13,7 @@ public sealed partial class DynamicProductsView : Page
     public DynamicProductsView()
     {
         DataContext = ViewModel;
+        Content = ProductItemViews.CreateSectionPage(ViewModel);
     }
 
     protected override void OnNavigatedTo(NavigationEventArgs e)

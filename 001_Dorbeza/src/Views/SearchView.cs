@@ -1,4 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Navigation;
 using Dorbeza.ViewModels;
@@ -12,6 +13,14 @@ public sealed partial class SearchView : Page
     public SearchView()
     {
         DataContext = ViewModel;
+
+        var title = ProductItemViews.CreateText(ViewModel, nameof(SearchViewModel.Title), "SubtitleTextBlockStyle");
+        var noResults = new TextBlock { Text = L.Localized("No results found") };
+        noResults.SetBinding(VisibilityProperty, ProductItemViews.Bind(ViewModel, nameof(SearchViewModel.AnyResults), converter: ProductItemViews.VisibleWhenFalse));
+        var page = ProductItemViews.CreateSectionPage(ViewModel, title, noResults);
+        var elements = ProductItemViews.CreateElementList(ViewModel, ViewModel.ElementData, nameof(SearchViewModel.ElementErrorInfo), nameof(SearchViewModel.ElementsLoading));
+        ((StackPanel)page.Content).Children.Add(elements);
+        Content = page;
     }
 
     protected override void OnNavigatedTo(NavigationEventArgs e)

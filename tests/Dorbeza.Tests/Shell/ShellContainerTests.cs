@@ -12,6 +12,7 @@ using OperatingSystem = Dorbeza.CosmosV2.OperatingSystem;
 namespace Dorbeza.Tests.Shell;
 
 // Both tests point the store address (a static setting) at their own stand-in, so they stay in one class and run one after the other.
+[Collection("ServiceCore")]
 public class ShellContainerTests
 {
     [Fact]

@@ -30,6 +30,7 @@ public partial class NotificationsViewModel : BaseViewModel
     private readonly DialogService _dialogService;
     private readonly ICosmosV2Api _cosmosApi;
     private readonly SettingsService _settingsService;
+    private readonly IServiceProvider _serviceProvider;
 
     [ObservableProperty]
     public partial string ZalraVexWhatsNew { get; set; } = "-";
@@ -52,8 +53,10 @@ public partial class NotificationsViewModel : BaseViewModel
         ZalraVexStateManager zalraVexStateManager,
         ILogger<NotificationsViewModel> logger,
         ICosmosV2Api cosmosApi,
-        SettingsService settingsService) : base(logger, dispatcherService, zalraVexStateManager)
+        SettingsService settingsService,
+        IServiceProvider serviceProvider) : base(logger, dispatcherService, zalraVexStateManager)
     {
+        _serviceProvider = serviceProvider;
         _dialogService = dialogService;
         UpdateManager = updateManager;
         _cosmosApi = cosmosApi;
@@ -143,7 +146,7 @@ public partial class NotificationsViewModel : BaseViewModel
         {
             var notification = new ProductUpdateNotification(p.ProductInfo, p.WhatsNew)
             {
-                ActionButtonData = new ActionButtonProductData(p.ProductInfo, App.Current.Services)
+                ActionButtonData = new ActionButtonProductData(p.ProductInfo, _serviceProvider)
             };
 
             // Button state is set from the current item state so it is correct before any state

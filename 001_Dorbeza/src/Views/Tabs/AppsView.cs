@@ -13,6 +13,7 @@ public sealed partial class AppsView : Page
     public AppsView()
     {
         DataContext = ViewModel;
+        Content = ProductItemViews.CreateSectionPage(ViewModel);
     }
 
     protected override void OnNavigatedTo(NavigationEventArgs e)

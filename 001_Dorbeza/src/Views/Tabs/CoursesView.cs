@@ -13,6 +13,7 @@ public sealed partial class CoursesView : Page
     public CoursesView()
     {
         DataContext = ViewModel;
+        Content = ProductItemViews.CreateSectionPage(ViewModel);
     }
 
     protected override void OnNavigatedTo(NavigationEventArgs e)

@@ -1,5 +1,7 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Navigation;
 using Dorbeza.ViewModels;
 using Dorbeza.ViewModels.Tabs;
@@ -13,6 +15,40 @@ public sealed partial class HomeView : Page
     public HomeView()
     {
         DataContext = ViewModel;
+        Content = CreateContent();
+    }
+
+    private ScrollViewer CreateContent()
+    {
+        var firstRun = new InfoBar
+        {
+            Title = L.Localized("Welcome to ZalraVex"),
+            ActionButton = new Button { Content = L.Localized("Get started"), Command = ViewModel.StartFirstRunExperienceCommand },
+            CloseButtonCommand = ViewModel.DismissFirstRunExperienceCommand
+        };
+        firstRun.SetBinding(InfoBar.IsOpenProperty, ProductItemViews.Bind(ViewModel, nameof(HomeViewModel.ShowFirstRunExperience), BindingMode.TwoWay));
+
+        var optIn = new ToggleSwitch { Header = L.Localized("Keep in touch") };
+        optIn.SetBinding(ToggleSwitch.IsOnProperty, ProductItemViews.Bind(ViewModel, nameof(HomeViewModel.IsMarketingOptedIn), BindingMode.TwoWay));
+        var marketing = new InfoBar
+        {
+            Title = L.Localized("Keep in touch"),
+            Message = L.Localized("Stay informed about the latest products on ZalraVex, tips and tutorials and special offers straight to your inbox"),
+            Content = optIn,
+            CloseButtonCommand = ViewModel.DismissMarketingBannerCommand
+        };
+        marketing.SetBinding(InfoBar.IsOpenProperty, ProductItemViews.Bind(ViewModel, nameof(HomeViewModel.ShowMarketingBanner), BindingMode.TwoWay));
+
+        var signIn = new InfoBar
+        {
+            Title = L.Localized("Sign in to continue"),
+            IsClosable = false,
+            IsOpen = true,
+            ActionButton = new Button { Content = L.Localized("Sign in"), Command = ViewModel.SignInRequestCommand }
+        };
+        signIn.SetBinding(VisibilityProperty, ProductItemViews.Bind(ViewModel, nameof(HomeViewModel.IsLoggedIn), converter: ProductItemViews.VisibleWhenFalse));
+
+        return ProductItemViews.CreateSectionPage(ViewModel, firstRun, marketing, signIn);
     }
 
     protected override void OnNavigatedTo(NavigationEventArgs e)

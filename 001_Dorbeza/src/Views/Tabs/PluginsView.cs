@@ -13,6 +13,7 @@ public sealed partial class PluginsView : Page
     public PluginsView()
     {
         DataContext = ViewModel;
+        Content = ProductItemViews.CreateSectionPage(ViewModel);
     }
 
     protected override void OnNavigatedTo(NavigationEventArgs e)

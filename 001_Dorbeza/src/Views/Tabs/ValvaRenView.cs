@@ -13,6 +13,7 @@ public sealed partial class ValvaRenView : Page
     public ValvaRenView()
     {
         DataContext = ViewModel;
+        Content = ProductItemViews.CreateSectionPage(ViewModel);
     }
 
     protected override void OnNavigatedTo(NavigationEventArgs e)

@@ -1,0 +1,195 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Dorbeza.Controls;
+using Dorbeza.Controls.Elements;
+using Dorbeza.Models.Elements;
+
+namespace Dorbeza.Views;
+
+/// <summary>
+/// What several pages show alike, built in code from standard controls: the page's error and
+/// loading state, the section rows with their product items, and the element list.
+/// </summary>
+public static class ProductItemViews
+{
+    public static readonly IValueConverter VisibleWhenTrue = new VisibilityConverter(value => value is true);
+    public static readonly IValueConverter VisibleWhenFalse = new VisibilityConverter(value => value is false);
+    public static readonly IValueConverter VisibleWhenNotNull = new VisibilityConverter(value => value is not null);
+    public static readonly IValueConverter Number = new NumberConverter();
+
+    public static Binding Bind(object source, string path, BindingMode mode = BindingMode.OneWay, IValueConverter? converter = null)
+        => new() { Source = source, Path = new PropertyPath(path), Mode = mode, Converter = converter };
+
+    public static TextBlock CreateText(object source, string path, string? style = null)
+    {
+        var text = new TextBlock { TextWrapping = TextWrapping.Wrap };
+        if (style is not null)
+        {
+            text.Style = (Style)Application.Current.Resources[style];
+        }
+        text.SetBinding(TextBlock.TextProperty, Bind(source, path));
+        return text;
+    }
+
+    public static TextBlock CreateHeading(string text)
+        => new() { Text = text, Style = (Style)Application.Current.Resources["SubtitleTextBlockStyle"] };
+
+    /// <summary>
+    /// The error of the view model's <paramref name="errorPath"/> with its retry, and a ring while
+    /// <paramref name="loadingPath"/> is true.
+    /// </summary>
+    public static StackPanel CreatePageStatus(object viewModel, string errorPath = "ErrorInfo", string loadingPath = "IsLoading")
+    {
+        var panel = new StackPanel { Spacing = 8 };
+        var error = new InfoStatus();
+        error.SetBinding(InfoStatus.TitleProperty, Bind(viewModel, errorPath + ".Title"));
+        error.SetBinding(InfoStatus.IconProperty, Bind(viewModel, errorPath + ".Glyph"));
+        error.SetBinding(InfoStatus.MessageProperty, Bind(viewModel, errorPath + ".Message"));
+        error.SetBinding(InfoStatus.RefreshCommandProperty, Bind(viewModel, "RefreshCommand", BindingMode.OneTime));
+        error.SetBinding(UIElement.VisibilityProperty, Bind(viewModel, errorPath, converter: VisibleWhenNotNull));
+        panel.Children.Add(error);
+        var loading = new ProgressRing { IsActive = true, HorizontalAlignment = HorizontalAlignment.Left };
+        loading.SetBinding(UIElement.VisibilityProperty, Bind(viewModel, loadingPath, converter: VisibleWhenTrue));
+        panel.Children.Add(loading);
+        return panel;
+    }
+
+    /// <summary>
+    /// A page of sections: what stands above them, the page's error and loading state, and the
+    /// sections.
+    /// </summary>
+    public static ScrollViewer CreateSectionPage(object viewModel, params UIElement[] header)
+    {
+        var panel = new StackPanel { Spacing = 12, Padding = new Thickness(24) };
+        foreach (var element in header)
+        {
+            panel.Children.Add(element);
+        }
+        panel.Children.Add(CreatePageStatus(viewModel));
+        panel.Children.Add(CreateSections(viewModel));
+        return new ScrollViewer { Content = panel };
+    }
+
+    /// <summary>
+    /// One row per section of the view model's Sections.
+    /// </summary>
+    public static ItemsRepeater CreateSections(object viewModel)
+    {
+        var sections = new ItemsRepeater { ItemTemplate = new ElementFactory(CreateSectionRow) };
+        sections.SetBinding(ItemsRepeater.ItemsSourceProperty, Bind(viewModel, "Sections"));
+        return sections;
+    }
+
+    /// <summary>
+    /// A section: its title, "see all" where it has a NavigateCommand, and its products.
+    /// </summary>
+    private static UIElement CreateSectionRow(object section)
+    {
+        var row = new HorizontalSectionDisplay { ItemTemplate = new ElementFactory(CreateProductItem) };
+        row.SetBinding(HorizontalSectionDisplay.SectionProperty, Bind(section, "."));
+        row.SetBinding(HorizontalSectionDisplay.TitleProperty, Bind(section, "Title"));
+        row.SetBinding(HorizontalSectionDisplay.TitleCommandProperty, Bind(section, "NavigateCommand"));
+        row.SetBinding(HorizontalSectionDisplay.ItemsSourceProperty, Bind(section, "Items"));
+        return row;
+    }
+
+    /// <summary>
+    /// A product card: title, partner, price and discount; a click opens its store page. Below it,
+    /// the product's action button.
+    /// </summary>
+    public static UIElement CreateProductItem(object card)
+    {
+        var text = new StackPanel { Spacing = 2 };
+        text.Children.Add(CreateText(card, "ProductInfo.Title", "BodyStrongTextBlockStyle"));
+        text.Children.Add(CreateText(card, "ProductInfo.PartnerName"));
+        text.Children.Add(CreateText(card, "ProductInfo.License.FormattedAmount"));
+        text.Children.Add(CreateText(card, "ProductInfo.License.DiscountBadgeEx"));
+        var open = new Button { Content = text, HorizontalAlignment = HorizontalAlignment.Stretch, HorizontalContentAlignment = HorizontalAlignment.Left };
+        open.SetBinding(ButtonBase.CommandProperty, Bind(card, "OpenStorePageCommand", BindingMode.OneTime));
+
+        var item = new StackPanel { Spacing = 4, Width = 220 };
+        item.Children.Add(open);
+        item.Children.Add(CreateActionButton(card));
+        return item;
+    }
+
+    /// <summary>
+    /// The action button of an item that has ProductInfo and ActionButtonData (a product card or
+    /// an update notification).
+    /// </summary>
+    public static ActionButton CreateActionButton(object item)
+    {
+        var button = new ActionButton();
+        button.SetBinding(ActionButton.ProductProperty, Bind(item, "ProductInfo"));
+        button.SetBinding(ActionButton.LicenseProperty, Bind(item, "ProductInfo.License"));
+        button.SetBinding(ActionButton.IsLaunchableProperty, Bind(item, "ProductInfo.IsLaunchable"));
+        button.SetBinding(ActionButton.AnalyticsParamsProperty, Bind(item, "AnalyticsParams"));
+        button.SetBinding(ActionButton.ProductDataProperty, Bind(item, "ActionButtonData"));
+        button.SetBinding(ActionButton.CommandProperty, Bind(item, "ActionButtonData.InvokeCommand"));
+        button.SetBinding(ActionButton.PauseCommandProperty, Bind(item, "ActionButtonData.PauseCommand"));
+        button.SetBinding(ActionButton.ResumeCommandProperty, Bind(item, "ActionButtonData.ResumeCommand"));
+        button.SetBinding(ActionButton.StopCommandProperty, Bind(item, "ActionButtonData.StopCommand"));
+        button.SetBinding(ActionButton.RemoveCommandProperty, Bind(item, "ActionButtonData.RemoveCommand"));
+        button.SetBinding(ActionButton.ProgressAmountProperty, Bind(item, "ActionButtonData.DownloadProgress"));
+        return button;
+    }
+
+    /// <summary>
+    /// The elements of <paramref name="data"/> as element tiles (play, favourite, download, copy,
+    /// open folder, purchase or quick-pay), their error and loading state, and the pager.
+    /// </summary>
+    public static StackPanel CreateElementList(object viewModel, ElementData data, string errorPath, string loadingPath)
+    {
+        var panel = new StackPanel { Spacing = 8 };
+        panel.Children.Add(CreatePageStatus(viewModel, errorPath, loadingPath));
+
+        var elements = new ItemsRepeater
+        {
+            ItemTemplate = new ElementFactory(element =>
+            {
+                var item = new ElementItem();
+                item.SetBinding(ElementItem.ElementProperty, Bind(element, "."));
+                item.SetBinding(ElementItem.QuickPayEnabledProperty, Bind(data, "Service.QuickPayEnabled"));
+                return item;
+            })
+        };
+        elements.SetBinding(ItemsRepeater.ItemsSourceProperty, Bind(data, nameof(ElementData.Elements)));
+        panel.Children.Add(elements);
+
+        var pager = new PipsPager { MaxVisiblePips = 10, PreviousButtonVisibility = PipsPagerButtonVisibility.Visible, NextButtonVisibility = PipsPagerButtonVisibility.Visible };
+        pager.SetBinding(PipsPager.NumberOfPagesProperty, Bind(data, nameof(ElementData.ElementNumberOfPages)));
+        pager.SetBinding(PipsPager.SelectedPageIndexProperty, Bind(data, nameof(ElementData.ElementSelectedPageIndex)));
+        pager.SelectedIndexChanged += (sender, _) => data.PageChangedCommand.Execute(sender.SelectedPageIndex);
+        panel.Children.Add(pager);
+        return panel;
+    }
+
+    /// <summary>
+    /// Makes the element of each item of an ItemsRepeater in code.
+    /// </summary>
+    public sealed partial class ElementFactory(Func<object, UIElement> create) : IElementFactory
+    {
+        public UIElement GetElement(ElementFactoryGetArgs args) => create(args.Data);
+
+        public void RecycleElement(ElementFactoryRecycleArgs args) { }
+    }
+
+    private sealed partial class VisibilityConverter(Func<object?, bool> isVisible) : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language) => isVisible(value) ? Visibility.Visible : Visibility.Collapsed;
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
+    }
+
+    /// <summary>
+    /// Between the int settings of a view model and the double of a number box.
+    /// </summary>
+    private sealed partial class NumberConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language) => System.Convert.ToDouble(value);
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language) => System.Convert.ToInt32(value);
+    }
+}

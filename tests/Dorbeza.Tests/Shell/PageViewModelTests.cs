@@ -1,0 +1,178 @@
+using Dorbeza.CosmosV2;
+using Dorbeza.Models;
+using Dorbeza.Models.Notifications;
+using Dorbeza.Models.Sections;
+using Dorbeza.Services;
+using Dorbeza.ViewModels;
+using Dorbeza.ViewModels.Tabs;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml.Navigation;
+using StoreServer;
+using ZalraVex.Core;
+using static ZalraVex.Core.Downloader;
+
+namespace Dorbeza.Tests.Shell;
+
+/// <summary>
+/// Each page's view model from the program's container, activated and loaded as its page does on
+/// navigation, against the store stand-in.
+/// </summary>
+[Collection("ServiceCore")]
+public class PageViewModelTests
+{
+    [Fact]
+    public async Task HomePageShowsTheStoresSections()
+    {
+        await using var store = await Store.StartAsync();
+        var home = store.Open<HomeViewModel>();
+
+        await home.LoadedCommand.ExecuteAsync(null);
+
+        Assert.True(home.HasSections);
+        var featured = Assert.IsAssignableFrom<CosmosSection>(home.Sections[0]);
+        Assert.Equal("Featured", featured.Title);
+        Assert.Equal(["app-tonewright", "plg-velvet"], featured.Items.Select(x => x.ProductInfo.Id.Id));
+        Assert.Contains(home.Sections, x => x.Title == "Element packs");
+        Assert.False(home.IsLoggedIn);
+        Assert.False(home.ShowMarketingBanner);
+    }
+
+    [Theory]
+    [InlineData(typeof(AppsViewModel), "app-loopkit")]
+    [InlineData(typeof(PluginsViewModel), "plg-velvet")]
+    [InlineData(typeof(ValvaRenViewModel), "lib-upright")]
+    public async Task TabPagesShowTheirProducts(Type viewModelType, string productId)
+    {
+        await using var store = await Store.StartAsync();
+        var page = (SectionBaseViewModel)store.Open(viewModelType);
+
+        await page.LoadedCommand.ExecuteAsync(null);
+
+        Assert.Contains(page.Sections.OfType<CosmosSection>().SelectMany(x => x.Items), x => x.ProductInfo.Id.Id == productId);
+    }
+
+    [Fact]
+    public async Task SearchShowsTheHitsOfATermAndNoneForAnother()
+    {
+        await using var store = await Store.StartAsync();
+        var search = store.Open<SearchViewModel>(x => x.SearchTerm = "velvet");
+        var nothing = store.Open<SearchViewModel>(x => x.SearchTerm = "no such thing");
+
+        await search.LoadedCommand.ExecuteAsync(null);
+        await nothing.LoadedCommand.ExecuteAsync(null);
+
+        Assert.True(search.AnyResults);
+        Assert.Equal("plg-velvet", Assert.Single(search.Sections.OfType<CosmosSection>().SelectMany(x => x.Items)).ProductInfo.Id.Id);
+        Assert.False(nothing.AnyResults);
+        Assert.Empty(nothing.Sections);
+        Assert.Empty(nothing.ElementData.Elements);
+        Assert.Null(nothing.ElementErrorInfo);
+    }
+
+    [Fact]
+    public async Task NotificationsListAnOutdatedProductWithItsButton()
+    {
+        await using var store = await Store.StartAsync();
+        var settings = store.Services.GetRequiredService<SettingsService>();
+        settings.AutomaticallyKeepPluginsUpToDate = false;
+        var velvet = new CosmosID(ProductType.Plugin, "plg-velvet");
+        store.Services.GetRequiredService<ZalraVexStateManager>().UpdateItemState(velvet, "Velvet Reverb", new DorbezaVersion(0, 1), 1, DownloadState.Installed, 0, 0, false);
+        var notifications = store.Open<NotificationsViewModel>();
+
+        await notifications.RefreshCommand.ExecuteAsync(null);
+
+        var update = Assert.IsType<ProductUpdateNotification>(Assert.Single(notifications.Notifications));
+        Assert.Equal(velvet, update.ProductInfo.Id);
+        Assert.NotNull(update.ActionButtonData);
+        Assert.False(notifications.ShowNoNotificationsStatus);
+        Assert.Null(notifications.UpdateManager.UpdateStatus);
+    }
+
+    [Fact]
+    public async Task ElementsPageFiltersTheElements()
+    {
+        await using var store = await Store.StartAsync();
+        var elements = store.Open<ElementsViewModel>();
+        await elements.LoadedCommand.ExecuteAsync(null);
+
+        elements.ElementData.Filter.SearchTerm = "break";
+        await elements.ElementData.FilterChangedCommand.ExecuteAsync(null);
+
+        Assert.Null(elements.ElementErrorInfo);
+        Assert.Equal(["Break 84 BPM", "Break 90 BPM"], elements.ElementData.Elements.Select(x => x.Title).Order());
+        Assert.Equal(1, elements.ElementData.ElementNumberOfPages);
+        Assert.False(elements.ElementData.QuickPayAllowed);
+    }
+
+    [Fact]
+    public async Task SettingsToggleIsKeptForTheNextVisit()
+    {
+        bool before;
+        await using (var store = await Store.StartAsync())
+        {
+            var settings = store.Open<SettingsViewModel>();
+            await settings.LoadedCommand.ExecuteAsync(null);
+            before = settings.SettingsService.RunInstallersSilently;
+
+            settings.SettingsService.RunInstallersSilently = !before;
+        }
+
+        await using (var store = await Store.StartAsync())
+        {
+            var settings = store.Open<SettingsViewModel>();
+            await settings.LoadedCommand.ExecuteAsync(null);
+
+            Assert.Equal(!before, settings.SettingsService.RunInstallersSilently);
+            Assert.False(settings.ShowAccountPreferences);
+            Assert.Equal(0, settings.ElementDownloadLocation.Index);
+            settings.SettingsService.RunInstallersSilently = before;
+        }
+    }
+
+    /// <summary>
+    /// The store stand-in, the store address pointed at it (and put back), and the program's
+    /// container.
+    /// </summary>
+    private sealed class Store : IAsyncDisposable
+    {
+        private readonly Uri _address = GraphQLClient.StoreAddress;
+        private StoreServerInstance _server = null!;
+
+        public ServiceProvider Services { get; private set; } = null!;
+
+        public static async Task<Store> StartAsync()
+        {
+            var store = new Store();
+            store._server = await StoreServerHost.StartAsync();
+            GraphQLClient.StoreAddress = store._server.Endpoint;
+            store.Services = App.ConfigureServices();
+            // Page views are tracked through AnalyticsManager.Instance, which is the first one made.
+            _ = store.Services.GetRequiredService<AnalyticsManager>();
+            return store;
+        }
+
+        /// <summary>
+        /// What a page does on navigation before it loads: takes its view model and activates it.
+        /// </summary>
+        public T Open<T>(Action<T>? parameter = null) where T : ObservableViewModel
+        {
+            var viewModel = (T)Open(typeof(T), x => parameter?.Invoke((T)x));
+            return viewModel;
+        }
+
+        public ObservableViewModel Open(Type viewModelType, Action<ObservableViewModel>? parameter = null)
+        {
+            var viewModel = (ObservableViewModel)Services.GetRequiredService(viewModelType);
+            parameter?.Invoke(viewModel);
+            viewModel.OnActivated(NavigationMode.New.ToActivationReason());
+            return viewModel;
+        }
+
+        public async ValueTask DisposeAsync()
+        {
+            await Services.DisposeAsync();
+            await _server.DisposeAsync();
+            GraphQLClient.StoreAddress = _address;
+        }
+    }
+}
