@@ -16,6 +16,9 @@ public sealed partial class SettingsView
 {
     public SettingsViewModel ViewModel { get; } = App.Current.Services.GetRequiredService<SettingsViewModel>();
 
+    private ComboBox _themeChoice = null!;
+    private ComboBox _languageChoice = null!;
+
     /// <summary>
     /// The page's XAML is not in the tree, so there is no markup to load: the page takes its view
     /// model and builds its controls in code.
@@ -128,24 +131,15 @@ public sealed partial class SettingsView
     private ComboBox CreateThemeChoice()
     {
         var settings = ViewModel.SettingsService;
-        var choice = new ComboBox { ItemsSource = settings.AppThemes.Select(x => L.Localize(x.ToString())).ToList() };
-        void Select() => choice.SelectedIndex = settings.AppThemes.IndexOf(settings.Theme);
-        Select();
-        choice.SelectionChanged += (_, _) =>
+        _themeChoice = new ComboBox { ItemsSource = settings.AppThemes.Select(x => L.Localize(x.ToString())).ToList() };
+        _themeChoice.SelectionChanged += (_, _) =>
         {
-            if (choice.SelectedIndex >= 0)
+            if (_themeChoice.SelectedIndex >= 0 && settings.Theme != settings.AppThemes[_themeChoice.SelectedIndex])
             {
-                settings.Theme = settings.AppThemes[choice.SelectedIndex];
+                settings.Theme = settings.AppThemes[_themeChoice.SelectedIndex];
             }
         };
-        settings.PropertyChanged += (_, e) =>
-        {
-            if (e.PropertyName == nameof(settings.Theme))
-            {
-                Select();
-            }
-        };
-        return choice;
+        return _themeChoice;
     }
 
     /// <summary>
@@ -155,29 +149,40 @@ public sealed partial class SettingsView
     private ComboBox CreateLanguageChoice()
     {
         var settings = ViewModel.SettingsService;
-        var choice = new ComboBox { ItemsSource = L.LanguageCodes };
-        void Select() => choice.SelectedItem = L.LanguageCodes.FirstOrDefault(x => string.Equals(x.Locale, settings.AppLanguage, StringComparison.OrdinalIgnoreCase));
-        Select();
-        choice.SelectionChanged += (_, _) =>
+        _languageChoice = new ComboBox { ItemsSource = L.LanguageCodes };
+        _languageChoice.SelectionChanged += (_, _) =>
         {
-            if (choice.SelectedItem is Models.LanguageInfo language && !string.Equals(language.Locale, settings.AppLanguage, StringComparison.OrdinalIgnoreCase))
+            if (_languageChoice.SelectedItem is Models.LanguageInfo language && !string.Equals(language.Locale, settings.AppLanguage, StringComparison.OrdinalIgnoreCase))
             {
                 settings.AppLanguage = language.Locale;
                 ViewModel.LanguageChangedCommand.Execute(null);
             }
         };
-        settings.PropertyChanged += (_, e) =>
+        return _languageChoice;
+    }
+
+    /// <summary>
+    /// The theme and language lists show the stored choice, also after the settings are read
+    /// again.
+    /// </summary>
+    private void SettingsService_PropertyChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs e)
+    {
+        var settings = ViewModel.SettingsService;
+        if (e.PropertyName is null or nameof(settings.Theme))
         {
-            if (e.PropertyName == nameof(settings.AppLanguage))
-            {
-                Select();
-            }
-        };
-        return choice;
+            _themeChoice.SelectedIndex = settings.AppThemes.IndexOf(settings.Theme);
+        }
+        if (e.PropertyName is null or nameof(settings.AppLanguage))
+        {
+            _languageChoice.SelectedItem = L.LanguageCodes.FirstOrDefault(x => string.Equals(x.Locale, settings.AppLanguage, StringComparison.OrdinalIgnoreCase));
+        }
     }
 
     private void OnLoaded(object sender, RoutedEventArgs e)
     {
+        ViewModel.SettingsService.PropertyChanged -= SettingsService_PropertyChanged;
+        ViewModel.SettingsService.PropertyChanged += SettingsService_PropertyChanged;
+        SettingsService_PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(null));
         if (!ViewModel.IsActivated)
         {
             ViewModel.OnActivated(ObservableViewModel.ActivationReason.NavigatedTo);
@@ -197,6 +202,7 @@ public sealed partial class SettingsView
     protected override void OnNavigatedFrom(NavigationEventArgs e)
     {
         base.OnNavigatedFrom(e);
+        ViewModel.SettingsService.PropertyChanged -= SettingsService_PropertyChanged;
         if (ViewModel.IsActivated)
         {
             ViewModel.OnDeactivated(ObservableViewModel.DeactivationReason.NavigatedFrom);
