@@ -1,10 +1,10 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Dorbeza.Controls;
 using Dorbeza.Controls.Elements;
 using Dorbeza.Models.Elements;
+using Dorbeza.Models.Products.Cards;
 
 namespace Dorbeza.Views;
 
@@ -107,7 +107,9 @@ public static class ProductItemViews
         text.Children.Add(CreateText(card, "ProductInfo.License.FormattedAmount"));
         text.Children.Add(CreateText(card, "ProductInfo.License.DiscountBadgeEx"));
         var open = new Button { Content = text, HorizontalAlignment = HorizontalAlignment.Stretch, HorizontalContentAlignment = HorizontalAlignment.Left };
-        open.SetBinding(ButtonBase.CommandProperty, Bind(card, "OpenStorePageCommand", BindingMode.OneTime));
+        // In code, not bound: the generated command is not among the bindable members of cards
+        // that list their own (courses).
+        open.Click += (_, _) => (card as ProductCard)?.OpenStorePageCommand.Execute(null);
 
         var item = new StackPanel { Spacing = 4, Width = 220 };
         item.Children.Add(open);

@@ -52,6 +52,19 @@ public class PageViewModelTests
     }
 
     [Fact]
+    public async Task PartnerListingShowsThePartnersProductsUnderItsName()
+    {
+        await using var store = await Store.StartAsync();
+        var listing = store.Open<DynamicProductsViewModel>(x => x.Data = new DynamicCosmosSection.DynamicCosmosSectionData { PartnerId = "partner-loopkit", Ordering = ProductSearchOrdering.Mostdownloaded });
+
+        await listing.LoadedCommand.ExecuteAsync(null);
+
+        var section = Assert.IsAssignableFrom<CosmosSection>(Assert.Single(listing.Sections));
+        Assert.Equal("Loopkit", section.Title);
+        Assert.Equal(["app-loopkit", "lib-strings", "pack-lofi", "plg-mixbus", "tut-sounddesign"], section.Items.Select(x => x.ProductInfo.Id.Id).Order());
+    }
+
+    [Fact]
     public async Task SearchShowsTheHitsOfATermAndNoneForAnother()
     {
         await using var store = await Store.StartAsync();
