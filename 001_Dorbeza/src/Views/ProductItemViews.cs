@@ -162,7 +162,15 @@ public static class ProductItemViews
 
         var pager = new PipsPager { MaxVisiblePips = 10, PreviousButtonVisibility = PipsPagerButtonVisibility.Visible, NextButtonVisibility = PipsPagerButtonVisibility.Visible };
         pager.SetBinding(PipsPager.NumberOfPagesProperty, Bind(data, nameof(ElementData.ElementNumberOfPages)));
-        pager.SetBinding(PipsPager.SelectedPageIndexProperty, Bind(data, nameof(ElementData.ElementSelectedPageIndex)));
+        // Kept in step by hand: the pager sets its own index when a page is picked, which would
+        // replace a binding.
+        data.PropertyChanged += (_, e) =>
+        {
+            if (e.PropertyName == nameof(ElementData.ElementSelectedPageIndex))
+            {
+                pager.SelectedPageIndex = data.ElementSelectedPageIndex;
+            }
+        };
         pager.SelectedIndexChanged += (sender, _) => data.PageChangedCommand.Execute(sender.SelectedPageIndex);
         panel.Children.Add(pager);
         return panel;

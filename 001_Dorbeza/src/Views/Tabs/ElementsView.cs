@@ -78,10 +78,10 @@ public sealed partial class ElementsView : Page
         var root = new ComboBox { ItemsSource = filter.KeysList.Select(x => x?.ToString() ?? L.Localized("Any")).ToList(), SelectedIndex = filter.KeysList.IndexOf(filter.KeySelectedRoot) };
         root.SelectionChanged += (_, _) => filter.KeySelectedRoot = root.SelectedIndex > 0 ? filter.KeysList[root.SelectedIndex] : null;
         key.Children.Add(root);
-        var modes = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 4 };
-        modes.Children.Add(CreateKeyMode(filter, MusicalKeyMode.Major, nameof(ElementFilter.KeyIsMajor), "Major"));
-        modes.Children.Add(CreateKeyMode(filter, MusicalKeyMode.Minor, nameof(ElementFilter.KeyIsMinor), "Minor"));
-        key.Children.Add(modes);
+        MusicalKeyMode?[] modes = [null, MusicalKeyMode.Major, MusicalKeyMode.Minor];
+        var mode = new ComboBox { ItemsSource = new[] { L.Localized("Any"), L.Localized("Major"), L.Localized("Minor") }.ToList(), SelectedIndex = Array.IndexOf(modes, filter.KeySelectedMode) };
+        mode.SelectionChanged += (_, _) => filter.KeySelectedMode = mode.SelectedIndex > 0 ? modes[mode.SelectedIndex] : null;
+        key.Children.Add(mode);
         key.Children.Add(CreateCheck(filter, nameof(ElementFilter.KeyPitchShift), "Pitch shift"));
         bar.Children.Add(CreateDropDown(filter, nameof(ElementFilter.KeyTitle), key));
 
@@ -134,14 +134,6 @@ public sealed partial class ElementsView : Page
         var check = new CheckBox { Content = L.Localized(label) };
         check.SetBinding(ToggleButton.IsCheckedProperty, ProductItemViews.Bind(filter, path, BindingMode.TwoWay));
         return check;
-    }
-
-    private static ToggleButton CreateKeyMode(ElementFilter filter, MusicalKeyMode mode, string isModePath, string label)
-    {
-        var button = new ToggleButton { Content = L.Localized(label) };
-        button.SetBinding(ToggleButton.IsCheckedProperty, ProductItemViews.Bind(filter, isModePath));
-        button.Click += (_, _) => filter.KeySelectedMode = filter.KeySelectedMode == mode ? null : mode;
-        return button;
     }
 
     /// <summary>
