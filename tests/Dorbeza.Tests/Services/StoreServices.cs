@@ -1,4 +1,6 @@
 using Dorbeza.Services;
+using Dorbeza.ViewModels;
+using Microsoft.UI.Xaml.Navigation;
 using Microsoft.Extensions.DependencyInjection;
 using StoreServer;
 
@@ -48,6 +50,19 @@ internal sealed class StoreServices : IAsyncDisposable
         var provider = App.ConfigureServices();
         _ = provider.GetRequiredService<AnalyticsManager>();
         return provider;
+    }
+
+    /// <summary>
+    /// What a page does on navigation before it loads: takes its view model from the container and activates it.
+    /// </summary>
+    public T Open<T>(Action<T>? parameter = null) where T : ObservableViewModel => (T)Open(typeof(T), x => parameter?.Invoke((T)x));
+
+    public ObservableViewModel Open(Type viewModelType, Action<ObservableViewModel>? parameter = null)
+    {
+        var viewModel = (ObservableViewModel)Provider.GetRequiredService(viewModelType);
+        parameter?.Invoke(viewModel);
+        viewModel.OnActivated(NavigationMode.New.ToActivationReason());
+        return viewModel;
     }
 
     /// <summary>The user ("Authorization: Bearer") of the first request of the operation from now on.</summary>

@@ -4,8 +4,7 @@ using Dorbeza.Models.Products;
 using Dorbeza.MvvmMessages;
 using Dorbeza.ViewModels;
 using CommunityToolkit.Mvvm.Messaging;
-using Microsoft.Extensions.DependencyInjection;
-using StoreServer;
+using Dorbeza.Tests.Services;
 
 namespace Dorbeza.Tests.Shell;
 
@@ -16,13 +15,8 @@ public class ProductDetailTests
     [Fact]
     public async Task ProductPageLoadsTheProductAndItsButton()
     {
-        await using var server = await StoreServerHost.StartAsync();
-        var cosmos = new ServiceCollection();
-        cosmos.AddHttpClient("CosmosV2Api", c => c.BaseAddress = server.Endpoint);
-        cosmos.AddCosmosV2Api();
-        using var cosmosServices = cosmos.BuildServiceProvider();
-        using var services = App.ConfigureServices();
-        var viewModel = ActivatorUtilities.CreateInstance<ProductDetailViewModel>(services, cosmosServices.GetRequiredService<ICosmosV2Api>());
+        await using var store = await StoreServices.StartAsync();
+        var viewModel = store.Get<ProductDetailViewModel>();
 
         await viewModel.LoadAsync(new ProductLoadInfo(new CosmosID(ProductType.Library, "lib-strings"), ProductVariant.Release));
 

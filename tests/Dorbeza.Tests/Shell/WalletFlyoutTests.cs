@@ -4,7 +4,7 @@ using Dorbeza.Models;
 using Dorbeza.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
-using StoreServer;
+using Dorbeza.Tests.Services;
 using ZalraVex.Core.Auth;
 using ZalraVex.Core.CoreTypes;
 
@@ -17,20 +17,18 @@ public class WalletFlyoutTests
     [Fact]
     public async Task PurchaseAboveTheBalanceLeadsToATopUpThatBillingLeavesPending()
     {
-        await using var server = await StoreServerHost.StartAsync();
-        var storeAddress = GraphQLClient.StoreAddress;
-        GraphQLClient.StoreAddress = server.Endpoint;
-        AccountManager? accountManager = null;
+        // A stored sign-in: the account manager restores the session at start.
+        using (var auth = new ZalraVexAuth(NullLogger.Instance))
+        {
+            auth.StartLogin();
+            Assert.Equal(CoreResult.Success, auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=wallet"));
+        }
+        await using var store = await StoreServices.StartAsync();
+        var server = store.Server;
+        var services = store.Provider;
+        var accountManager = store.Get<AccountManager>();
         try
         {
-            // A stored sign-in: the account manager restores the session at start.
-            using (var auth = new ZalraVexAuth(NullLogger.Instance))
-            {
-                auth.StartLogin();
-                Assert.Equal(CoreResult.Success, auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=wallet"));
-            }
-            using var services = App.ConfigureServices();
-            accountManager = services.GetRequiredService<AccountManager>();
             await WaitUntilAsync(() => accountManager.LoginState == LoginState.SignedIn);
             Assert.True(accountManager.IsLoggedIn);
 
@@ -74,8 +72,7 @@ public class WalletFlyoutTests
         }
         finally
         {
-            accountManager?.StartLogout();
-            GraphQLClient.StoreAddress = storeAddress;
+            accountManager.StartLogout();
         }
     }
 
