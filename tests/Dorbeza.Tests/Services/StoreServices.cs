@@ -1,8 +1,11 @@
+using Dorbeza.Interop;
 using Dorbeza.Services;
 using Dorbeza.ViewModels;
 using Microsoft.UI.Xaml.Navigation;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Abstractions;
 using StoreServer;
+using ZalraVex.Core.CoreTypes;
 
 namespace Dorbeza.Tests.Services;
 
@@ -15,6 +18,7 @@ internal sealed class StoreServices : IAsyncDisposable
     public static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
 
     private readonly Uri _previousAddress;
+    private bool _signedIn;
 
     private StoreServices(StoreServerInstance server, Uri previousAddress)
     {
@@ -34,6 +38,35 @@ internal sealed class StoreServices : IAsyncDisposable
         var previousAddress = GraphQLClient.StoreAddress;
         GraphQLClient.StoreAddress = server.Endpoint;
         return new StoreServices(server, previousAddress);
+    }
+
+    /// <summary>
+    /// The services with a signed-in user: the sign-in is made in the core first, so the account manager restores it
+    /// as at a start of the program. Disposing signs out.
+    /// </summary>
+    public static async Task<StoreServices> StartSignedInAsync()
+    {
+        using (var auth = new ZalraVexAuth(NullLogger.Instance))
+        {
+            auth.StartLogin();
+            Assert.Equal(CoreResult.Success, auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=signed-in"));
+        }
+
+        var services = await StartAsync();
+        services._signedIn = true;
+        var account = services.Get<AccountManager>();
+        await UntilAsync(() => account.IsLoggedIn);
+        return services;
+    }
+
+    /// <summary>Waits until the condition holds, at most <see cref="Timeout"/>.</summary>
+    public static async Task UntilAsync(Func<bool> condition)
+    {
+        using var timeout = new CancellationTokenSource(Timeout);
+        while (!condition())
+        {
+            await Task.Delay(20, timeout.Token);
+        }
     }
 
     /// <summary>A new container, as at the program's next start, against the same store.</summary>
@@ -80,6 +113,11 @@ internal sealed class StoreServices : IAsyncDisposable
 
     public async ValueTask DisposeAsync()
     {
+        if (_signedIn)
+        {
+            Get<AccountManager>().StartLogout();
+        }
+
         await Provider.DisposeAsync();
         await Server.DisposeAsync();
         GraphQLClient.StoreAddress = _previousAddress;

@@ -1,12 +1,9 @@
 using System.Text.Json.Nodes;
 using Dorbeza.CosmosV2;
 using Dorbeza.Models;
-using Dorbeza.Interop;
 using Dorbeza.Services;
 using Dorbeza.Tests.Services;
 using Dorbeza.ViewModels.Modals;
-using Microsoft.Extensions.Logging.Abstractions;
-using ZalraVex.Core.CoreTypes;
 using ModalState = Dorbeza.ViewModels.Modals.ConfirmPurchaseModalViewModel.ModalState;
 
 namespace Dorbeza.Tests.Shell;
@@ -20,43 +17,10 @@ public class ModalTests
     private static readonly CosmosID PaidLibrary = new(ProductType.Library, "lib-strings");
     private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
 
-    /// <summary>
-    /// The store services with a signed-in user: the sign-in is made in the core first, so the account
-    /// manager restores it as at a start of the program.
-    /// </summary>
-    private static async Task<StoreServices> SignedInAsync()
-    {
-        using (var auth = new ZalraVexAuth(NullLogger.Instance))
-        {
-            auth.StartLogin();
-            Assert.Equal(CoreResult.Success, auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=modal-tests"));
-        }
-
-        var services = await StoreServices.StartAsync();
-        var account = services.Get<AccountManager>();
-        await Until(() => account.IsLoggedIn);
-        return services;
-    }
-
-    private static async Task SignOutAsync(StoreServices services)
-    {
-        services.Get<AccountManager>().StartLogout();
-        await services.DisposeAsync();
-    }
-
-    private static async Task Until(Func<bool> condition)
-    {
-        using var timeout = new CancellationTokenSource(Timeout);
-        while (!condition())
-        {
-            await Task.Delay(20, timeout.Token);
-        }
-    }
-
     [Fact]
     public async Task APaidPurchaseStaysPendingAndShowsSo()
     {
-        var services = await SignedInAsync();
+        var services = await StoreServices.StartSignedInAsync();
         try
         {
             var pendingAnswered = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
@@ -80,7 +44,7 @@ public class ModalTests
             };
 
             viewModel.OnDisplay(new ConfirmPurchaseModalViewModel.ConfirmPurchaseModalArgs(PaidLibrary, AllowTrial: false));
-            await Until(() => viewModel.FormattedTotalPrice is not null && !viewModel.IsLoading);
+            await StoreServices.UntilAsync(() => viewModel.FormattedTotalPrice is not null && !viewModel.IsLoading);
             Assert.Null(viewModel.ErrorInfo);
             Assert.Equal("lic-strings-full", Assert.Single(viewModel.PurchaseOptions).Id);
 
@@ -101,14 +65,14 @@ public class ModalTests
         }
         finally
         {
-            await SignOutAsync(services);
+            await services.DisposeAsync();
         }
     }
 
     [Fact]
     public async Task AReviewWithoutRatingIsRefusedAndAValidOneIsSent()
     {
-        var services = await SignedInAsync();
+        var services = await StoreServices.StartSignedInAsync();
         try
         {
             var reviews = services.Get<ReviewService>();
@@ -131,7 +95,7 @@ public class ModalTests
         }
         finally
         {
-            await SignOutAsync(services);
+            await services.DisposeAsync();
         }
     }
 

@@ -1,12 +1,8 @@
 using Dorbeza.CosmosV2;
-using Dorbeza.Interop;
 using Dorbeza.Models;
 using Dorbeza.Services;
 using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Logging.Abstractions;
 using Dorbeza.Tests.Services;
-using ZalraVex.Core.Auth;
-using ZalraVex.Core.CoreTypes;
 
 namespace Dorbeza.Tests.Shell;
 
@@ -18,70 +14,45 @@ public class WalletFlyoutTests
     public async Task PurchaseAboveTheBalanceLeadsToATopUpThatBillingLeavesPending()
     {
         // A stored sign-in: the account manager restores the session at start.
-        using (var auth = new ZalraVexAuth(NullLogger.Instance))
-        {
-            auth.StartLogin();
-            Assert.Equal(CoreResult.Success, auth.DorbezaIdCallbackForward("zalravex://museidcallback?code=wallet"));
-        }
-        await using var store = await StoreServices.StartAsync();
+        await using var store = await StoreServices.StartSignedInAsync();
         var server = store.Server;
-        var services = store.Provider;
         var accountManager = store.Get<AccountManager>();
-        try
+        using var wallet = ActivatorUtilities.CreateInstance<AccountManager.WalletViewModel>(store.Provider);
+        var states = new List<WalletFlyoutState>();
+        wallet.PropertyChanged += (_, e) =>
         {
-            await WaitUntilAsync(() => accountManager.LoginState == LoginState.SignedIn);
-            Assert.True(accountManager.IsLoggedIn);
+            if (e.PropertyName == nameof(wallet.State)) states.Add(wallet.State);
+        };
+        // Elements of the paid vocal pack; the stand-in's wallet is always empty.
+        CosmosID[] elements = [new(ProductType.Element, "el-vocal-hey"), new(ProductType.Element, "el-vocal-ooh")];
 
-            using var wallet = ActivatorUtilities.CreateInstance<AccountManager.WalletViewModel>(services);
-            var states = new List<WalletFlyoutState>();
-            wallet.PropertyChanged += (_, e) =>
-            {
-                if (e.PropertyName == nameof(wallet.State)) states.Add(wallet.State);
-            };
-            // Elements of the paid vocal pack; the stand-in's wallet is always empty.
-            CosmosID[] elements = [new(ProductType.Element, "el-vocal-hey"), new(ProductType.Element, "el-vocal-ooh")];
+        await wallet.LoadAsync(WalletFlyoutMode.Purchase, elements);
 
-            await wallet.LoadAsync(WalletFlyoutMode.Purchase, elements);
+        Assert.Null(wallet.ErrorMessage);
+        Assert.Equal([WalletFlyoutState.LoadingPurchaseSummary, WalletFlyoutState.LowBalance], states);
+        Assert.True(wallet.Total?.Amount > 0);
+        Assert.Equal(0, wallet.Balance.Amount);
+        Assert.Equal(["tier-5", "tier-10", "tier-25"], wallet.PriceTiers.Select(x => x.Key));
 
-            Assert.Null(wallet.ErrorMessage);
-            Assert.Equal([WalletFlyoutState.LoadingPurchaseSummary, WalletFlyoutState.LowBalance], states);
-            Assert.True(wallet.Total?.Amount > 0);
-            Assert.Equal(0, wallet.Balance.Amount);
-            Assert.Equal(["tier-5", "tier-10", "tier-25"], wallet.PriceTiers.Select(x => x.Key));
+        // A tip above the balance leads there too, before anything is sent.
+        await wallet.LoadAsync(WalletFlyoutMode.Tip, [new(ProductType.Elementpack, "pack-vocal")]);
+        Assert.Equal(WalletFlyoutState.TipSummary, wallet.State);
+        wallet.SelectTierCommand.Execute("tier-5");
+        Assert.Equal(WalletFlyoutState.LowBalance, wallet.State);
 
-            // A tip above the balance leads there too, before anything is sent.
-            await wallet.LoadAsync(WalletFlyoutMode.Tip, [new(ProductType.Elementpack, "pack-vocal")]);
-            Assert.Equal(WalletFlyoutState.TipSummary, wallet.State);
-            wallet.SelectTierCommand.Execute("tier-5");
-            Assert.Equal(WalletFlyoutState.LowBalance, wallet.State);
-
-            // Back on the purchase, a top-up tier gets its summary; paying it makes an order that stays pending,
-            // so the flyout waits until it is closed, and the elements are not bought.
-            await wallet.LoadAsync(WalletFlyoutMode.Purchase, elements);
-            wallet.SelectTierCommand.Execute("tier-5");
-            Assert.Equal(WalletFlyoutState.TopupSummary, wallet.State);
-            Assert.Equal(5.0, wallet.Total?.Amount);
-            var confirm = wallet.ConfirmCommand.ExecuteAsync(null);
-            await WaitUntilAsync(() => server.Store.Orders.Values.Any(o => (string?)o["kind"] == "walletTopUp"));
-            var order = Assert.Single(server.Store.Orders.Values, o => (string?)o["kind"] == "walletTopUp");
-            Assert.Equal("pending", (string?)order["status"]);
-            Assert.Equal(WalletFlyoutState.Loading, wallet.State);
-            wallet.Dispose();
-            await confirm.WaitAsync(TimeSpan.FromSeconds(10));
-            Assert.Equal(0, accountManager.User.Wallet.Amount);
-        }
-        finally
-        {
-            accountManager.StartLogout();
-        }
-    }
-
-    private static async Task WaitUntilAsync(Func<bool> condition)
-    {
-        using var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(10));
-        while (!condition())
-        {
-            await Task.Delay(20, timeout.Token);
-        }
+        // Back on the purchase, a top-up tier gets its summary; paying it makes an order that stays pending,
+        // so the flyout waits until it is closed, and the elements are not bought.
+        await wallet.LoadAsync(WalletFlyoutMode.Purchase, elements);
+        wallet.SelectTierCommand.Execute("tier-5");
+        Assert.Equal(WalletFlyoutState.TopupSummary, wallet.State);
+        Assert.Equal(5.0, wallet.Total?.Amount);
+        var confirm = wallet.ConfirmCommand.ExecuteAsync(null);
+        await StoreServices.UntilAsync(() => server.Store.Orders.Values.Any(o => (string?)o["kind"] == "walletTopUp"));
+        var order = Assert.Single(server.Store.Orders.Values, o => (string?)o["kind"] == "walletTopUp");
+        Assert.Equal("pending", (string?)order["status"]);
+        Assert.Equal(WalletFlyoutState.Loading, wallet.State);
+        wallet.Dispose();
+        await confirm.WaitAsync(TimeSpan.FromSeconds(10));
+        Assert.Equal(0, accountManager.User.Wallet.Amount);
     }
 }
