@@ -18,7 +18,7 @@ public partial class App
 {
     // Off Windows there is no WinUI application: App.Current is an App made without its WinUI
     // constructor, holding the container that ConfigureServices built last.
-    private static App? s_headless;
+    private static App? _headless;
 
     /// <summary>
     /// Builds the app's container. Services live for the whole run; view models are made anew for
@@ -105,8 +105,8 @@ public partial class App
         var provider = services.BuildServiceProvider();
         if (!OperatingSystem.IsWindows())
         {
-            s_headless = (App)RuntimeHelpers.GetUninitializedObject(typeof(App));
-            s_headless.Services = provider;
+            _headless = (App)RuntimeHelpers.GetUninitializedObject(typeof(App));
+            _headless.Services = provider;
         }
 
         return provider;

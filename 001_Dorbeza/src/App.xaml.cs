@@ -33,7 +33,7 @@ public partial class App : Application
     private readonly DispatcherQueue _dispatcher;
 
     public DorbezaWindow DorbezaWindow { get; private set; }
-    public new static App Current => OperatingSystem.IsWindows() ? (App)Application.Current : s_headless!;
+    public new static App Current => OperatingSystem.IsWindows() ? (App)Application.Current : _headless!;
 
     // to prevent Service Provider being Garbage Collected
     public ServiceProvider Services { get; private set; }

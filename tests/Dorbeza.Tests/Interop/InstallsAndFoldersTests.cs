@@ -52,89 +52,29 @@ public class InstallsAndFoldersTests
         var folder = Path.Join(Constants.AppDataPath, id.Id);
         Directory.CreateDirectory(folder);
         File.WriteAllText(Path.Join(folder, "setup.msi"), "");
-        var ended = Ended(app, id);
         try
         {
-            settings.RunInstallersSilently = false;
             Assert.True(downloader.Init(app.Get<AccountManager>().CoreAuth).IsSuccess);
-
-            Assert.True(downloader.StartApplicationDownload(new ApplicationDownloadInfo
+            foreach (var silent in new[] { false, true })
             {
-                Id = id, ApplicationId = Guid.NewGuid().ToString(), Title = "Quiet", Version = new DorbezaVersion(1),
-                AssetUrl = new Uri(app.Server.BaseAddress, "files/tonewright-2.4.1.dmg").ToString(), AssetType = ApplicationAssetType.Msi, DisplayInstallerUI = false,
-            }).IsSuccess);
-            await ended.WaitAsync(StoreServices.Timeout);
+                settings.RunInstallersSilently = silent;
+                var ended = Ended(app, id);
 
-            Assert.Contains("Silent=False", appLog.Messages);
+                Assert.True(downloader.StartApplicationDownload(new ApplicationDownloadInfo
+                {
+                    Id = id, ApplicationId = Guid.NewGuid().ToString(), Title = "Quiet", Version = new DorbezaVersion(1),
+                    AssetUrl = new Uri(app.Server.BaseAddress, "files/tonewright-2.4.1.dmg").ToString(), AssetType = ApplicationAssetType.Msi, DisplayInstallerUI = false,
+                }).IsSuccess);
+                await ended.WaitAsync(StoreServices.Timeout);
+
+                Assert.Contains($"Silent={silent}", appLog.Messages);
+            }
         }
         finally
         {
             Directory.Delete(folder, true);
             downloader.Shutdown();
             settings.RunInstallersSilently = true;
-        }
-    }
-
-    [Fact]
-    public async Task AFailedInstallIsToldToTheUser()
-    {
-        await using var app = await StoreServices.StartAsync();
-        var downloader = app.Get<ZalraVexDownloader>();
-        var told = new TaskCompletionSource<InformationDialogMessage>(TaskCreationOptions.RunContinuationsAsynchronously);
-        var recipient = new object();
-        WeakReferenceMessenger.Default.Register<object, InformationDialogMessage>(recipient, (_, m) =>
-        {
-            if (m.Title.EndsWith("Tonewright")) told.TrySetResult(m);
-        });
-        try
-        {
-            Assert.True(downloader.Init(app.Get<AccountManager>().CoreAuth).IsSuccess);
-
-            // The file fetched is no installer of the asset's type.
-            Assert.True(downloader.StartApplicationDownload(new ApplicationDownloadInfo
-            {
-                Id = new CosmosID(ProductType.Application, "app-tonewright"), ApplicationId = "tonewright", Title = "Tonewright",
-                Version = new DorbezaVersion(2, 4, 1), AssetUrl = new Uri(app.Server.BaseAddress, "files/tonewright-2.4.1.dmg").ToString(), AssetType = ApplicationAssetType.Exe,
-            }).IsSuccess);
-
-            var message = await told.Task.WaitAsync(StoreServices.Timeout);
-            Assert.Equal("Unable to install Tonewright", message.Title);
-            Assert.Contains("Could not find the required installer", message.Message);
-        }
-        finally
-        {
-            WeakReferenceMessenger.Default.UnregisterAll(recipient);
-            downloader.Shutdown();
-        }
-    }
-
-    [Fact]
-    public async Task AnElementPackTakesItsStateFromItsElementsAndIsRemovedAfterARestart()
-    {
-        await using var app = await StoreServices.StartAsync();
-        var pack = new ElementPackStub { Id = new CosmosID(ProductType.Elementpack, "pack-lofi"), Title = "Lo-fi Drums", LatestVersion = new DorbezaVersion(1) };
-        var downloader = app.Get<ZalraVexDownloader>();
-        try
-        {
-            Assert.True(downloader.Init(app.Get<AccountManager>().CoreAuth).IsSuccess);
-            var result = await app.Get<ItemManager>().DownloadProductAsync(pack, silent: true);
-            Assert.True(result.IsSuccess, result.Error);
-            Assert.Equal(DownloadState.Installed, app.Get<ZalraVexStateManager>().GetItemState(pack.Id)?.State);
-            downloader.Shutdown();
-
-            await app.RestartAsync();
-            downloader = app.Get<ZalraVexDownloader>();
-            Assert.True(downloader.Init(app.Get<AccountManager>().CoreAuth).IsSuccess);
-            var states = app.Get<ZalraVexStateManager>();
-            Assert.Equal(DownloadState.Installed, states.GetItemState(pack.Id)?.State);
-
-            await app.Get<ItemManager>().RemoveProductAsync(pack);
-            Assert.Null(states.GetItemState(pack.Id));
-            Assert.Null(states.GetItemState(new CosmosID(ProductType.Element, "el-lofi-kick-1")));
-        }
-        finally
-        {
-            downloader.Shutdown();
         }
     }
 

@@ -8,63 +8,40 @@ using Dorbeza.Models.Products.DownloadInfo;
 using Dorbeza.Models.Products.Stubs;
 using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Logging;
-using Microsoft.Extensions.Logging.Abstractions;
-using StoreServer;
+using Dorbeza.Tests.Services;
 using ZalraVex.Core;
 using static ZalraVex.Core.Downloader;
 
 namespace Dorbeza.Tests.Interop;
 
 [Collection("ServiceCore")]
-public sealed class ZalraVexDownloaderTests : IDisposable
+public sealed class ZalraVexDownloaderTests : IAsyncLifetime
 {
-    private readonly SurveyManager _surveyManager = new(NullLogger<SurveyManager>.Instance, null!);
-    private readonly SettingsService _settings = new(NullLogger<SettingsService>.Instance, null!, null!);
-    private readonly ZalraVexStateManager _stateManager;
-    private readonly RecordingLogger<AppManager> _appLog = new();
-    private readonly AppManager _appManager;
-    private readonly ZalraVexAuth _auth = new(NullLogger.Instance);
-    private readonly ZalraVexDownloader _downloader;
-    // The core fetches into its folders: they are all in this temporary folder.
-    private readonly DirectoryInfo _folder = Directory.CreateTempSubdirectory();
+    private StoreServices _app = null!;
+    private ZalraVexDownloader _downloader = null!;
+    private ZalraVexStateManager _stateManager = null!;
 
-    public ZalraVexDownloaderTests()
+    public async Task InitializeAsync()
     {
-        _stateManager = new(NullLogger<ZalraVexStateManager>.Instance, _surveyManager);
-        _appManager = new AppManager(_appLog, new MemoryCacheManager(NullLogger<MemoryCacheManager>.Instance));
-        _downloader = new ZalraVexDownloader(NullLogger<ZalraVexDownloader>.Instance, _stateManager, _settings, _appManager);
-        Assert.True(_downloader.Init(_auth).IsSuccess);
-        Downloader.Native.ZalraVexDownloader_setInternalDataLocation(_folder.FullName);
-        _downloader.SetInstrumentDownloadLocation(_folder.FullName);
-        _downloader.SetElementDownloadLocation(_folder.FullName);
-        _downloader.SetTutorialDownloadLocation(_folder.FullName);
+        _app = await StoreServices.StartDownloaderAsync();
+        _downloader = _app.Get<ZalraVexDownloader>();
+        _stateManager = _app.Get<ZalraVexStateManager>();
     }
 
-    public void Dispose()
-    {
-        _downloader.Shutdown();
-        _auth.Dispose();
-        _folder.Delete(true);
-    }
+    public Task DisposeAsync() => _app.DisposeAsync().AsTask();
 
     [Fact]
     public async Task DownloadThroughItemManagerReachesTheCoreAndEndsInstalled()
     {
-        await using var server = await StoreServerHost.StartAsync();
-        using var accountManager = new AccountManager(NullLogger<AccountManager>.Instance, null!, _settings, _stateManager, null!);
-        var itemManager = new ItemManager(_downloader, null!, _stateManager, _appManager, NullLogger<ItemManager>.Instance, null!,
-            accountManager, NewGraphQLClient(server), null!, _surveyManager, _settings);
         var id = new CosmosID(ProductType.Tutorial, "tut-mixing");
         var reasons = new List<ZalraVexStateManager.ItemStateChangedReason>();
         _stateManager.ItemStateChanged += (_, e) => { if (e.Id == id) reasons.Add(e.Reason); };
 
-        var result = await itemManager.DownloadProductAsync(new TutorialStub { Id = id, Title = "Mixing Basics", LatestVersion = new DorbezaVersion(1), Variant = ProductVariant.Release }, silent: true);
+        var result = await _app.Get<ItemManager>().DownloadProductAsync(new TutorialStub { Id = id, Title = "Mixing Basics", LatestVersion = new DorbezaVersion(1), Variant = ProductVariant.Release }, silent: true);
 
         Assert.True(result.IsSuccess, result.Error);
         Assert.Equal("tutorial", Stub.Text(Stub.ServiceCoreStub_lastCall()));
-        Assert.Equal(new Uri(server.BaseAddress, "files/mixing-basics.zip").ToString(), Stub.Text(Stub.ServiceCoreStub_lastUrl()));
+        Assert.Equal(new Uri(_app.Server.BaseAddress, "files/mixing-basics.zip").ToString(), Stub.Text(Stub.ServiceCoreStub_lastUrl()));
         Assert.Equal(1, Stub.ServiceCoreStub_lastIsRefresh());
         Assert.Equal(_downloader.GetTutorialDownloadLocation("Mixing Basics"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
         Assert.True(File.Exists(Path.Combine(_downloader.GetTutorialDownloadLocation("Mixing Basics"), "mixing-basics.zip")));
@@ -75,26 +52,36 @@ public sealed class ZalraVexDownloaderTests : IDisposable
     }
 
     [Fact]
-    public async Task ApplicationInstallGoesToAppManagerAndBackToTheCore()
+    public async Task AFailedApplicationInstallIsToldToTheUserAndTheCoreTakesTheItemBack()
     {
-        await using var server = await StoreServerHost.StartAsync();
         var id = new CosmosID(ProductType.Application, "app-tonewright");
         var reasons = new ConcurrentQueue<ZalraVexStateManager.ItemStateChangedReason>();
         _stateManager.ItemStateChanged += (_, e) => { if (e.Id == id) reasons.Enqueue(e.Reason); };
-
-        var result = _downloader.StartApplicationDownload(new ApplicationDownloadInfo
+        var told = new TaskCompletionSource<InformationDialogMessage>(TaskCreationOptions.RunContinuationsAsynchronously);
+        var recipient = new object();
+        WeakReferenceMessenger.Default.Register<object, InformationDialogMessage>(recipient, (_, m) =>
         {
-            Id = id, ApplicationId = "tonewright", Title = "Tonewright", Version = new DorbezaVersion(2, 4, 1),
-            AssetUrl = new Uri(server.BaseAddress, "files/tonewright-2.4.1.dmg").ToString(), AssetType = ApplicationAssetType.Exe,
+            if (m.Title.EndsWith("Tonewright")) told.TrySetResult(m);
         });
+        try
+        {
+            // The fetched file is no Windows installer: AppManager refuses it and the core takes the item back.
+            Assert.True(_downloader.StartApplicationDownload(new ApplicationDownloadInfo
+            {
+                Id = id, ApplicationId = "tonewright", Title = "Tonewright", Version = new DorbezaVersion(2, 4, 1),
+                AssetUrl = new Uri(_app.Server.BaseAddress, "files/tonewright-2.4.1.dmg").ToString(), AssetType = ApplicationAssetType.Exe,
+            }).IsSuccess);
 
-        // The fetched file is no Windows installer: AppManager refuses it and the core takes the item back.
-        Assert.True(result.IsSuccess);
-        for (var i = 0; i < 100 && !reasons.Contains(ZalraVexStateManager.ItemStateChangedReason.Uninstalled); i++)
-            await Task.Delay(50);
-        Assert.Contains(ZalraVexStateManager.ItemStateChangedReason.Uninstalled, reasons);
-        Assert.Contains(_appLog.Messages, m => m.StartsWith("Unable to install application"));
-        Assert.Null(_stateManager.GetItemState(id));
+            var message = await told.Task.WaitAsync(StoreServices.Timeout);
+            Assert.Equal("Unable to install Tonewright", message.Title);
+            Assert.Contains("Could not find the required installer", message.Message);
+            await StoreServices.UntilAsync(() => reasons.Contains(ZalraVexStateManager.ItemStateChangedReason.Uninstalled));
+            Assert.Null(_stateManager.GetItemState(id));
+        }
+        finally
+        {
+            WeakReferenceMessenger.Default.UnregisterAll(recipient);
+        }
     }
 
     [Fact]
@@ -129,21 +116,23 @@ public sealed class ZalraVexDownloaderTests : IDisposable
     }
 
     [Fact]
-    public async Task ElementPackQueuesEachElementInThePackFolder()
+    public async Task AnElementPackQueuesItsElementsInItsFolderTakesItsStateFromThemAndIsRemovedAfterARestart()
     {
-        await using var server = await StoreServerHost.StartAsync();
-        var pack = new CosmosID(ProductType.Elementpack, "pack-drums");
-        List<ElementDownloadInfo> elements = [Element("el-lofi-kick-1"), Element("el-lofi-snare-1")];
+        var pack = new ElementPackStub { Id = new CosmosID(ProductType.Elementpack, "pack-lofi"), Title = "Lo-fi Drums", LatestVersion = new DorbezaVersion(1) };
+        var kick = new CosmosID(ProductType.Element, "el-lofi-kick-1");
+        var result = await _app.Get<ItemManager>().DownloadProductAsync(pack, silent: true);
+        Assert.True(result.IsSuccess, result.Error);
+        Assert.Equal(_downloader.GetElementDownloadLocation("Lo-fi Drums"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
+        Assert.Equal(DownloadState.Installed, _stateManager.GetItemState(kick)?.State);
+        Assert.Equal(DownloadState.Installed, _stateManager.GetItemState(pack.Id)?.State);
 
-        Assert.True(_downloader.StartElementPackDownload(new ElementPackDownloadInfo { Id = pack, Title = "Drum Kit", Version = new DorbezaVersion(1), Elements = elements }).IsSuccess);
-        Assert.Equal(_downloader.GetElementDownloadLocation("Drum Kit"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
-        Assert.All(elements, e => Assert.Equal(DownloadState.Installed, _stateManager.GetItemState(e.Id)?.State));
+        await _app.RestartAsync();
+        var states = _app.Get<ZalraVexStateManager>();
+        Assert.Equal(DownloadState.Installed, states.GetItemState(pack.Id)?.State);
 
-        Assert.True(_downloader.DeleteDownload(pack).IsSuccess);
-        Assert.All(elements, e => Assert.Null(_stateManager.GetItemState(e.Id)));
-
-        ElementDownloadInfo Element(string id) =>
-            new() { Id = new CosmosID(ProductType.Element, id), Title = id, AudioRefreshUrl = new Uri(server.BaseAddress, $"files/audio/{id}.wav").ToString() };
+        await _app.Get<ItemManager>().RemoveProductAsync(pack);
+        Assert.Null(states.GetItemState(pack.Id));
+        Assert.Null(states.GetItemState(kick));
     }
 
     [Fact]
@@ -171,13 +160,6 @@ public sealed class ZalraVexDownloaderTests : IDisposable
         Assert.True(_downloader.StartPluginDownload(info).IsSuccess);
         Assert.Equal(1, Stub.ServiceCoreStub_lastEntries());
         Assert.True(_downloader.StartPluginDownload(info with { Assets = [info.Assets[1]] }).IsFailure);
-    }
-
-    private static GraphQLClient NewGraphQLClient(StoreServerInstance server)
-    {
-        var services = new ServiceCollection();
-        services.AddHttpClient("GraphQLClient", c => c.BaseAddress = server.Endpoint);
-        return new GraphQLClient(NullLogger<GraphQLClient>.Instance, services.BuildServiceProvider().GetRequiredService<IHttpClientFactory>());
     }
 
     private static class Stub

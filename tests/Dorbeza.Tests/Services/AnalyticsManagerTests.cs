@@ -28,10 +28,7 @@ public class AnalyticsManagerTests
         }
 
         var events = services.Server.Store.AnalyticsEvents;
-        for (var wait = 0; wait < 100 && events.Count < 12; wait++)
-        {
-            await Task.Delay(50);
-        }
+        await StoreServices.UntilAsync(() => events.Count >= 12);
 
         Assert.Equal([10, 2], batches);
         Assert.Equal(Enumerable.Range(0, 12).Select(i => $"{i}"), events.Select(e => (string?)e["value"]));
@@ -50,12 +47,8 @@ public class AnalyticsManagerTests
 
         // Settings the container writes at start are tracked too; only the page views count here.
         var store = services.Server.Store.AnalyticsEvents;
+        await StoreServices.UntilAsync(() => store.Count(e => (string?)e["event"] == "PAGE_VIEW") >= 2);
         var events = store.Where(e => (string?)e["event"] == "PAGE_VIEW").ToList();
-        for (var wait = 0; wait < 100 && events.Count < 2; wait++)
-        {
-            await Task.Delay(50);
-            events = store.Where(e => (string?)e["event"] == "PAGE_VIEW").ToList();
-        }
 
         Assert.Equal(["Home", "Apps"], events.Select(e => (string?)e["screen"]));
         Assert.Equal("Home", (string?)events.Last()["previous_screen"]);

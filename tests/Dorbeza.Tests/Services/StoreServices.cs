@@ -5,6 +5,7 @@ using Microsoft.UI.Xaml.Navigation;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
 using StoreServer;
+using ZalraVex.Core;
 using ZalraVex.Core.CoreTypes;
 
 namespace Dorbeza.Tests.Services;
@@ -19,6 +20,7 @@ internal sealed class StoreServices : IAsyncDisposable
 
     private readonly Uri _previousAddress;
     private bool _signedIn;
+    private DirectoryInfo? _folder;
 
     private StoreServices(StoreServerInstance server, Uri previousAddress)
     {
@@ -29,6 +31,7 @@ internal sealed class StoreServices : IAsyncDisposable
 
     public StoreServerInstance Server { get; }
     public ServiceProvider Provider { get; private set; }
+    public DirectoryInfo Folder => _folder!;
 
     public T Get<T>() where T : notnull => Provider.GetRequiredService<T>();
 
@@ -59,6 +62,28 @@ internal sealed class StoreServices : IAsyncDisposable
         return services;
     }
 
+    /// <summary>
+    /// The services with the downloader started as the window starts it, its data and item folders in a temporary
+    /// <see cref="Folder"/>. Disposing stops it and removes the folder.
+    /// </summary>
+    public static async Task<StoreServices> StartDownloaderAsync()
+    {
+        var services = await StartAsync();
+        services._folder = Directory.CreateTempSubdirectory();
+        services.StartDownloader();
+        return services;
+    }
+
+    private void StartDownloader()
+    {
+        var downloader = Get<ZalraVexDownloader>();
+        Assert.True(downloader.Init(Get<AccountManager>().CoreAuth).IsSuccess);
+        Downloader.Native.ZalraVexDownloader_setInternalDataLocation(Folder.FullName);
+        downloader.SetInstrumentDownloadLocation(Folder.FullName);
+        downloader.SetElementDownloadLocation(Folder.FullName);
+        downloader.SetTutorialDownloadLocation(Folder.FullName);
+    }
+
     /// <summary>Waits until the condition holds, at most <see cref="Timeout"/>.</summary>
     public static async Task UntilAsync(Func<bool> condition)
     {
@@ -72,8 +97,10 @@ internal sealed class StoreServices : IAsyncDisposable
     /// <summary>A new container, as at the program's next start, against the same store.</summary>
     public async Task RestartAsync()
     {
+        if (_folder is not null) Get<ZalraVexDownloader>().Shutdown();
         await Provider.DisposeAsync();
         Provider = Start();
+        if (_folder is not null) StartDownloader();
     }
 
     // Settings changes are tracked through AnalyticsManager.Instance, which is the first one made, as the program
@@ -118,8 +145,10 @@ internal sealed class StoreServices : IAsyncDisposable
             Get<AccountManager>().StartLogout();
         }
 
+        if (_folder is not null) Get<ZalraVexDownloader>().Shutdown();
         await Provider.DisposeAsync();
         await Server.DisposeAsync();
         GraphQLClient.StoreAddress = _previousAddress;
+        _folder?.Delete(true);
     }
 }

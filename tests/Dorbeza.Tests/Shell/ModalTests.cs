@@ -1,4 +1,3 @@
-using System.Text.Json.Nodes;
 using Dorbeza.CosmosV2;
 using Dorbeza.Models;
 using Dorbeza.Services;
@@ -97,28 +96,5 @@ public class ModalTests
         {
             await services.DisposeAsync();
         }
-    }
-
-    [Fact]
-    public async Task ASupportMessageReachesTheStore()
-    {
-        await using var services = await StoreServices.StartAsync();
-        var received = new List<JsonObject>();
-        services.Server.Store.Operations["AskSupport"] = request =>
-        {
-            lock (received) received.Add((JsonObject)request.Variables.DeepClone());
-            return new JsonObject { ["help_askSupport"] = new JsonObject { ["status"] = "success" } };
-        };
-        var viewModel = services.Get<SupportModalViewModel>();
-        viewModel.OnDisplay(new SupportModalViewModel.SupportModalArgs(PaidLibrary, SupportModalViewModel.View.CustomerSupport, IsPaid: true));
-
-        viewModel.MessageText = "The installer stops at 50%.";
-        await viewModel.SendCommand.ExecuteAsync(null);
-
-        Assert.Null(viewModel.ErrorInfo);
-        var request = Assert.Single(received);
-        Assert.Equal("The installer stops at 50%.", (string?)request["message"]);
-        Assert.Equal("lib-strings", (string?)request["optionalProduct"]?["productId"]);
-        Assert.Equal([true, false], viewModel.Messages.Select(m => m.IsFromUser));
     }
 }

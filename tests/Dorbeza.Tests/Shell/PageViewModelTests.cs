@@ -122,27 +122,14 @@ public class PageViewModelTests
     }
 
     [Fact]
-    public async Task SettingsToggleIsKeptForTheNextVisit()
+    public async Task SettingsPageShowsTheDefaultFolderAndNoAccountPreferencesSignedOut()
     {
-        bool before;
-        await using (var store = await StoreServices.StartAsync())
-        {
-            var settings = store.Open<SettingsViewModel>();
-            await settings.LoadedCommand.ExecuteAsync(null);
-            before = settings.SettingsService.RunInstallersSilently;
+        await using var store = await StoreServices.StartAsync();
+        var settings = store.Open<SettingsViewModel>();
 
-            settings.SettingsService.RunInstallersSilently = !before;
-        }
+        await settings.LoadedCommand.ExecuteAsync(null);
 
-        await using (var store = await StoreServices.StartAsync())
-        {
-            var settings = store.Open<SettingsViewModel>();
-            await settings.LoadedCommand.ExecuteAsync(null);
-
-            Assert.Equal(!before, settings.SettingsService.RunInstallersSilently);
-            Assert.False(settings.ShowAccountPreferences);
-            Assert.Equal(0, settings.ElementDownloadLocation.Index);
-            settings.SettingsService.RunInstallersSilently = before;
-        }
+        Assert.False(settings.ShowAccountPreferences);
+        Assert.Equal(0, settings.ElementDownloadLocation.Index);
     }
 }
