@@ -413,8 +413,7 @@ public sealed partial class StoreApi
     private static string Required(OperationRequest request, string name) =>
         Optional(request, name) ?? throw new GraphQLException($"Variable \"${name}\" of non-null type was not provided.", "BAD_USER_INPUT");
 
-    private static GraphQLException NotFound(string id) =>
-        new($"Product \"{id}\" was not found.", "NOT_FOUND", new JsonObject { ["product"] = null });
+    private static GraphQLException NotFound(string id) => new($"Product \"{id}\" was not found.", "NOT_FOUND");
 
     // application -> ProductApplication, elementPack -> ProductElementPack.
     private static string TypeName(string productType) => "Product" + char.ToUpperInvariant(productType[0]) + productType[1..];

@@ -27,13 +27,22 @@ public sealed partial class StoreApi
     private static string? FileUrl(string? url) =>
         url is null || RequestBase.Value is null || Uri.IsWellFormedUriString(url, UriKind.Absolute) ? url : new Uri(RequestBase.Value, url).ToString();
 
-    /// <summary>The bytes of an asset file the data names ("files/NAME"), made from its name; null for a name the data does not hold.</summary>
+    /// <summary>The bytes of an asset file the data names ("files/NAME"), made from its name, and an audio preview
+    /// (".opus") the stand-in's Ogg Opus file (preview.opus); null for a name the data does not hold.</summary>
     public byte[]? AssetFile(string name)
     {
         lock (Data)
         {
-            return Strings(Data).Contains("files/" + name) ? Encoding.UTF8.GetBytes($"Asset file {name} of the store stand-in.\n") : null;
+            if (!Strings(Data).Contains("files/" + name))
+                return null;
         }
+
+        if (!name.EndsWith(".opus", StringComparison.Ordinal))
+            return Encoding.UTF8.GetBytes($"Asset file {name} of the store stand-in.\n");
+        using var preview = typeof(StoreApi).Assembly.GetManifestResourceStream("preview.opus")!;
+        var bytes = new byte[preview.Length];
+        preview.ReadExactly(bytes);
+        return bytes;
 
         static IEnumerable<string> Strings(JsonNode? node) => node switch
         {
@@ -107,12 +116,12 @@ public sealed partial class StoreApi
         return new JsonObject { ["store_checkoutElements"] = new JsonObject { ["__typename"] = "CheckoutResult", ["status"] = "success" } };
     }
 
-    // A tip is paid from the wallet like an element purchase.
+    // A tip, on a product or an element, is paid from the wallet like an element purchase.
     private JsonObject TipProduct(OperationRequest request)
     {
         var user = User(request);
         var productRef = request.Variables["productRef"] as JsonObject;
-        var product = Products.FirstOrDefault(p => (string?)p["id"] == (string?)productRef?["productId"] && (string?)p["productType"] == (string?)productRef?["productType"])
+        var product = Products.Concat(Elements).FirstOrDefault(p => (string?)p["id"] == (string?)productRef?["productId"] && ((string?)p["productType"] ?? "element") == (string?)productRef?["productType"])
             ?? throw NotFound((string?)productRef?["productId"] ?? "");
         var tierId = Required(request, "walletTierId");
         var tier = (Data["walletTiers"] as JsonArray ?? []).FirstOrDefault(t => (string?)t?["id"] == tierId)

@@ -381,7 +381,7 @@ public sealed partial class StoreApi
                 ["cosmosPlatformRoles"] = new JsonObject { ["__typename"] = "CustomerCosmosPlatformRoles", ["isReviewer"] = (bool?)customer?["isReviewer"] ?? false },
                 ["firstName"] = (string?)customer?["firstName"] ?? user,
                 ["lastName"] = (string?)customer?["lastName"] ?? "",
-                ["email"] = (string?)customer?["email"] ?? "",
+                ["email"] = (string?)customer?["email"] ?? user + "@localhost",
                 ["nickname"] = (string?)customer?["nickname"] ?? user,
             },
             ["customer_storeSettings"] = new JsonObject { ["__typename"] = "CustomerStoreSettings", ["country"] = (string?)customer?["country"] ?? "US" },
@@ -517,7 +517,7 @@ public sealed partial class StoreApi
             ? new JsonObject { ["__typename"] = "ElementMusicalKey", ["mode"] = (string?)key["mode"], ["root"] = (string?)key["root"] }
             : null,
         ["audioFileRefreshUrl"] = FileUrl((string?)element["audioFileRefreshUrl"]),
-        ["opusFileUrl"] = (string?)element["opusFileUrl"],
+        ["opusFileUrl"] = FileUrl((string?)element["opusFileUrl"]),
         ["waveFormAsciiString"] = (string?)element["waveFormAsciiString"],
         ["duration"] = element["duration"]?.DeepClone(),
         ["pack"] = pack is null ? null : new JsonObject
