@@ -1,10 +1,11 @@
 /* Stand-in for the native "ServiceCore" library that ZalraVex.Core binds to (002_ZalraVexCore/src).
    It is not the real core: it does no hashing, extraction or copy protection, and it fetches only from this machine.
-   It keeps the callbacks and folders it is given and runs each download at once: a plain HTTP/1.1 GET of every
-   asset URL on this machine (127.0.0.0/8, localhost) into the item's own folder, with progress from the bytes
-   received; any other address ends in the error callback. It then drives the install callback (applications and
-   installer plugins), the file-operation callback (VST3/AAX/AU plugin files) and the state callbacks the way the
-   core reports them, so the managed wrappers run. A hub update is offered when the file "hub-update/version" in
+   It keeps the callbacks and folders it is given (its own folders are made and must take a file) and runs each
+   download at once: a plain HTTP/1.1 GET of every asset URL on this machine (127.0.0.0/8, localhost) into the item's
+   own folder, with progress from the bytes received; any other address ends in the error callback. It then drives
+   the install callback (applications and installer plugins), the file-operation callback (VST3/AAX/AU plugin files)
+   and the state callbacks the way the core reports them, so the managed wrappers run. What it fetched for an item
+   is taken away when the item goes back to not installed. A hub update is offered when the file "hub-update/version" in
    the internal data folder names a version newer than the running one. DRM grants nothing. Its sign-in part does
    not reach a sign-in service: a sign-in started by the app completes when the app forwards a callback link
    carrying a code, and then signs in one local user (id "local-user", name from $USER) with a fresh token
@@ -76,13 +77,14 @@ enum { InstallAvid = 0, DeleteAvid = 1, InstallVst3 = 2, DeleteVst3 = 3, Install
 static const int install_operation[3] = { InstallVst3, InstallAu, InstallAvid }, delete_operation[3] = { DeleteVst3, DeleteAu, DeleteAvid };
 
 #define MAX_ITEMS 64
-/* files: where each plugin file was placed, by plugin type; installer: a plugin that came with an installer. */
-typedef struct { int used, type, state, installer; char id[256], name[512], files[3][1024]; Version version; } Item;
+#define MAX_FILES 16
+/* files: where each plugin file was placed, by plugin type; installer: a plugin that came with an installer;
+   fetched: the files fetched for the item, taken away when it goes back to not installed. */
+typedef struct { int used, type, state, installer, fetched_count; char id[256], name[512], files[3][1024], fetched[MAX_FILES][1024]; Version version; } Item;
 static Item items[MAX_ITEMS];
 
 /* The files of a download: url, where it goes, and its plugin type (-1 for other items). */
 #define MAX_LISTS 32
-#define MAX_FILES 16
 typedef struct { int used, entries, count; struct { int type; char url[1024], path[1024]; } files[MAX_FILES]; } List;
 static List lists[MAX_LISTS], single;
 
@@ -135,6 +137,26 @@ static Item *item_for(int type, const char *id, const char *name, Version versio
     return item;
 }
 
+static int inside_folders(const char *dir) {
+    const char *roots[] = { data_location, instrument_location, element_location, tutorial_location };
+    for (int i = 0; i < 4; i++) {
+        size_t n = strlen(roots[i]);
+        if (n && strncmp(dir, roots[i], n) == 0 && dir[n] == '/') return 1;
+    }
+    return 0;
+}
+
+/* Takes away the files fetched for the item, and the folders they leave empty inside the core's folders. */
+static void remove_fetched(Item *item) {
+    for (int i = 0; i < item->fetched_count; i++) {
+        char dir[1024], *slash;
+        unlink(item->fetched[i]);
+        copy(dir, sizeof dir, item->fetched[i]);
+        while ((slash = strrchr(dir, '/')) && (*slash = '\0', inside_folders(dir)) && rmdir(dir) == 0) {}
+    }
+    item->fetched_count = 0;
+}
+
 static void report(Item *item, int state, float percent) {
     item->state = state;
     if (dl.update) dl.update(dl.update_data, item->type, item->id, item->name, item->version, state, percent, 0.0f, 0.0f, 0);
@@ -145,6 +167,7 @@ static void fail(Item *item, const char *what, const char *reason) {
     snprintf(message, sizeof message, "Unable to download %s: %s", what, reason);
     log_message(message);
     if (dl.error) dl.error(dl.error_data, item->type, item->id, item->name, message);
+    remove_fetched(item);
     report(item, Uninstalled, 0.0f);
 }
 
@@ -199,8 +222,9 @@ static const char *fetch(Item *item, const char *url, const char *path, float do
 }
 
 static void finish(Item *item, int install_type, int result) {
-    if (install_type == Install) report(item, result == Success ? Installed : Uninstalled, 100.0f);
-    else report(item, result == Success ? Uninstalled : Installed, 0.0f);
+    int installed = (install_type == Install) == (result == Success);
+    if (!installed) remove_fetched(item);
+    report(item, installed ? Installed : Uninstalled, install_type == Install ? 100.0f : 0.0f);
 }
 
 /* Hands an application's or installer plugin's folder (data folder/<id>) to the app, which installs or uninstalls. */
@@ -226,6 +250,9 @@ static int run_download(int type, const char *call, BaseDownloadInfo info, const
     if (!item) return Failure;
     report(item, Downloading, 0.0f);
     for (int i = 0; i < list->count; i++) {
+        int known = 0;
+        for (int j = 0; j < item->fetched_count; j++) known |= strcmp(item->fetched[j], list->files[i].path) == 0;
+        if (!known && item->fetched_count < MAX_FILES) copy(item->fetched[item->fetched_count++], sizeof item->fetched[0], list->files[i].path);
         const char *reason = fetch(item, list->files[i].url, list->files[i].path, 100.0f * i / list->count, 100.0f / list->count);
         if (reason) { fail(item, list->files[i].url, reason); return Success; }
     }
@@ -285,19 +312,33 @@ EXPORT void ZalraVexDownloader_initialize(Version version, AuthManager auth,
 
 EXPORT void ZalraVexDownloader_finalize(void) { memset(&dl, 0, sizeof dl); }
 
-static int set_folder(char *dst, const char *path) {
-    if (!path || !*path) return 1; /* OtherError */
+/* The core's own folders are made when missing and must take a file; a plugin folder is only kept, as the app's
+   file operations make and fill it. */
+enum { OtherError = 1, CouldNotCreate = 2, CouldNotWriteTo = 3 };
+static int set_folder(char *dst, const char *path, int own) {
+    char probe[4200];
+    struct stat st;
+    int fd;
+    if (!path || !*path) return OtherError;
+    if (own) {
+        snprintf(probe, sizeof probe, "%s/", path);
+        if (make_parents(probe) != 0 || stat(path, &st) != 0 || !S_ISDIR(st.st_mode)) return CouldNotCreate;
+        snprintf(probe, sizeof probe, "%s/.write-test-XXXXXX", path);
+        if ((fd = mkstemp(probe)) < 0) return CouldNotWriteTo;
+        close(fd);
+        unlink(probe);
+    }
     copy(dst, 4096, path);
-    return 0;
+    return Success;
 }
 
-EXPORT int ZalraVexDownloader_setInternalDataLocation(const char *path) { return set_folder(data_location, path); }
-EXPORT int ZalraVexDownloader_setInstrumentDownloadLocation(const char *path, int is_default) { (void)is_default; return set_folder(instrument_location, path); }
-EXPORT int ZalraVexDownloader_setElementDownloadLocation(const char *path, int is_default) { (void)is_default; return set_folder(element_location, path); }
-EXPORT int ZalraVexDownloader_setTutorialDownloadLocation(const char *path, int is_default) { (void)is_default; return set_folder(tutorial_location, path); }
+EXPORT int ZalraVexDownloader_setInternalDataLocation(const char *path) { return set_folder(data_location, path, 1); }
+EXPORT int ZalraVexDownloader_setInstrumentDownloadLocation(const char *path, int is_default) { (void)is_default; return set_folder(instrument_location, path, 1); }
+EXPORT int ZalraVexDownloader_setElementDownloadLocation(const char *path, int is_default) { (void)is_default; return set_folder(element_location, path, 1); }
+EXPORT int ZalraVexDownloader_setTutorialDownloadLocation(const char *path, int is_default) { (void)is_default; return set_folder(tutorial_location, path, 1); }
 EXPORT int ZalraVexDownloader_setPluginInstallLocation(int plugin_type, const char *path) {
-    if (plugin_type < 0 || plugin_type >= 7) return 1;
-    return set_folder(plugin_locations[plugin_type], path);
+    if (plugin_type < 0 || plugin_type >= 7) return OtherError;
+    return set_folder(plugin_locations[plugin_type], path, 0);
 }
 EXPORT const char *ZalraVexDownloader_getElementDownloadLocation(void) { return element_location; }
 EXPORT const char *ZalraVexDownloader_getTutorialDownloadLocation(void) { return tutorial_location; }
@@ -405,7 +446,8 @@ EXPORT int ZalraVexDownloader_resumeDownload(int type, const char *id) {
     return Success;
 }
 
-/* Removing an installed plugin takes its files away through the app, and hands installers back to the app. */
+/* Removing an item takes away what was fetched for it; an installed plugin's placed files go through the app, and
+   installers are handed back to the app first. */
 EXPORT int ZalraVexDownloader_deleteDownload(int type, const char *id) {
     Item *item = id ? find_item(type, id) : NULL;
     if (!item) return Failure;
@@ -417,6 +459,7 @@ EXPORT int ZalraVexDownloader_deleteDownload(int type, const char *id) {
         install(item, Uninstall);
         return Success;
     }
+    remove_fetched(item);
     report(item, Uninstalled, 0.0f);
     return Success;
 }

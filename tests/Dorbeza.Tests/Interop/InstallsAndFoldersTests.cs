@@ -7,6 +7,7 @@ using Dorbeza.Models.Products.Stubs;
 using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
 using Dorbeza.Tests.Services;
+using Dorbeza.ViewModels.Tabs;
 using Microsoft.Extensions.DependencyInjection;
 using ZalraVex.Core;
 using static ZalraVex.Core.Downloader;
@@ -36,6 +37,26 @@ public class InstallsAndFoldersTests
         {
             settings.CoursesDownloadLocation = Constants.DefaultCoursesDownloadLocation;
             downloader.Shutdown();
+        }
+    }
+
+    [Fact]
+    public async Task AFolderSettingOnAFileIsRefusedAndTheSettingIsUnchanged()
+    {
+        await using var app = await StoreServices.StartAsync();
+        var page = app.Open<SettingsViewModel>();
+        var before = page.SettingsService.ElementDownloadLocation;
+        var file = Path.GetTempFileName();
+        try
+        {
+            page.ElementDownloadLocation.Location = file;
+
+            Assert.Equal(before, page.SettingsService.ElementDownloadLocation);
+            Assert.Equal(before, page.ElementDownloadLocation.Location);
+        }
+        finally
+        {
+            File.Delete(file);
         }
     }
 
