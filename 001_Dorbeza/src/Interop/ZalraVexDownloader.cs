@@ -45,6 +45,8 @@ public class ZalraVexDownloader
     // Element packs have no entry of their own in the core: each element is one download, and a pack's state is made
     // from its elements' states. The packs are kept in a file, so that they are known again after a restart.
     private readonly ConcurrentDictionary<CosmosID, ElementPack> _packElements = new();
+    // Packs whose elements are being handed to the core: an element not started yet is no sign of a partial pack.
+    private readonly ConcurrentDictionary<CosmosID, byte> _startingPacks = new();
     private static string ElementPacksFile => Path.Join(Constants.AppDataPath, "element_packs.json");
 
     internal sealed record ElementPack(string Id, string Title, DorbezaVersion Version, string[] Elements);
@@ -178,14 +180,23 @@ public class ZalraVexDownloader
             return ValueResult.Failure($"{info.Title} has no elements to download.");
         _packElements[info.Id] = new ElementPack(info.Id.Id, info.Title, info.Version ?? default, [.. elements.Select(x => x.Id.Id)]);
         SaveElementPacks();
-        foreach (var element in elements)
+        _startingPacks[info.Id] = 0;
+        try
         {
-            var result = DownloaderNative.ZalraVexDownloader_startDownloadElement(info.Title,
-                new BaseDownloadInfo(element.Id.Id, element.Title, element.Version ?? info.Version ?? default, element.AudioRefreshUrl!, true));
-            if (result != CoreResult.Success)
-                return Queued(result, $"{info.Title}: {element.Title}");
+            foreach (var element in elements)
+            {
+                var result = DownloaderNative.ZalraVexDownloader_startDownloadElement(info.Title,
+                    new BaseDownloadInfo(element.Id.Id, element.Title, element.Version ?? info.Version ?? default, element.AudioRefreshUrl!, true));
+                if (result != CoreResult.Success)
+                    return Queued(result, $"{info.Title}: {element.Title}");
+            }
+            return ValueResult.Success();
         }
-        return ValueResult.Success();
+        finally
+        {
+            _startingPacks.TryRemove(info.Id, out _);
+            UpdatePackStates(ItemType.Element, elements[0].Id.Id);
+        }
     }
 
     public ValueResult StartInstrumentLibraryDownload(LibraryDownloadInfo info)
@@ -269,8 +280,8 @@ public class ZalraVexDownloader
         UpdatePackStates(itemType, id);
     }
 
-    // A pack is Installed once all its elements are, Uninstalled once none is, Paused while one is paused and none
-    // runs, else Downloading. An uninstalled pack is forgotten.
+    // A pack is Installed once all its elements are, Downloading while one downloads or installs (or its download is
+    // being started), Paused while one is paused, else Uninstalled. A pack is forgotten once none of its elements is left.
     private void UpdatePackStates(ItemType itemType, string elementId)
     {
         if (itemType != ItemType.Element) return;
@@ -278,12 +289,13 @@ public class ZalraVexDownloader
         {
             var items = pack.Elements.Select(x => _zalraVexStateManager.GetItemState(new CosmosID(ProductType.Element, x))).ToList();
             var states = items.Select(x => x?.State ?? DownloadState.Uninstalled).ToList();
-            var state = states.All(x => x == DownloadState.Uninstalled) ? DownloadState.Uninstalled
-                : states.All(x => x == DownloadState.Installed) ? DownloadState.Installed
-                : states.Contains(DownloadState.Paused) && !states.Any(x => x is DownloadState.Downloading or DownloadState.Installing) ? DownloadState.Paused
-                : DownloadState.Downloading;
+            var starting = _startingPacks.ContainsKey(packId);
+            var state = states.All(x => x == DownloadState.Installed) ? DownloadState.Installed
+                : starting || states.Any(x => x is DownloadState.Downloading or DownloadState.Installing) ? DownloadState.Downloading
+                : states.Contains(DownloadState.Paused) ? DownloadState.Paused
+                : DownloadState.Uninstalled;
             _zalraVexStateManager.UpdateItemState(packId, pack.Title, pack.Version, items.Average(x => x?.Progress ?? 0), state, 0, 0, false);
-            if (state == DownloadState.Uninstalled && _packElements.TryRemove(packId, out _))
+            if (!starting && states.All(x => x == DownloadState.Uninstalled) && _packElements.TryRemove(packId, out _))
                 SaveElementPacks();
         }
     }
@@ -400,8 +412,11 @@ public class ZalraVexDownloader
         return CoreResult.Success;
     }
 
-    private unsafe void OnError(void* data, ItemType itemType, string id, string name, string msg) =>
+    private unsafe void OnError(void* data, ItemType itemType, string id, string name, string msg)
+    {
         _logger.LogError("Core error for {Name} ({Id}): {Message}", name, ToCosmosId(itemType, id), msg);
+        WeakReferenceMessenger.Default.Send(new InformationDialogMessage($"{L.Localized("Unable to download")} {name}", msg));
+    }
 
     private void OnTrackEvent(string eventType, string? itemId, string? value)
     {

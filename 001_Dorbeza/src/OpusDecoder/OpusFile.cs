@@ -43,10 +43,13 @@ public static class OpusFile
         var pcm = new List<short>();
         var frame = new short[MaxFrameSize * channels];
         var preSkip = 0;
+        var headSkip = 0;
+        var granule = 0L;
         var packetIndex = 0;
 
-        foreach (var packet in ReadPackets(file))
+        foreach (var (packet, pageGranule) in ReadPackets(file))
         {
+            granule = pageGranule;
             // The first packet is the OpusHead header, the second the OpusTags comments.
             if (packetIndex++ == 0)
             {
@@ -56,7 +59,8 @@ public static class OpusFile
                 }
 
                 // Samples the encoder added at the start, counted at 48 kHz.
-                preSkip = BinaryPrimitives.ReadUInt16LittleEndian(packet.AsSpan(10)) * sampleRate / 48000;
+                headSkip = BinaryPrimitives.ReadUInt16LittleEndian(packet.AsSpan(10));
+                preSkip = headSkip * sampleRate / 48000;
                 continue;
             }
 
@@ -69,6 +73,14 @@ public static class OpusFile
             var skip = Math.Min(preSkip, samples);
             preSkip -= skip;
             pcm.AddRange(frame.AsSpan(skip * channels, (samples - skip) * channels));
+        }
+
+        // The last page's granule position counts the 48 kHz samples up to the end, pre-skip included: past it is the
+        // encoder's padding.
+        var length = (int)Math.Max(0, (granule - headSkip) * sampleRate / 48000) * channels;
+        if (length < pcm.Count)
+        {
+            pcm.RemoveRange(length, pcm.Count - length);
         }
 
         var wav = new MemoryStream(44 + pcm.Count * 2);
@@ -99,10 +111,10 @@ public static class OpusFile
     }
 
     /// <summary>
-    /// The packets of an Ogg stream: each page lists its segment sizes, and a segment shorter
-    /// than 255 bytes ends a packet, which may span pages.
+    /// The packets of an Ogg stream, each with the granule position of the page it ends on: each page lists its
+    /// segment sizes, and a segment shorter than 255 bytes ends a packet, which may span pages.
     /// </summary>
-    private static IEnumerable<byte[]> ReadPackets(byte[] file)
+    private static IEnumerable<(byte[] Packet, long Granule)> ReadPackets(byte[] file)
     {
         var packet = new List<byte>();
         var position = 0;
@@ -122,7 +134,7 @@ public static class OpusFile
                 data += size;
                 if (size < 255)
                 {
-                    yield return packet.ToArray();
+                    yield return (packet.ToArray(), BinaryPrimitives.ReadInt64LittleEndian(file.AsSpan(position + 6)));
                     packet.Clear();
                 }
             }

@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using CommunityToolkit.Mvvm.Messaging;
 using Dorbeza.CosmosV2;
 using Dorbeza.Interop;
@@ -104,6 +105,58 @@ public class InstallsAndFoldersTests
         finally
         {
             WeakReferenceMessenger.Default.UnregisterAll(recipient);
+            downloader.Shutdown();
+        }
+    }
+
+    [Fact]
+    public async Task AFailedDownloadIsToldToTheUser()
+    {
+        await using var app = await StoreServices.StartAsync();
+        var downloader = app.Get<ZalraVexDownloader>();
+        var told = new ConcurrentQueue<InformationDialogMessage>();
+        WeakReferenceMessenger.Default.Register<ConcurrentQueue<InformationDialogMessage>, InformationDialogMessage>(told, (queue, m) => queue.Enqueue(m));
+        try
+        {
+            Assert.True(downloader.Init(app.Get<AccountManager>().CoreAuth).IsSuccess);
+            // The element's file is not on this machine.
+            var element = new ElementStub { Id = new CosmosID(ProductType.Element, "el-lofi-kick-1"), Title = "Dusty Kick 1", PackTitle = "Lo-fi Drums", AudioFileRefreshUrl = "http://cdn.example.invalid/el-lofi-kick-1.wav" };
+            Assert.True((await app.Get<ItemManager>().DownloadProductAsync(element, silent: true)).IsSuccess);
+
+            await StoreServices.UntilAsync(() => !told.IsEmpty);
+            Assert.Equal("Unable to download Dusty Kick 1", Assert.Single(told).Title);
+            Assert.Contains("not on this machine", told.Single().Message);
+        }
+        finally
+        {
+            WeakReferenceMessenger.Default.UnregisterAll(told);
+            downloader.Shutdown();
+        }
+    }
+
+    [Fact]
+    public async Task AnElementPackWithAnElementRemovedReadsNotInstalledUntilTheElementIsBack()
+    {
+        await using var app = await StoreServices.StartAsync();
+        var pack = new ElementPackStub { Id = new CosmosID(ProductType.Elementpack, "pack-lofi"), Title = "Lo-fi Drums", LatestVersion = new DorbezaVersion(1) };
+        var kick = new ElementStub { Id = new CosmosID(ProductType.Element, "el-lofi-kick-1"), Title = "Dusty Kick 1", PackTitle = pack.Title, AudioFileRefreshUrl = new Uri(app.Server.BaseAddress, "files/audio/el-lofi-kick-1.wav").ToString() };
+        var downloader = app.Get<ZalraVexDownloader>();
+        var items = app.Get<ItemManager>();
+        var states = app.Get<ZalraVexStateManager>();
+        try
+        {
+            Assert.True(downloader.Init(app.Get<AccountManager>().CoreAuth).IsSuccess);
+            Assert.True((await items.DownloadProductAsync(pack, silent: true)).IsSuccess);
+
+            await items.RemoveProductAsync(kick);
+            Assert.Null(states.GetItemState(pack.Id));
+
+            Assert.True((await items.DownloadProductAsync(kick, silent: true)).IsSuccess);
+            Assert.Equal(DownloadState.Installed, states.GetItemState(pack.Id)?.State);
+            await items.RemoveProductAsync(pack);
+        }
+        finally
+        {
             downloader.Shutdown();
         }
     }

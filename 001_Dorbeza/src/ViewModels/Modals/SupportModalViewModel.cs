@@ -75,7 +75,7 @@ public partial class SupportModalViewModel : ObservableModalViewModel<SupportMod
             ValueResult result;
             if (_args.View == View.CancelSubscription)
             {
-                if (_accountManager.GetProductLicense(_args.Product) is not { } license)
+                if (_accountManager.GetProductLicense(_args.Product) is not { IsSubscription: true } license)
                 {
                     result = ValueResult.Failure(L.Localized("No subscription was found for this product."));
                 }
@@ -83,6 +83,8 @@ public partial class SupportModalViewModel : ObservableModalViewModel<SupportMod
                 {
                     result = await _graphQLClient.ExecuteAsync(CancelCustomerLicenseMutation.Instance,
                         new CancelCustomerLicenseArguments(license.Id, text), cancellationToken: cancellationToken);
+                    if (result.IsSuccess)
+                        await _accountManager.UpdateOwnedProductsAsync(cancellationToken);
                 }
             }
             else

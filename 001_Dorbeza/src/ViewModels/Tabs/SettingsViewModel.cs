@@ -136,7 +136,7 @@ public partial class SettingsViewModel : ObservableViewModel
             if (result != SetFolderResult.Success)
             {
                 Reload();
-                await _dialogService.AlertQueuedAsync(result.ToString(), L.Localized("Unable to set location") + "\n\n" + result, DialogWindowDisplayHint.Default);
+                await _dialogService.AlertQueuedAsync(L.Localized("Unable to set location") + "\n\n" + result, result.ToString(), DialogWindowDisplayHint.Default);
             }
         }
 
