@@ -1,10 +1,7 @@
-using CommunityToolkit.Mvvm.Messaging;
 using Dorbeza.CosmosV2;
 using Dorbeza.Interop;
 using Dorbeza.Models;
 using Dorbeza.Models.Products.DownloadInfo;
-using Dorbeza.Models.Products.Stubs;
-using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
 using Dorbeza.Tests.Services;
 using Dorbeza.ViewModels.Tabs;

@@ -85,6 +85,28 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
     }
 
     [Fact]
+    public async Task AFailedDownloadIsToldToTheUser()
+    {
+        var told = new ConcurrentQueue<InformationDialogMessage>();
+        WeakReferenceMessenger.Default.Register<ConcurrentQueue<InformationDialogMessage>, InformationDialogMessage>(told, (queue, m) => queue.Enqueue(m));
+        try
+        {
+            // The element's file is not on this machine.
+            var element = new ElementStub { Id = new CosmosID(ProductType.Element, "el-lofi-kick-1"), Title = "Dusty Kick 1", PackTitle = "Lo-fi Drums", AudioFileRefreshUrl = "http://cdn.example.invalid/el-lofi-kick-1.wav" };
+            Assert.True((await _app.Get<ItemManager>().DownloadProductAsync(element, silent: true)).IsSuccess);
+
+            await StoreServices.UntilAsync(() => !told.IsEmpty);
+            var message = Assert.Single(told);
+            Assert.Equal("Unable to download Dusty Kick 1", message.Title);
+            Assert.Contains("not on this machine", message.Message);
+        }
+        finally
+        {
+            WeakReferenceMessenger.Default.UnregisterAll(told);
+        }
+    }
+
+    [Fact]
     public void PauseResumeAndDeleteReachTheCore()
     {
         var id = new CosmosID(ProductType.Library, "library-strings");
@@ -116,10 +138,11 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
     }
 
     [Fact]
-    public async Task AnElementPackQueuesItsElementsInItsFolderTakesItsStateFromThemAndIsRemovedAfterARestart()
+    public async Task AnElementPackQueuesItsElementsInItsFolderAndTakesItsStateFromThemAcrossARestart()
     {
         var pack = new ElementPackStub { Id = new CosmosID(ProductType.Elementpack, "pack-lofi"), Title = "Lo-fi Drums", LatestVersion = new DorbezaVersion(1) };
-        var kick = new CosmosID(ProductType.Element, "el-lofi-kick-1");
+        var kickStub = new ElementStub { Id = new CosmosID(ProductType.Element, "el-lofi-kick-1"), Title = "Dusty Kick 1", PackTitle = pack.Title, AudioFileRefreshUrl = new Uri(_app.Server.BaseAddress, "files/audio/el-lofi-kick-1.wav").ToString() };
+        var kick = kickStub.Id;
         var result = await _app.Get<ItemManager>().DownloadProductAsync(pack, silent: true);
         Assert.True(result.IsSuccess, result.Error);
         Assert.Equal(_downloader.GetElementDownloadLocation("Lo-fi Drums"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
@@ -128,9 +151,16 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
 
         await _app.RestartAsync();
         var states = _app.Get<ZalraVexStateManager>();
+        var items = _app.Get<ItemManager>();
         Assert.Equal(DownloadState.Installed, states.GetItemState(pack.Id)?.State);
 
-        await _app.Get<ItemManager>().RemoveProductAsync(pack);
+        // A pack with an element removed reads not installed, and is known again once the element is back.
+        await items.RemoveProductAsync(kickStub);
+        Assert.Null(states.GetItemState(pack.Id));
+        Assert.True((await items.DownloadProductAsync(kickStub, silent: true)).IsSuccess);
+        Assert.Equal(DownloadState.Installed, states.GetItemState(pack.Id)?.State);
+
+        await items.RemoveProductAsync(pack);
         Assert.Null(states.GetItemState(pack.Id));
         Assert.Null(states.GetItemState(kick));
     }
