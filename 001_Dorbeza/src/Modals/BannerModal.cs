@@ -3,6 +3,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Dorbeza.Models.Navigation;
 using Dorbeza.ViewModels.Modals;
+using Dorbeza.Views;
 
 namespace Dorbeza.Modals;
 

@@ -3,9 +3,11 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
+using Dorbeza.Models;
 using Dorbeza.Results;
 using Dorbeza.Models.Navigation;
 using Dorbeza.ViewModels.Modals;
+using Dorbeza.Views;
 using ModalState = Dorbeza.ViewModels.Modals.ConfirmPurchaseModalViewModel.ModalState;
 
 namespace Dorbeza.Modals;
@@ -17,13 +19,6 @@ namespace Dorbeza.Modals;
 /// </summary>
 public sealed partial class ConfirmPurchaseModal : UserControl, IModal<ConfirmPurchaseModalViewModel.ConfirmPurchaseModalArgs>
 {
-    private const string OptionTemplate =
-        "<DataTemplate xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\">" +
-        "<Grid ColumnSpacing=\"12\"><Grid.ColumnDefinitions><ColumnDefinition Width=\"Auto\"/><ColumnDefinition Width=\"*\"/><ColumnDefinition Width=\"Auto\"/></Grid.ColumnDefinitions>" +
-        "<RadioButton IsHitTestVisible=\"False\" MinWidth=\"0\" IsChecked=\"{Binding IsSelected}\"/>" +
-        "<TextBlock Grid.Column=\"1\" VerticalAlignment=\"Center\" Text=\"{Binding Name}\"/>" +
-        "<TextBlock Grid.Column=\"2\" VerticalAlignment=\"Center\" Text=\"{Binding FormattedPrice}\"/></Grid></DataTemplate>";
-
     private const string TaxLineTemplate =
         "<DataTemplate xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\">" +
         "<Grid><TextBlock Text=\"{Binding Tax}\"/><TextBlock HorizontalAlignment=\"Right\" Text=\"{Binding FormattedPrice}\"/></Grid></DataTemplate>";
@@ -40,32 +35,32 @@ public sealed partial class ConfirmPurchaseModal : UserControl, IModal<ConfirmPu
     {
         var wallet = new CheckBox { Content = L.Localized("Use wallet balance") }
             .Bind(ToggleButton.IsCheckedProperty, "ApplyWalletBalance")
-            .Bind(VisibilityProperty, "DisplayDorbezaWallet", converter: ModalContent.VisibleWhenTrue);
+            .Bind(VisibilityProperty, "DisplayDorbezaWallet", converter: ProductItemViews.VisibleWhenTrue);
         wallet.Click += (_, _) => ViewModel.ApplyWalletBalanceChangedCommand.Execute(wallet.IsChecked == true);
 
         var pricing = ModalContent.Panel(
             PriceLine("Subtotal", "FormattedSubtotalPrice"),
             new ItemsControl { ItemTemplate = (DataTemplate)XamlReader.Load(TaxLineTemplate) }.Bind(ItemsControl.ItemsSourceProperty, "TaxLines", BindingMode.OneTime),
-            PriceLine("Wallet balance", "FormattedAppliedBalance").Bind(VisibilityProperty, "DisplayDorbezaWallet", converter: ModalContent.VisibleWhenTrue),
+            PriceLine("Wallet balance", "FormattedAppliedBalance").Bind(VisibilityProperty, "DisplayDorbezaWallet", converter: ProductItemViews.VisibleWhenTrue),
             PriceLine("Total", "FormattedTotalPrice"),
-            new TextBlock { Text = L.Localized("Tax is added at checkout.") }.Bind(VisibilityProperty, "DisplayExclusiveTaxLabel", converter: ModalContent.VisibleWhenTrue));
+            new TextBlock { Text = L.Localized("Tax is added at checkout.") }.Bind(VisibilityProperty, "DisplayExclusiveTaxLabel", converter: ProductItemViews.VisibleWhenTrue));
         pricing.Padding = new Thickness(0);
         pricing.Spacing = 4;
-        pricing.Bind(VisibilityProperty, "DisplayPricingLines", converter: ModalContent.VisibleWhenTrue);
+        pricing.Bind(VisibilityProperty, "DisplayPricingLines", converter: ProductItemViews.VisibleWhenTrue);
 
         Content = new ScrollViewer
         {
             Content = ModalContent.Panel(
                 ModalContent.Text("PurchaseTitle", "SubtitleTextBlockStyle"),
-                new TextBlock { Text = L.Localized("Purchase") }.Bind(VisibilityProperty, "DisplayPurchaseOptionsTitle", converter: ModalContent.VisibleWhenTrue),
+                new TextBlock { Text = L.Localized("Purchase") }.Bind(VisibilityProperty, "DisplayPurchaseOptionsTitle", converter: ProductItemViews.VisibleWhenTrue),
                 Options("PurchaseOptions", "DisplayPurchaseOptions"),
-                new TextBlock { Text = L.Localized("Subscription") }.Bind(VisibilityProperty, "DisplaySubscriptionOptionsTitle", converter: ModalContent.VisibleWhenTrue),
+                new TextBlock { Text = L.Localized("Subscription") }.Bind(VisibilityProperty, "DisplaySubscriptionOptionsTitle", converter: ProductItemViews.VisibleWhenTrue),
                 Options("SubscriptionOptions", "DisplaySubscriptionOptions"),
                 pricing,
                 wallet,
                 new CheckBox { Content = L.Localized("Send me news and offers") }
                     .Bind(ToggleButton.IsCheckedProperty, "IsMarketingOptedIn", BindingMode.TwoWay)
-                    .Bind(VisibilityProperty, "DisplayMarketingToggle", converter: ModalContent.VisibleWhenTrue),
+                    .Bind(VisibilityProperty, "DisplayMarketingToggle", converter: ProductItemViews.VisibleWhenTrue),
                 ModalContent.Text("PurchaseConfirmDescription"),
                 _processing,
                 _status,
@@ -74,7 +69,7 @@ public sealed partial class ConfirmPurchaseModal : UserControl, IModal<ConfirmPu
                 ModalContent.Buttons(
                     ModalContent.CommandButton("Cancel", "DismissModalCommand"),
                     ModalContent.CommandButton("Pay another way", "SecondaryActionCommand")
-                        .Bind(VisibilityProperty, "PayAnotherWayEnabled", converter: ModalContent.VisibleWhenTrue),
+                        .Bind(VisibilityProperty, "PayAnotherWayEnabled", converter: ProductItemViews.VisibleWhenTrue),
                     _primary))
         };
     }
@@ -87,13 +82,28 @@ public sealed partial class ConfirmPurchaseModal : UserControl, IModal<ConfirmPu
         return line;
     }
 
-    private ListView Options(string itemsPath, string visiblePath)
+    private ItemsRepeater Options(string itemsPath, string visiblePath) =>
+        new ItemsRepeater { ItemTemplate = new ProductItemViews.ElementFactory(item => Option((PurchaseOption)item)) }
+            .Bind(ItemsRepeater.ItemsSourceProperty, itemsPath, BindingMode.OneTime)
+            .Bind(VisibilityProperty, visiblePath, converter: ProductItemViews.VisibleWhenTrue);
+
+    /// <summary>
+    /// An option: selected or not, what it is (a trial of so many days, a subscription or a
+    /// purchase) with its name, and its price.
+    /// </summary>
+    private Button Option(PurchaseOption option)
     {
-        var options = new ListView { IsItemClickEnabled = true, SelectionMode = ListViewSelectionMode.None, ItemTemplate = (DataTemplate)XamlReader.Load(OptionTemplate) }
-            .Bind(ItemsControl.ItemsSourceProperty, itemsPath, BindingMode.OneTime)
-            .Bind(VisibilityProperty, visiblePath, converter: ModalContent.VisibleWhenTrue);
-        options.ItemClick += (_, e) => ViewModel.PurchaseOptionSelectedCommand.Execute(e.ClickedItem as PurchaseOption);
-        return options;
+        var kind = option.DisplayType switch
+        {
+            PurchaseOptionDisplayType.Trial => L.Localized("{0}-day trial", option.TrialDays),
+            PurchaseOptionDisplayType.Subscription => L.Localized("Subscription"),
+            _ => L.Localized("Purchase")
+        };
+        var selected = new RadioButton { IsHitTestVisible = false, Content = $"{kind} {option.Name}".Trim() }.Bind(ToggleButton.IsCheckedProperty, nameof(PurchaseOption.IsSelected), source: option);
+        var row = new Grid { Children = { selected, new TextBlock { Text = option.FormattedPrice, HorizontalAlignment = HorizontalAlignment.Right, VerticalAlignment = VerticalAlignment.Center } } };
+        var button = new Button { Content = row, HorizontalAlignment = HorizontalAlignment.Stretch, HorizontalContentAlignment = HorizontalAlignment.Stretch };
+        button.Click += (_, _) => ViewModel.PurchaseOptionSelectedCommand.Execute(option);
+        return button;
     }
 
     public void OnDisplay(ConfirmPurchaseModalViewModel.ConfirmPurchaseModalArgs args)

@@ -2,6 +2,7 @@ using Microsoft.UI.Xaml.Controls;
 using Dorbeza.Controls.Store;
 using Dorbeza.Models.Navigation;
 using Dorbeza.ViewModels.Modals;
+using Dorbeza.Views;
 
 namespace Dorbeza.Modals;
 
@@ -10,20 +11,13 @@ namespace Dorbeza.Modals;
 /// </summary>
 public sealed partial class ProductReviewsModal : UserControl, IModal<ProductReviewsModalViewModel.ProductReviewsModalArgs>
 {
-    private readonly ReviewCard _card = new() { IsExtended = true };
+    private readonly ReviewCard _card = ProductItemViews.CreateReviewCard("Review.");
 
     public ProductReviewsModalViewModel ViewModel => (ProductReviewsModalViewModel)DataContext;
 
     public ProductReviewsModal()
     {
-        _card.Bind(ReviewCard.HeadingProperty, "Review.Heading")
-             .Bind(ReviewCard.TextProperty, "Review.FormattedText")
-             .Bind(ReviewCard.AuthorProperty, "Review.Author")
-             .Bind(ReviewCard.MetaDateProperty, "Review.CreatedAtFormatted")
-             .Bind(ReviewCard.IsPositiveProperty, "Review.IsPositive")
-             .Bind(ReviewCard.IsAuthorProperty, "Review.IsReviewAuthor")
-             .Bind(ReviewCard.IsDeletingProperty, "Review.IsDeleting")
-             .Bind(ReviewCard.ClickCommandParameterProperty, "Review");
+        _card.IsExtended = true;
         Content = ModalContent.Panel(_card, ModalContent.Buttons(ModalContent.CommandButton("Close", "DismissModalCommand", accent: true)));
     }
 

@@ -4,6 +4,7 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Dorbeza.Models.Navigation;
 using Dorbeza.ViewModels.Modals;
+using Dorbeza.Views;
 
 namespace Dorbeza.Modals;
 
@@ -30,7 +31,7 @@ public sealed partial class SubmitReviewModal : UserControl, IModal<SubmitReview
             new TextBox { Header = L.Localized("Review"), AcceptsReturn = true, TextWrapping = TextWrapping.Wrap, MinHeight = 96 }.Bind(TextBox.TextProperty, "Text", BindingMode.TwoWay),
             new TextBox { Header = L.Localized("Nickname") }.Bind(TextBox.TextProperty, "Author", BindingMode.TwoWay),
             ModalContent.Error(),
-            new ProgressBar { IsIndeterminate = true }.Bind(VisibilityProperty, "IsLoading", converter: ModalContent.VisibleWhenTrue),
+            new ProgressBar { IsIndeterminate = true }.Bind(VisibilityProperty, "IsLoading", converter: ProductItemViews.VisibleWhenTrue),
             ModalContent.Buttons(
                 ModalContent.CommandButton("Cancel", "DismissModalCommand"),
                 ModalContent.CommandButton("Submit", "SubmitReviewCommand", accent: true)));

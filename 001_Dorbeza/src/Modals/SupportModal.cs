@@ -5,6 +5,7 @@ using Microsoft.UI.Xaml.Data;
 using Dorbeza.Models.Navigation;
 using Dorbeza.Services;
 using Dorbeza.ViewModels.Modals;
+using Dorbeza.Views;
 
 namespace Dorbeza.Modals;
 
@@ -30,7 +31,7 @@ public sealed partial class SupportModal : UserControl, IModal<SupportModalViewM
             new TextBox { AcceptsReturn = true, TextWrapping = TextWrapping.Wrap, MinHeight = 96, PlaceholderText = L.Localized("How can we help?") }
                 .Bind(TextBox.TextProperty, "MessageText", BindingMode.TwoWay),
             ModalContent.Error(),
-            new ProgressBar { IsIndeterminate = true }.Bind(VisibilityProperty, "IsLoading", converter: ModalContent.VisibleWhenTrue),
+            new ProgressBar { IsIndeterminate = true }.Bind(VisibilityProperty, "IsLoading", converter: ProductItemViews.VisibleWhenTrue),
             ModalContent.Buttons(ModalContent.CommandButton("Close", "DismissModalCommand"), _send));
     }
 

@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Microsoft.Extensions.Logging;
 using Dorbeza.CosmosV2;
+using Dorbeza.Models;
 using Dorbeza.Models.Products.Items;
 using Dorbeza.Models.Products.Stubs;
 using Dorbeza.Services;
@@ -36,5 +37,14 @@ public partial class ElementPackDetailViewModel(ILogger<ElementPackDetailViewMod
             await element.SetInitialStateAsync(serviceProvider);
         }
         Elements = new ObservableCollection<ElementStub>(list);
+    }
+
+    protected override void ItemStateChanged(CosmosID id, ItemState state, ZalraVexStateManager.ItemStateChangedReason reason)
+    {
+        base.ItemStateChanged(id, state, reason);
+        foreach (var element in Elements.Where(x => x.Id == id))
+        {
+            element.UpdateState(state, _zalraVexStateManager);
+        }
     }
 }

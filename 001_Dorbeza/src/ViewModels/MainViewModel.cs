@@ -136,6 +136,8 @@ public partial class MainViewModel : ObservableViewModel
         // activation; a static lambda keeps the weak messenger from capturing this instance.
         Messenger.Register<MainViewModel, AppThemeChangedMessage>(this, static (sender, message) => sender.OnReceiveAppThemeChangedMessage(message));
         Messenger.Register<MainViewModel, UserStateChangedMessage>(this, static (sender, message) => sender.OnReceiveUserStateChangedMessage(message));
+        // A theme change while deactivated went unheard, so the logo follows the theme again.
+        OnReceiveAppThemeChangedMessage(new());
 
         // Re-show backlogged dialogs when this view model is re-activated
         if (IsLoaded)

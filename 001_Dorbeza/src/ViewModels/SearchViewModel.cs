@@ -154,7 +154,8 @@ public partial class SearchViewModel : SectionBaseViewModel
             if (results.Data is not null)
             {
                 // AnyResults counts hits of every product type, including types that get no
-                // section here. It can therefore be true while Sections stays empty.
+                // section here, and the elements found below. It can therefore be true while
+                // Sections stays empty.
                 AnyResults = results.Data.Products_search.Items.Any();
 
                 // A load with a search term records a page view after the query returns, on top of
@@ -318,6 +319,7 @@ public partial class SearchViewModel : SectionBaseViewModel
 
                 ElementData.ElementSelectedPageIndex = 0;
                 await ElementData.ReloadElementsAsync();
+                AnyResults |= ElementData.Elements.Count > 0;
             }
         }
     }

@@ -3,8 +3,9 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Navigation;
-using Dorbeza.Controls;
+using Dorbeza.Controls.Store;
 using Dorbeza.Models.Products;
 using Dorbeza.Models.Products.Cards;
 using Dorbeza.Models.Store;
@@ -26,9 +27,7 @@ public sealed partial class ProductDetailView
     {
         var panel = new StackPanel { Spacing = 12, Padding = new Thickness(24) };
 
-        var error = CreateErrorStatus();
-        error.SetBinding(VisibilityProperty, CreateViewModelBinding("HasError", converter: VisibleWhenTrue));
-        panel.Children.Add(error);
+        panel.Children.Add(ProductItemViews.CreatePageStatus(ViewModel));
 
         var title = new TextBlock { Style = (Style)Application.Current.Resources["SubtitleTextBlockStyle"] };
         title.SetBinding(TextBlock.TextProperty, CreateViewModelBinding("Product.Title"));
@@ -39,24 +38,13 @@ public sealed partial class ProductDetailView
         partner.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding("NavigateToPartnerPageCommand", BindingMode.OneTime));
         panel.Children.Add(partner);
 
-        var action = new ActionButton { HorizontalAlignment = HorizontalAlignment.Left };
-        action.SetBinding(ActionButton.ProductProperty, CreateViewModelBinding("Product.Title"));
-        action.SetBinding(ActionButton.LicenseProperty, CreateViewModelBinding("Product.License"));
-        action.SetBinding(ActionButton.IsLaunchableProperty, CreateViewModelBinding("Product.IsLaunchable"));
-        action.SetBinding(ActionButton.ProductDataProperty, CreateViewModelBinding("ActionButtonData"));
-        action.SetBinding(ActionButton.CommandProperty, CreateViewModelBinding("ActionButtonData.InvokeCommand"));
-        action.SetBinding(ActionButton.PauseCommandProperty, CreateViewModelBinding("ActionButtonData.PauseCommand"));
-        action.SetBinding(ActionButton.ResumeCommandProperty, CreateViewModelBinding("ActionButtonData.ResumeCommand"));
-        action.SetBinding(ActionButton.StopCommandProperty, CreateViewModelBinding("ActionButtonData.StopCommand"));
-        action.SetBinding(ActionButton.RemoveCommandProperty, CreateViewModelBinding("ActionButtonData.RemoveCommand"));
-        action.SetBinding(ActionButton.ProgressAmountProperty, CreateViewModelBinding("ActionButtonData.DownloadProgress"));
-        panel.Children.Add(action);
+        panel.Children.Add(ProductItemViews.CreateActionButton(ViewModel, "Product"));
 
         var promotion = new StackPanel { Spacing = 4 };
         promotion.Children.Add(CreatePromotionTitleText());
         promotion.Children.Add(CreatePromotionDescriptionText());
         promotion.Children.Add(CreatePromotionButton());
-        promotion.SetBinding(VisibilityProperty, CreateViewModelBinding("Promotion", converter: VisibleWhenNotNull));
+        promotion.SetBinding(VisibilityProperty, CreateViewModelBinding("Promotion", converter: ProductItemViews.VisibleWhenNotNull));
         panel.Children.Add(promotion);
 
         var facts = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 24 };
@@ -77,15 +65,14 @@ public sealed partial class ProductDetailView
         reviewButtons.Children.Add(CreateNegativeReviewButton());
         var deleteReview = new Button { Content = L.Localized("Delete Review") };
         deleteReview.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding("DeleteUserReviewCommand", BindingMode.OneTime));
-        deleteReview.SetBinding(VisibilityProperty, CreateViewModelBinding("UserReview", converter: VisibleWhenNotNull));
+        deleteReview.SetBinding(VisibilityProperty, CreateViewModelBinding("UserReview", converter: ProductItemViews.VisibleWhenNotNull));
         reviewButtons.Children.Add(deleteReview);
         userReview.Children.Add(reviewButtons);
         panel.Children.Add(userReview);
 
         panel.Children.Add(new TextBlock { Text = L.Localized("Reviews") });
-        var reviews = new ListView { IsItemClickEnabled = true, SelectionMode = ListViewSelectionMode.None, DisplayMemberPath = nameof(Review.Heading) };
-        reviews.SetBinding(ItemsControl.ItemsSourceProperty, CreateViewModelBinding("Reviews"));
-        reviews.ItemClick += (_, e) => ViewModel.ViewAllReviewsCommand.Execute(e.ClickedItem as Review);
+        var reviews = new ItemsRepeater { ItemTemplate = new ProductItemViews.ElementFactory(CreateReview) };
+        reviews.SetBinding(ItemsRepeater.ItemsSourceProperty, CreateViewModelBinding("Reviews"));
         panel.Children.Add(reviews);
 
         AddProductsSection(panel, "PromotedProductsTitle", "HasPromotedProducts", "PromotedProducts", "ViewAllPromotedProductsCommand");
@@ -110,7 +97,7 @@ public sealed partial class ProductDetailView
         var viewAll = new HyperlinkButton { Content = L.Localized("View All") };
         viewAll.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding(viewAllPath, BindingMode.OneTime));
         var header = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { title, viewAll } };
-        header.SetBinding(VisibilityProperty, CreateViewModelBinding(hasItemsPath, converter: VisibleWhenTrue));
+        header.SetBinding(VisibilityProperty, CreateViewModelBinding(hasItemsPath, converter: ProductItemViews.VisibleWhenTrue));
         panel.Children.Add(header);
 
         var list = new ListView { IsItemClickEnabled = true, SelectionMode = ListViewSelectionMode.None, DisplayMemberPath = "ProductInfo.Title" };
@@ -119,7 +106,29 @@ public sealed partial class ProductDetailView
         panel.Children.Add(list);
     }
 
-    private static readonly IValueConverter VisibleWhenNotNull = new VisibleWhenNotNullConverter();
+    /// <summary>
+    /// A review through the review card; a click opens it in full.
+    /// </summary>
+    private ReviewCard CreateReview(object item)
+    {
+        var review = (Review)item;
+        var card = ProductItemViews.CreateReviewCard();
+        card.DataContext = review;
+        card.MetaVersion = review.Version?.ToString() ?? string.Empty;
+        card.ClickCommandParameter = review;
+        card.ReviewClicked += (_, clicked) => ViewModel.ViewAllReviewsCommand.Execute(clicked);
+        return card;
+    }
+
+    /// <summary>
+    /// A platform or format the product supports: its icon and name.
+    /// </summary>
+    private static StackPanel CreateProductSupportItem(object item)
+    {
+        var support = (ProductSupportMatrixItem)item;
+        var icon = new Image { Source = new BitmapImage(new Uri(support.IconPath)), Height = support.IconHeight, Margin = support.IconPadding };
+        return new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { icon, new TextBlock { Text = support.Name } } };
+    }
 
     private static StackPanel CreateLabelled(string label, params UIElement[] children)
     {
@@ -149,12 +158,5 @@ public sealed partial class ProductDetailView
         {
             ViewModel.OnDeactivated(ObservableViewModel.DeactivationReason.NavigatedFrom);
         }
-    }
-
-    private sealed class VisibleWhenNotNullConverter : IValueConverter
-    {
-        public object Convert(object value, Type targetType, object parameter, string language) => value is null ? Visibility.Collapsed : Visibility.Visible;
-
-        public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
     }
 }

@@ -1,16 +1,21 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
+using Microsoft.Extensions.DependencyInjection;
 using Dorbeza.Controls;
 using Dorbeza.Controls.Elements;
+using Dorbeza.Controls.Store;
 using Dorbeza.Models.Elements;
 using Dorbeza.Models.Products.Cards;
+using Dorbeza.Models.Store;
+using Dorbeza.Services;
 
 namespace Dorbeza.Views;
 
 /// <summary>
-/// What several pages show alike, built in code from standard controls: the page's error and
-/// loading state, the section rows with their product items, and the element list.
+/// What the views built in code share: the bindings and converters, the page's error and loading
+/// state, the section rows with their product items, the action button, the element list and the
+/// review card.
 /// </summary>
 public static class ProductItemViews
 {
@@ -19,8 +24,26 @@ public static class ProductItemViews
     public static readonly IValueConverter VisibleWhenNotNull = new VisibilityConverter(value => value is not null);
     public static readonly IValueConverter Number = new NumberConverter();
 
-    public static Binding Bind(object source, string path, BindingMode mode = BindingMode.OneWay, IValueConverter? converter = null)
-        => new() { Source = source, Path = new PropertyPath(path), Mode = mode, Converter = converter };
+    /// <summary>
+    /// A binding to a path of <paramref name="source"/>, or of the DataContext without one; two-way
+    /// bindings write back on each change.
+    /// </summary>
+    public static Binding Bind(object? source, string path, BindingMode mode = BindingMode.OneWay, IValueConverter? converter = null)
+    {
+        var binding = new Binding { Path = new PropertyPath(path), Mode = mode, Converter = converter, UpdateSourceTrigger = mode == BindingMode.TwoWay ? UpdateSourceTrigger.PropertyChanged : UpdateSourceTrigger.Default };
+        if (source is not null)
+        {
+            binding.Source = source;
+        }
+        return binding;
+    }
+
+    public static T Bind<T>(this T element, DependencyProperty property, string path, BindingMode mode = BindingMode.OneWay, IValueConverter? converter = null, object? source = null)
+        where T : FrameworkElement
+    {
+        element.SetBinding(property, Bind(source, path, mode, converter));
+        return element;
+    }
 
     public static TextBlock CreateText(object source, string path, string? style = null)
     {
@@ -111,23 +134,25 @@ public static class ProductItemViews
         // that list their own (courses).
         open.Click += (_, _) => (card as ProductCard)?.OpenStorePageCommand.Execute(null);
 
+        var action = CreateActionButton(card);
+        FirstRun.SetId(action, "action");
         var item = new StackPanel { Spacing = 4, Width = 220 };
         item.Children.Add(open);
-        item.Children.Add(CreateActionButton(card));
+        item.Children.Add(action);
         return item;
     }
 
     /// <summary>
-    /// The action button of an item that has ProductInfo and ActionButtonData (a product card or
-    /// an update notification).
+    /// The action button of an item or page whose product stands at <paramref name="productPath"/>
+    /// beside its ActionButtonData (a product card, an update notification, a product page); a
+    /// card's click analytics carry its own parameters.
     /// </summary>
-    public static ActionButton CreateActionButton(object item)
+    public static ActionButton CreateActionButton(object item, string productPath = "ProductInfo")
     {
-        var button = new ActionButton();
-        button.SetBinding(ActionButton.ProductProperty, Bind(item, "ProductInfo"));
-        button.SetBinding(ActionButton.LicenseProperty, Bind(item, "ProductInfo.License"));
-        button.SetBinding(ActionButton.IsLaunchableProperty, Bind(item, "ProductInfo.IsLaunchable"));
-        button.SetBinding(ActionButton.AnalyticsParamsProperty, Bind(item, "AnalyticsParams"));
+        var button = new ActionButton { HorizontalAlignment = HorizontalAlignment.Left, AnalyticsParams = (item as ProductCard)?.AnalyticsParams };
+        button.SetBinding(ActionButton.ProductProperty, Bind(item, productPath + ".Title"));
+        button.SetBinding(ActionButton.LicenseProperty, Bind(item, productPath + ".License"));
+        button.SetBinding(ActionButton.IsLaunchableProperty, Bind(item, productPath + ".IsLaunchable"));
         button.SetBinding(ActionButton.ProductDataProperty, Bind(item, "ActionButtonData"));
         button.SetBinding(ActionButton.CommandProperty, Bind(item, "ActionButtonData.InvokeCommand"));
         button.SetBinding(ActionButton.PauseCommandProperty, Bind(item, "ActionButtonData.PauseCommand"));
@@ -139,26 +164,14 @@ public static class ProductItemViews
     }
 
     /// <summary>
-    /// The elements of <paramref name="data"/> as element tiles (play, favourite, download, copy,
-    /// open folder, purchase or quick-pay), their error and loading state, and the pager.
+    /// The elements of <paramref name="data"/> as element tiles, their error and loading state, and
+    /// the pager.
     /// </summary>
     public static StackPanel CreateElementList(object viewModel, ElementData data, string errorPath, string loadingPath)
     {
         var panel = new StackPanel { Spacing = 8 };
         panel.Children.Add(CreatePageStatus(viewModel, errorPath, loadingPath));
-
-        var elements = new ItemsRepeater
-        {
-            ItemTemplate = new ElementFactory(element =>
-            {
-                var item = new ElementItem();
-                item.SetBinding(ElementItem.ElementProperty, Bind(element, "."));
-                item.SetBinding(ElementItem.QuickPayEnabledProperty, Bind(data, "Service.QuickPayEnabled"));
-                return item;
-            })
-        };
-        elements.SetBinding(ItemsRepeater.ItemsSourceProperty, Bind(data, nameof(ElementData.Elements)));
-        panel.Children.Add(elements);
+        panel.Children.Add(CreateElementItems(data, nameof(ElementData.Elements)));
 
         var pager = new PipsPager { MaxVisiblePips = 10, PreviousButtonVisibility = PipsPagerButtonVisibility.Visible, NextButtonVisibility = PipsPagerButtonVisibility.Visible };
         pager.SetBinding(PipsPager.NumberOfPagesProperty, Bind(data, nameof(ElementData.ElementNumberOfPages)));
@@ -175,6 +188,34 @@ public static class ProductItemViews
         panel.Children.Add(pager);
         return panel;
     }
+
+    /// <summary>
+    /// The elements at <paramref name="path"/> of <paramref name="source"/> as element tiles (play,
+    /// favourite, download, copy, open folder, purchase or quick-pay).
+    /// </summary>
+    public static ItemsRepeater CreateElementItems(object source, string path)
+    {
+        var service = App.Current.Services.GetRequiredService<ElementsService>();
+        return new ItemsRepeater
+        {
+            ItemTemplate = new ElementFactory(element => new ElementItem()
+                .Bind(ElementItem.ElementProperty, ".", source: element)
+                .Bind(ElementItem.QuickPayEnabledProperty, nameof(ElementsService.QuickPayEnabled), source: service))
+        }.Bind(ItemsRepeater.ItemsSourceProperty, path, source: source);
+    }
+
+    /// <summary>
+    /// A review through the review card, bound to the review at <paramref name="prefix"/> of the
+    /// card's DataContext.
+    /// </summary>
+    public static ReviewCard CreateReviewCard(string prefix = "") => new ReviewCard()
+        .Bind(ReviewCard.HeadingProperty, prefix + nameof(Review.Heading))
+        .Bind(ReviewCard.TextProperty, prefix + nameof(Review.FormattedText))
+        .Bind(ReviewCard.AuthorProperty, prefix + nameof(Review.Author))
+        .Bind(ReviewCard.MetaDateProperty, prefix + nameof(Review.CreatedAtFormatted))
+        .Bind(ReviewCard.IsPositiveProperty, prefix + nameof(Review.IsPositive))
+        .Bind(ReviewCard.IsAuthorProperty, prefix + nameof(Review.IsReviewAuthor))
+        .Bind(ReviewCard.IsDeletingProperty, prefix + nameof(Review.IsDeleting));
 
     /// <summary>
     /// Makes the element of each item of an ItemsRepeater in code.

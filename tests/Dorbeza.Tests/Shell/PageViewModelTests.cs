@@ -145,4 +145,17 @@ public class PageViewModelTests
             settings.SettingsService.RunInstallersSilently = before;
         }
     }
+
+    [Fact]
+    public async Task SearchThatFindsOnlyElementsDoesNotSayNoResults()
+    {
+        await using var store = await StoreServices.StartAsync();
+        var search = store.Open<SearchViewModel>(x => x.SearchTerm = "kick");
+
+        await search.LoadedCommand.ExecuteAsync(null);
+
+        Assert.Empty(search.Sections);
+        Assert.NotEmpty(search.ElementData.Elements);
+        Assert.True(search.AnyResults);
+    }
 }

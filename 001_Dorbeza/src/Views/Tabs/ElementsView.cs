@@ -7,6 +7,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Navigation;
 using MusicalKeyMode = Dorbeza.CosmosV2.MusicalKeyMode;
 using Dorbeza.Models.Elements;
+using Dorbeza.Models.Products.Stubs;
 using Windows.System;
 using Dorbeza.ViewModels;
 using Dorbeza.ViewModels.Tabs;
@@ -56,7 +57,7 @@ public sealed partial class ElementsView : Page
         var bar = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8 };
 
         var search = new TextBox { PlaceholderText = L.Localized("Search"), Width = 200 };
-        search.SetBinding(TextBox.TextProperty, new Binding { Source = filter, Path = new PropertyPath(nameof(ElementFilter.SearchTerm)), Mode = BindingMode.TwoWay, UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+        search.Bind(TextBox.TextProperty, nameof(ElementFilter.SearchTerm), BindingMode.TwoWay, source: filter);
         search.KeyDown += (_, e) =>
         {
             if (e.Key == VirtualKey.Enter)
@@ -72,18 +73,26 @@ public sealed partial class ElementsView : Page
         bpm.Children.Add(CreateNumber(filter, nameof(ElementFilter.BpmFrom), "From"));
         bpm.Children.Add(CreateNumber(filter, nameof(ElementFilter.BpmTo), "To"));
         bpm.Children.Add(CreateCheck(filter, nameof(ElementFilter.BpmTimeStretch), "Time stretch"));
-        bar.Children.Add(CreateDropDown(filter, nameof(ElementFilter.BpmTitle), bpm));
+        bar.Children.Add(CreateDropDown(filter, nameof(ElementFilter.BpmTitle), bpm, filter.ClearBpmFilter));
 
         var key = new StackPanel { Spacing = 8 };
-        var root = new ComboBox { ItemsSource = filter.KeysList.Select(x => x?.ToString() ?? L.Localized("Any")).ToList(), SelectedIndex = filter.KeysList.IndexOf(filter.KeySelectedRoot) };
+        var root = new ComboBox { ItemsSource = filter.KeysList.Select(x => x is { } keyRoot ? ElementStub.FormatKey(keyRoot) : L.Localized("Any")).ToList() };
         root.SelectionChanged += (_, _) => filter.KeySelectedRoot = root.SelectedIndex > 0 ? filter.KeysList[root.SelectedIndex] : null;
         key.Children.Add(root);
         MusicalKeyMode?[] modes = [null, MusicalKeyMode.Major, MusicalKeyMode.Minor];
-        var mode = new ComboBox { ItemsSource = new[] { L.Localized("Any"), L.Localized("Major"), L.Localized("Minor") }.ToList(), SelectedIndex = Array.IndexOf(modes, filter.KeySelectedMode) };
+        var mode = new ComboBox { ItemsSource = new[] { L.Localized("Any"), L.Localized("Major"), L.Localized("Minor") }.ToList() };
         mode.SelectionChanged += (_, _) => filter.KeySelectedMode = mode.SelectedIndex > 0 ? modes[mode.SelectedIndex] : null;
         key.Children.Add(mode);
+        // The boxes follow the filter, also when it is cleared.
+        void ShowKey(object? sender, PropertyChangedEventArgs e)
+        {
+            root.SelectedIndex = filter.KeysList.IndexOf(filter.KeySelectedRoot);
+            mode.SelectedIndex = Array.IndexOf(modes, filter.KeySelectedMode);
+        }
+        ShowKey(null, new(null));
+        filter.PropertyChanged += ShowKey;
         key.Children.Add(CreateCheck(filter, nameof(ElementFilter.KeyPitchShift), "Pitch shift"));
-        bar.Children.Add(CreateDropDown(filter, nameof(ElementFilter.KeyTitle), key));
+        bar.Children.Add(CreateDropDown(filter, nameof(ElementFilter.KeyTitle), key, filter.ClearKeyFilter));
 
         bar.Children.Add(CreateCategories(data, nameof(ElementFilter.GenresTitle), nameof(ElementFilter.Genres)));
         bar.Children.Add(CreateCategories(data, nameof(ElementFilter.InstrumentsTitle), nameof(ElementFilter.Instruments)));
@@ -94,7 +103,7 @@ public sealed partial class ElementsView : Page
         var type = new StackPanel { Spacing = 8 };
         type.Children.Add(CreateChoice(filter, nameof(ElementFilter.FilterByFree), "All", "Free", "Paid"));
         type.Children.Add(CreateChoice(filter, nameof(ElementFilter.FilterByInstallState), "All", "Installed"));
-        bar.Children.Add(CreateDropDown(filter, nameof(ElementFilter.TypeTitle), type));
+        bar.Children.Add(CreateDropDown(filter, nameof(ElementFilter.TypeTitle), type, filter.ClearTypeFilter));
 
         var favorites = new ToggleButton { Content = L.Localized("Favorites") };
         favorites.SetBinding(ToggleButton.IsCheckedProperty, ProductItemViews.Bind(filter, nameof(ElementFilter.FetchFavorites), BindingMode.TwoWay));
@@ -108,8 +117,14 @@ public sealed partial class ElementsView : Page
         return bar;
     }
 
-    private static DropDownButton CreateDropDown(ElementFilter filter, string titlePath, UIElement content)
+    /// <summary>
+    /// A filter's settings in a flyout, with a Clear button that puts them back to their defaults.
+    /// </summary>
+    private static DropDownButton CreateDropDown(ElementFilter filter, string titlePath, StackPanel content, Action clear)
     {
+        var clearButton = new Button { Content = L.Localized("Clear") };
+        clearButton.Click += (_, _) => clear();
+        content.Children.Add(clearButton);
         var button = new DropDownButton { Flyout = new Flyout { Content = content } };
         button.SetBinding(ContentControl.ContentProperty, ProductItemViews.Bind(filter, titlePath));
         return button;

@@ -58,9 +58,7 @@ public sealed partial class NotificationsView : Page
         var item = new StackPanel { Spacing = 4, Padding = new Thickness(0, 8, 0, 8) };
         item.Children.Add(ProductItemViews.CreateText(notification, "Title", "BodyStrongTextBlockStyle"));
         item.Children.Add(ProductItemViews.CreateText(notification, "Description"));
-        var button = ProductItemViews.CreateActionButton(notification);
-        button.HorizontalAlignment = HorizontalAlignment.Left;
-        item.Children.Add(button);
+        item.Children.Add(ProductItemViews.CreateActionButton(notification));
         return item;
     }
 

@@ -205,10 +205,15 @@ public partial class ElementStub : ProductStub
         if (key == null)
             return null;
 
-        // The enum name has its 's' replaced by a sharp sign and is followed by the upper-cased
-        // mode. Every 's' in the name is replaced, not only a trailing one.
-        return key.Root.ToString().Replace('s', '♯') + ' ' + key.Mode.ToString().ToUpper();
+        // The root is followed by the upper-cased mode.
+        return FormatKey(key.Root) + ' ' + key.Mode.ToString().ToUpper();
     }
+
+    /// <summary>
+    /// The enum name with its 's' replaced by a sharp sign ("As" gives "A♯"). Every 's' in the
+    /// name is replaced, not only a trailing one.
+    /// </summary>
+    public static string FormatKey(MusicalKeyRoot root) => root.ToString().Replace('s', '♯');
 
     private static string? FormatTempo(double? tempo)
     {
