@@ -1,8 +1,6 @@
 using Dorbeza.CosmosV2;
-using Dorbeza.Interop;
 using Dorbeza.Models.Products.Stubs;
 using Dorbeza.Services;
-using Microsoft.Extensions.Logging.Abstractions;
 using static ZalraVex.Core.Downloader;
 
 namespace Dorbeza.Tests.Services;
@@ -33,29 +31,16 @@ public class ElementsServiceTests
     [Fact]
     public async Task CopyingAnElementThatIsNotOnDiskDownloadsItFirst()
     {
-        var folder = Directory.CreateTempSubdirectory();
-        await using var services = await StoreServices.StartSignedInAsync();
-        using var auth = new ZalraVexAuth(NullLogger.Instance);
-        var downloader = services.Get<ZalraVexDownloader>();
-        try
-        {
-            Assert.True(downloader.Init(auth).IsSuccess);
-            downloader.SetElementDownloadLocation(folder.FullName);
-            var found = await services.Get<ICosmosV2Api>().SearchElements.ExecuteAsync(
-                new ElementSearchFilterInput { Ids = ["el-lofi-kick-2"] }, null, new PagingInput { Limit = 1, Offset = 0 }, "en", CountryCode.Us);
-            var element = new ElementStub(Assert.Single(found.Data!.Elements_search.Items));
-            await element.SetInitialStateAsync(services.Provider);
-            Assert.Null(await services.Get<ElementsService>().GetOrDownloadElementFileAsync(element, CancellationToken.None));
+        await using var services = await StoreServices.StartDownloaderAsync(signedIn: true);
+        var found = await services.Get<ICosmosV2Api>().SearchElements.ExecuteAsync(
+            new ElementSearchFilterInput { Ids = ["el-lofi-kick-2"] }, null, new PagingInput { Limit = 1, Offset = 0 }, "en", CountryCode.Us);
+        var element = new ElementStub(Assert.Single(found.Data!.Elements_search.Items));
+        await element.SetInitialStateAsync(services.Provider);
+        Assert.Null(await services.Get<ElementsService>().GetOrDownloadElementFileAsync(element, CancellationToken.None));
 
-            await element.CopyInvokeCommand.ExecuteAsync(null);
+        await element.CopyInvokeCommand.ExecuteAsync(null);
 
-            await StoreServices.UntilAsync(() => services.Get<ZalraVexStateManager>().GetItemState(element.Id)?.State == DownloadState.Installed);
-            Assert.True(File.Exists(Path.Combine(folder.FullName, element.PackTitle, element.Title + ".wav")));
-        }
-        finally
-        {
-            downloader.Shutdown();
-            folder.Delete(true);
-        }
+        await StoreServices.UntilAsync(() => services.Get<ZalraVexStateManager>().GetItemState(element.Id)?.State == DownloadState.Installed);
+        Assert.True(File.Exists(Path.Combine(services.Folder.FullName, element.PackTitle, element.Title + ".wav")));
     }
 }

@@ -64,11 +64,11 @@ internal sealed class StoreServices : IAsyncDisposable
 
     /// <summary>
     /// The services with the downloader started as the window starts it, its data and item folders in a temporary
-    /// <see cref="Folder"/>. Disposing stops it and removes the folder.
+    /// <see cref="Folder"/>, signed in or not. Disposing stops it and removes the folder.
     /// </summary>
-    public static async Task<StoreServices> StartDownloaderAsync()
+    public static async Task<StoreServices> StartDownloaderAsync(bool signedIn = false)
     {
-        var services = await StartAsync();
+        var services = signedIn ? await StartSignedInAsync() : await StartAsync();
         services._folder = Directory.CreateTempSubdirectory();
         services.StartDownloader();
         return services;
