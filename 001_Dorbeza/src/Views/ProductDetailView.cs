@@ -27,7 +27,12 @@ public sealed partial class ProductDetailView
     {
         var panel = new StackPanel { Spacing = 12, Padding = new Thickness(24) };
 
-        panel.Children.Add(ProductItemViews.CreatePageStatus(ViewModel));
+        var error = CreateErrorStatus();
+        error.SetBinding(VisibilityProperty, CreateViewModelBinding("HasError", converter: VisibleWhenTrue));
+        panel.Children.Add(error);
+        var loading = new ProgressRing { IsActive = true, HorizontalAlignment = HorizontalAlignment.Left };
+        loading.SetBinding(VisibilityProperty, CreateViewModelBinding("IsLoading", converter: VisibleWhenTrue));
+        panel.Children.Add(loading);
 
         var title = new TextBlock { Style = (Style)Application.Current.Resources["SubtitleTextBlockStyle"] };
         title.SetBinding(TextBlock.TextProperty, CreateViewModelBinding("Product.Title"));
@@ -97,7 +102,7 @@ public sealed partial class ProductDetailView
         var viewAll = new HyperlinkButton { Content = L.Localized("View All") };
         viewAll.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding(viewAllPath, BindingMode.OneTime));
         var header = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { title, viewAll } };
-        header.SetBinding(VisibilityProperty, CreateViewModelBinding(hasItemsPath, converter: ProductItemViews.VisibleWhenTrue));
+        header.SetBinding(VisibilityProperty, CreateViewModelBinding(hasItemsPath, converter: VisibleWhenTrue));
         panel.Children.Add(header);
 
         var list = new ListView { IsItemClickEnabled = true, SelectionMode = ListViewSelectionMode.None, DisplayMemberPath = "ProductInfo.Title" };

@@ -12,6 +12,12 @@ public sealed partial class ProductDetailView : Page
     private const string MissingValueText = "-";
 
     /// <summary>
+    /// One shared converter instance serves every visibility binding on the page, since it holds no
+    /// state.
+    /// </summary>
+    private static readonly IValueConverter VisibleWhenTrue = new VisibleWhenTrueConverter();
+
+    /// <summary>
     /// Every path is resolved against this page's ViewModel property, so "Product.Rating" reads
     /// ViewModel.Product.Rating. OneWay by default, so the display follows the view model's change
     /// notifications.
@@ -82,14 +88,14 @@ public sealed partial class ProductDetailView : Page
     private TextBlock CreatePositiveRatingIcon()
     {
         var icon = new TextBlock();
-        icon.SetBinding(VisibilityProperty, CreateViewModelBinding("Product.IsRatingPositive", converter: ProductItemViews.VisibleWhenTrue));
+        icon.SetBinding(VisibilityProperty, CreateViewModelBinding("Product.IsRatingPositive", converter: VisibleWhenTrue));
         return icon;
     }
 
     private TextBlock CreateNegativeRatingIcon()
     {
         var icon = new TextBlock();
-        icon.SetBinding(VisibilityProperty, CreateViewModelBinding("Product.IsRatingNegative", converter: ProductItemViews.VisibleWhenTrue));
+        icon.SetBinding(VisibilityProperty, CreateViewModelBinding("Product.IsRatingNegative", converter: VisibleWhenTrue));
         return icon;
     }
 
@@ -97,7 +103,7 @@ public sealed partial class ProductDetailView : Page
     {
         var panel = new Grid();
         // The review buttons stay collapsed unless CanUserReview is exactly true.
-        panel.SetBinding(VisibilityProperty, CreateViewModelBinding("CanUserReview", converter: ProductItemViews.VisibleWhenTrue));
+        panel.SetBinding(VisibilityProperty, CreateViewModelBinding("CanUserReview", converter: VisibleWhenTrue));
         return panel;
     }
 
@@ -143,5 +149,31 @@ public sealed partial class ProductDetailView : Page
         var text = new TextBlock();
         text.SetBinding(TextBlock.TextProperty, CreateViewModelBinding("Promotion.Description"));
         return text;
+    }
+
+    private InfoStatus CreateErrorStatus()
+    {
+        var status = new InfoStatus();
+        status.SetBinding(InfoStatus.TitleProperty, CreateViewModelBinding("ErrorInfo.Title"));
+        status.SetBinding(InfoStatus.IconProperty, CreateViewModelBinding("ErrorInfo.Glyph"));
+        status.SetBinding(InfoStatus.MessageProperty, CreateViewModelBinding("ErrorInfo.Message"));
+        status.SetBinding(InfoStatus.RefreshCommandProperty, CreateViewModelBinding("RefreshCommand", BindingMode.OneTime));
+        return status;
+    }
+
+    private sealed class VisibleWhenTrueConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            // Only a boxed true gives Visible. False, null or any non-bool value collapses the
+            // element.
+            return value is true ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            // Maps back only Visible to true. Collapsed gives false.
+            return value is Visibility visibility && visibility == Visibility.Visible;
+        }
     }
 }
