@@ -16,7 +16,8 @@ namespace Dorbeza.Controls;
 /// The product's main button. It shows the state of its product data and the download progress,
 /// runs the action of that state (get, install, open, update; pause while downloading, resume when
 /// paused), and offers the product data's context menu with pause, resume and stop while the
-/// product downloads.
+/// product downloads. Beside it, the tip of the product <see cref="TipId"/> while
+/// <see cref="TipButtonEnabled"/>.
 /// </summary>
 public class ActionButton : Control
 {
@@ -53,6 +54,12 @@ public class ActionButton : Control
     public static readonly DependencyProperty StopCommandProperty =
         DependencyProperty.Register(nameof(StopCommand), typeof(ICommand), typeof(ActionButton), new PropertyMetadata(null));
 
+    public static readonly DependencyProperty TipIdProperty =
+        DependencyProperty.Register(nameof(TipId), typeof(CosmosID), typeof(ActionButton), new PropertyMetadata(default(CosmosID)));
+
+    public static readonly DependencyProperty TipButtonEnabledProperty =
+        DependencyProperty.Register(nameof(TipButtonEnabled), typeof(bool), typeof(ActionButton), new PropertyMetadata(false));
+
     public string? Product { get => (string?)GetValue(ProductProperty); set => SetValue(ProductProperty, value); }
     public CosmosLicenseHolder? License { get => (CosmosLicenseHolder?)GetValue(LicenseProperty); set => SetValue(LicenseProperty, value); }
     public ActionButtonProductData? ProductData { get => (ActionButtonProductData?)GetValue(ProductDataProperty); set => SetValue(ProductDataProperty, value); }
@@ -64,6 +71,8 @@ public class ActionButton : Control
     public ICommand? RemoveCommand { get => (ICommand?)GetValue(RemoveCommandProperty); set => SetValue(RemoveCommandProperty, value); }
     public ICommand? ResumeCommand { get => (ICommand?)GetValue(ResumeCommandProperty); set => SetValue(ResumeCommandProperty, value); }
     public ICommand? StopCommand { get => (ICommand?)GetValue(StopCommandProperty); set => SetValue(StopCommandProperty, value); }
+    public CosmosID TipId { get => (CosmosID)GetValue(TipIdProperty); set => SetValue(TipIdProperty, value); }
+    public bool TipButtonEnabled { get => (bool)GetValue(TipButtonEnabledProperty); set => SetValue(TipButtonEnabledProperty, value); }
 
     private readonly MenuFlyout _menu = new();
     private Button? _button;

@@ -5,6 +5,7 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Navigation;
+using Dorbeza.Controls;
 using Dorbeza.Controls.Store;
 using Dorbeza.Models.Products;
 using Dorbeza.Models.Products.Cards;
@@ -25,14 +26,19 @@ public sealed partial class ProductDetailView
 
     private ScrollViewer CreateContent()
     {
-        var panel = new StackPanel { Spacing = 12, Padding = new Thickness(24) };
+        var page = new StackPanel { Spacing = 12, Padding = new Thickness(24) };
 
         var error = CreateErrorStatus();
         error.SetBinding(VisibilityProperty, CreateViewModelBinding("HasError", converter: VisibleWhenTrue));
-        panel.Children.Add(error);
+        page.Children.Add(error);
         var loading = new ProgressRing { IsActive = true, HorizontalAlignment = HorizontalAlignment.Left };
         loading.SetBinding(VisibilityProperty, CreateViewModelBinding("IsLoading", converter: VisibleWhenTrue));
-        panel.Children.Add(loading);
+        page.Children.Add(loading);
+
+        // The product's content is hidden while the page shows its error.
+        var panel = new StackPanel { Spacing = 12 };
+        panel.SetBinding(VisibilityProperty, CreateViewModelBinding("HasError", converter: ProductItemViews.VisibleWhenFalse));
+        page.Children.Add(panel);
 
         var title = new TextBlock { Style = (Style)Application.Current.Resources["SubtitleTextBlockStyle"] };
         title.SetBinding(TextBlock.TextProperty, CreateViewModelBinding("Product.Title"));
@@ -43,7 +49,9 @@ public sealed partial class ProductDetailView
         partner.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding("NavigateToPartnerPageCommand", BindingMode.OneTime));
         panel.Children.Add(partner);
 
-        panel.Children.Add(ProductItemViews.CreateActionButton(ViewModel, "Product"));
+        panel.Children.Add(ProductItemViews.CreateActionButton(ViewModel, "Product")
+            .Bind(ActionButton.TipIdProperty, "Product.Id", source: ViewModel)
+            .Bind(ActionButton.TipButtonEnabledProperty, "ActionButtonData.IsPaid", converter: ProductItemViews.Not, source: ViewModel));
 
         var promotion = new StackPanel { Spacing = 4 };
         promotion.Children.Add(CreatePromotionTitleText());
@@ -83,10 +91,10 @@ public sealed partial class ProductDetailView
         AddProductsSection(panel, "PromotedProductsTitle", "HasPromotedProducts", "PromotedProducts", "ViewAllPromotedProductsCommand");
         AddProductsSection(panel, null, "HasRecommendedProducts", "RecommendedProducts", "ViewAllRecommendedProductsCommand");
 
-        var page = new ScrollViewer { Content = panel, BorderThickness = new Thickness(1) };
-        page.SetBinding(Control.BackgroundProperty, CreateViewModelBinding("BackgroundBrush"));
-        page.SetBinding(Control.BorderBrushProperty, CreateViewModelBinding("BorderBrush"));
-        return page;
+        var scroller = new ScrollViewer { Content = page, BorderThickness = new Thickness(1) };
+        scroller.SetBinding(Control.BackgroundProperty, CreateViewModelBinding("BackgroundBrush"));
+        scroller.SetBinding(Control.BorderBrushProperty, CreateViewModelBinding("BorderBrush"));
+        return scroller;
     }
 
     /// <summary>

@@ -23,6 +23,7 @@ public static class ProductItemViews
     public static readonly IValueConverter VisibleWhenFalse = new VisibilityConverter(value => value is false);
     public static readonly IValueConverter VisibleWhenNotNull = new VisibilityConverter(value => value is not null);
     public static readonly IValueConverter Number = new NumberConverter();
+    public static readonly IValueConverter Not = new NotConverter();
 
     /// <summary>
     /// A binding to a path of <paramref name="source"/>, or of the DataContext without one; two-way
@@ -120,7 +121,7 @@ public static class ProductItemViews
 
     /// <summary>
     /// A product card: title, partner, price and discount; a click opens its store page. Below it,
-    /// the product's action button.
+    /// the product's action button with its tip where the product takes tips.
     /// </summary>
     public static UIElement CreateProductItem(object card)
     {
@@ -134,7 +135,9 @@ public static class ProductItemViews
         // that list their own (courses).
         open.Click += (_, _) => (card as ProductCard)?.OpenStorePageCommand.Execute(null);
 
-        var action = CreateActionButton(card);
+        var action = CreateActionButton(card)
+            .Bind(ActionButton.TipIdProperty, "ProductInfo.Id", source: card)
+            .Bind(ActionButton.TipButtonEnabledProperty, "ProductInfo.CanTip", source: card);
         FirstRun.SetId(action, "action");
         var item = new StackPanel { Spacing = 4, Width = 220 };
         item.Children.Add(open);
@@ -230,6 +233,13 @@ public static class ProductItemViews
     private sealed partial class VisibilityConverter(Func<object?, bool> isVisible) : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, string language) => isVisible(value) ? Visibility.Visible : Visibility.Collapsed;
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
+    }
+
+    private sealed partial class NotConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language) => value is false;
 
         public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
     }

@@ -15,8 +15,15 @@ public sealed partial class SearchView : Page
         DataContext = ViewModel;
 
         var title = ProductItemViews.CreateText(ViewModel, nameof(SearchViewModel.Title), "SubtitleTextBlockStyle");
-        var noResults = new TextBlock { Text = L.Localized("No results found") };
-        noResults.SetBinding(VisibilityProperty, ProductItemViews.Bind(ViewModel, nameof(SearchViewModel.AnyResults), converter: ProductItemViews.VisibleWhenFalse));
+        // Shown once a search has ended without results or error; not while it loads.
+        var noResults = new TextBlock { Text = L.Localized("No results found"), Visibility = Visibility.Collapsed };
+        ViewModel.PropertyChanged += (_, e) =>
+        {
+            if (e.PropertyName is nameof(SearchViewModel.AnyResults) or nameof(SearchViewModel.IsLoading) or nameof(SearchViewModel.HasError))
+            {
+                noResults.Visibility = ViewModel is { AnyResults: false, IsLoading: false, HasError: false } ? Visibility.Visible : Visibility.Collapsed;
+            }
+        };
         var page = ProductItemViews.CreateSectionPage(ViewModel, title, noResults);
         var elements = ProductItemViews.CreateElementList(ViewModel, ViewModel.ElementData, nameof(SearchViewModel.ElementErrorInfo), nameof(SearchViewModel.ElementsLoading));
         ((StackPanel)page.Content).Children.Add(elements);
