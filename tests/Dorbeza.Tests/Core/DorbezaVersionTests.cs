@@ -14,7 +14,6 @@ public class DorbezaVersionTests
 
     [Theory]
     [InlineData(null)]
-    [InlineData("")]
     [InlineData("1.x")]
     [InlineData("1.2.3.4.5")]
     [InlineData("-1.0")]

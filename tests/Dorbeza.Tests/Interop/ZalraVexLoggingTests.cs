@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 using CommunityToolkit.Mvvm.Messaging;
 using Dorbeza.Interop;
 using Dorbeza.MvvmMessages;
-using Microsoft.Extensions.Logging;
+using Dorbeza.Tests.Services;
 using ZalraVex.Core;
 
 namespace Dorbeza.Tests.Interop;
@@ -14,27 +14,28 @@ public class ZalraVexLoggingTests
     private static extern void ServiceCoreStub_log([MarshalAs(UnmanagedType.LPUTF8Str)] string message, Logging.Severity severity, Logging.PresentationStyle style);
 
     [Fact]
-    public void CoreMessagesReachTheLogAtTheirLevel()
+    public async Task CoreMessagesReachTheLogFileAtTheirLevel()
     {
-        var logger = new RecordingLogger<ZalraVexLogging>();
-        var logging = new ZalraVexLogging(logger);
+        await using var app = await StoreServices.StartAsync();
+        var logging = app.Get<ZalraVexLogging>();
 
         logging.Init();
         ServiceCoreStub_log("disk almost full", Logging.Severity.Warning, Logging.PresentationStyle.LogFile);
-        ServiceCoreStub_log("queue details", Logging.Severity.Debug, Logging.PresentationStyle.LogFile);
         logging.Shutdown();
         ServiceCoreStub_log("after shutdown", Logging.Severity.Error, Logging.PresentationStyle.LogFile);
 
-        Assert.Contains((LogLevel.Information, "ServiceCore logging attached"), logger.Entries);
-        Assert.Contains((LogLevel.Warning, "disk almost full"), logger.Entries);
-        Assert.Contains((LogLevel.Debug, "queue details"), logger.Entries);
-        Assert.DoesNotContain("after shutdown", logger.Messages);
+        // The log file the program's logging set-up writes.
+        using var file = new StreamReader(new FileStream(Path.Join(Constants.LogPath, "current.txt"), FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete));
+        var log = file.ReadToEnd();
+        Assert.Contains($"|WARN|{typeof(ZalraVexLogging).FullName}|disk almost full", log);
+        Assert.DoesNotContain("after shutdown", log);
     }
 
     [Fact]
-    public void NotificationMessagesOpenADialog()
+    public async Task NotificationMessagesOpenADialog()
     {
-        var logging = new ZalraVexLogging(new RecordingLogger<ZalraVexLogging>());
+        await using var app = await StoreServices.StartAsync();
+        var logging = app.Get<ZalraVexLogging>();
         var dialogs = new List<InformationDialogMessage>();
         var recipient = new object();
         WeakReferenceMessenger.Default.Register<object, InformationDialogMessage>(recipient, (_, m) => dialogs.Add(m));

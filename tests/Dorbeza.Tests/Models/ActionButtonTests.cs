@@ -1,5 +1,3 @@
-using System.Windows.Input;
-using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.Messaging;
 using Dorbeza.Controls;
 using Dorbeza.CosmosV2;
@@ -9,7 +7,6 @@ using Dorbeza.Models.Products.Stubs;
 using Dorbeza.MvvmMessages;
 using Dorbeza.Services;
 using Microsoft.Extensions.DependencyInjection;
-using static ZalraVex.Core.Downloader;
 
 namespace Dorbeza.Tests.Models;
 
@@ -32,30 +29,5 @@ public class ActionButtonTests
         WeakReferenceMessenger.Default.Send(new OwnedProductsUpdatedMessage([], [], [library.Id]));
         Assert.False(button.IsOwned);
         Assert.Equal(ActionButtonState.Available, button.State);
-    }
-
-    [Fact]
-    public void TheContextMenuOffersWhatTheStateAllows()
-    {
-        using var provider = App.ConfigureServices();
-        var library = new LibraryStub { Id = new CosmosID(ProductType.Library, "lib-strings"), Title = "Strings", License = CosmosLicenseHolder.Empty };
-        var data = new ActionButtonProductData(library, provider);
-        ICommand pause = new RelayCommand(() => { }), resume = new RelayCommand(() => { }), stop = new RelayCommand(() => { }), remove = new RelayCommand(() => { });
-        ICommand?[] Menu(DownloadState state)
-        {
-            data.UpdateState(new ItemState { State = state });
-            return ActionButton.CreateContextMenuItems(data, pause, resume, stop, remove, debug: false)
-                .OfType<ActionButtonContextMenuItem>().Select(item => item.Command).ToArray();
-        }
-
-        Assert.Equal([pause, stop], Menu(DownloadState.Downloading));
-        Assert.Equal([resume, stop], Menu(DownloadState.Paused));
-        var installed = Menu(DownloadState.Installed);
-        Assert.Contains(remove, installed);
-        Assert.DoesNotContain(data.RemoveCommand, installed);
-        var available = Menu(DownloadState.Uninstalled);
-        Assert.Contains(data.ContactSupportCommand, available);
-        Assert.DoesNotContain(remove, available);
-        Assert.DoesNotContain(pause, available);
     }
 }

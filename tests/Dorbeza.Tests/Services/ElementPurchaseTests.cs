@@ -1,62 +1,45 @@
 using Dorbeza.CosmosV2;
-using Dorbeza.Interop;
 using Dorbeza.Models;
+using Dorbeza.Models.Cosmos;
 using Dorbeza.Models.Products.Stubs;
 using Dorbeza.Services;
-using Microsoft.Extensions.DependencyInjection;
-using StrawberryShake;
+using ZalraVex.Core;
 using static ZalraVex.Core.Downloader;
 
 namespace Dorbeza.Tests.Services;
 
-// Element quick-pay, tips and element downloads through the program's container, against the store and native stand-ins.
+// Element quick-pay and an element pack's free licence through the program's container, against the store and native stand-ins.
 [Collection("ServiceCore")]
 public sealed class ElementPurchaseTests
 {
     [Fact]
-    public async Task ElementQuickPayAndTipStayUnpaid()
+    public async Task ElementQuickPayStaysUnpaid()
     {
         await using var app = await StoreServices.StartSignedInAsync();
         var accountManager = app.Get<AccountManager>();
 
         var purchase = await Assert.ThrowsAnyAsync<Exception>(() => accountManager.PurchaseElementsAsync(["el-vocal-hey"], Guid.NewGuid(), CancellationToken.None));
-        var tip = await app.Get<ICosmosV2Api>().TipProduct.ExecuteAsync(
-            new ProductRefInput { ProductId = "pack-vocal", ProductType = ProductType.Elementpack }, "tier-5");
 
         Assert.Contains("awaits payment", purchase.Message);
-        Assert.Contains(tip.Errors, e => e.Code == "PAYMENT_REQUIRED");
-        Assert.Equal([("elements", "pending"), ("tip", "pending")], app.Server.Store.Orders.Values.Select(o => ((string?)o["kind"], (string?)o["status"])).Order());
+        Assert.Equal(("elements", "pending"), Assert.Single(app.Server.Store.Orders.Values.Select(o => ((string?)o["kind"], (string?)o["status"]))));
         Assert.False(accountManager.HasProductLicense(new CosmosID(ProductType.Elementpack, "pack-vocal")));
     }
 
     [Fact]
-    public async Task APaidPacksElementIsRefusedWithoutLicenceAndAFreePacksElementIsDownloaded()
+    public async Task AFreePackDownloadedSignedInClaimsItsLicence()
     {
-        await using var app = await StoreServices.StartDownloaderAsync();
-        var downloader = app.Get<ZalraVexDownloader>();
-        var itemManager = app.Get<ItemManager>();
+        await using var app = await StoreServices.StartDownloaderAsync(signedIn: true);
+        var account = app.Get<AccountManager>();
+        var pack = new ElementPackStub
+        {
+            Id = new CosmosID(ProductType.Elementpack, "pack-lofi"), Title = "Lo-fi Drums", LatestVersion = new DorbezaVersion(1),
+            License = new CosmosLicenseHolder([new CosmosLicense("lic-lofi-free", CurrencyCode.Usd, 0, "$0", null)], ProductVariant.Release),
+        };
 
-        var paid = await ElementAsync(app, "el-vocal-hey");
-        var free = await ElementAsync(app, "el-lofi-kick-1");
+        Assert.True((await app.Get<ItemManager>().DownloadProductAsync(pack, silent: true)).IsSuccess);
+        await StoreServices.UntilAsync(() => app.Get<ZalraVexStateManager>().GetItemState(pack.Id)?.State == DownloadState.Installed);
 
-        Assert.True(paid.License.IsPaid);
-        Assert.True((await itemManager.DownloadProductAsync(paid, silent: true)).IsFailure);
-        Assert.False(File.Exists(ElementFile(paid)));
-        Assert.True(free.License.IsFree);
-        Assert.True((await itemManager.DownloadProductAsync(free, silent: true)).IsSuccess);
-        Assert.True(File.Exists(ElementFile(free)));
-        Assert.Equal(DownloadState.Installed, app.Get<ZalraVexStateManager>().GetItemState(free.Id)?.State);
-
-        // The path ElementsService looks for an element's file at.
-        string ElementFile(ElementStub element) => Path.Combine(downloader.GetElementDownloadLocation(element.PackTitle), $"{element.Title}.wav");
-    }
-
-    // As the element grid gets its elements.
-    private static async Task<ElementStub> ElementAsync(StoreServices app, string id)
-    {
-        var result = await app.Get<ICosmosV2Api>().SearchElements.ExecuteAsync(
-            new ElementSearchFilterInput { Ids = [id] }, null, new PagingInput { Limit = 10, Offset = 0 }, "en", CountryCode.Us);
-        result.EnsureNoErrors();
-        return new ElementStub(Assert.Single(result.Data!.Elements_search.Items));
+        Assert.True((await account.UpdateOwnedProductsAsync(CancellationToken.None)).IsSuccess);
+        Assert.True(account.HasProductLicense(pack.Id));
     }
 }

@@ -2,23 +2,25 @@ using Dorbeza.CosmosV2;
 using Dorbeza.Models;
 using Dorbeza.Models.Caching;
 using Dorbeza.Services;
-using Microsoft.Extensions.Logging.Abstractions;
 
 namespace Dorbeza.Tests.Services;
 
 public class MemoryCacheManagerTests
 {
     [Fact]
-    public void AnAppIdSavedForAProductIsFoundByTheNextRunAndCanBeRemoved()
+    public async Task AnAppIdSavedForAProductIsFoundByTheNextRunAndCanBeRemoved()
     {
         var product = new CosmosID(ProductType.Application, "test-" + Guid.NewGuid().ToString("N"));
-        var cache = new MemoryCacheManager(NullLogger<MemoryCacheManager>.Instance);
+        await using var app = await StoreServices.StartAsync();
+        var cache = app.Get<MemoryCacheManager>();
         cache.UpdateCache(CacheUpdateMode.AddOrUpdate, $"app_identifier_{product.Id}", "{APP-ID}");
         cache.SaveToDisk();
 
-        Assert.Equal("{APP-ID}", new MemoryCacheManager(NullLogger<MemoryCacheManager>.Instance).GetAppAsset(product)?.Id);
+        await app.RestartAsync();
+        Assert.Equal("{APP-ID}", app.Get<MemoryCacheManager>().GetAppAsset(product)?.Id);
 
-        cache.RemoveAppAsset(product);
-        Assert.Null(new MemoryCacheManager(NullLogger<MemoryCacheManager>.Instance).GetAppAsset(product));
+        app.Get<MemoryCacheManager>().RemoveAppAsset(product);
+        await app.RestartAsync();
+        Assert.Null(app.Get<MemoryCacheManager>().GetAppAsset(product));
     }
 }

@@ -1,6 +1,5 @@
 using Dorbeza.Models.Caching;
 using Dorbeza.Services.Caching;
-using Microsoft.Extensions.Logging.Abstractions;
 
 namespace Dorbeza.Tests.Services;
 
@@ -11,14 +10,16 @@ public class ProductReviewCacheTests
     {
         var key = "test-" + Guid.NewGuid().ToString("N");
         var asked = new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Utc);
+        await using var app = await StoreServices.StartAsync();
         // The program's start has made the cache folder by then (LocalSettings, ContentCacheManager).
         Directory.CreateDirectory(Constants.CachePath);
-        var cache = new ProductReviewCache(NullLogger<ProductReviewCache>.Instance);
+        var cache = app.Get<ProductReviewCache>();
         Assert.True((await cache.LoadFromDiskAsync()).IsSuccess);
         cache.UpdateCache(CacheUpdateMode.AddOrUpdate, key, new ProductReviewCache.Cache { Requests = [asked], UserHasReviewed = true });
         Assert.True((await cache.SaveToDiskAsync()).IsSuccess);
 
-        var next = new ProductReviewCache(NullLogger<ProductReviewCache>.Instance);
+        await app.RestartAsync();
+        var next = app.Get<ProductReviewCache>();
         Assert.True((await next.LoadFromDiskAsync()).IsSuccess);
         var loaded = next.GetValue(key);
         Assert.NotNull(loaded);
