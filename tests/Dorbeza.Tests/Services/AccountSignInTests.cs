@@ -12,7 +12,7 @@ namespace Dorbeza.Tests.Services;
 public class AccountSignInTests
 {
     [Fact]
-    public async Task CallbackLinkWithACodeSignsInAndTheStoreRequestsCarryTheToken()
+    public async Task CallbackLinkWithACodeSignsInTheStoreRequestsCarryTheTokenAndSignOutClearsIt()
     {
         await using var app = await StoreServices.StartAsync();
         var walletUser = app.UserOfNext("WalletBalance");
@@ -25,6 +25,10 @@ public class AccountSignInTests
             Assert.Equal("local-user", await walletUser.WaitAsync(StoreServices.Timeout));
             Assert.True(account.IsLoggedIn);
             Assert.Equal("local-user", account.User.Id);
+
+            account.StartLogout();
+            Assert.False(account.IsLoggedIn);
+            Assert.Null(account.CoreAuth.GetToken());
         }
         finally
         {
