@@ -1,26 +1,29 @@
 /* Stand-in for the native "ServiceCore" library that ZalraVex.Core binds to (002_ZalraVexCore/src).
    It is not the real core: it does no hashing, extraction or copy protection, and it fetches only from this machine.
-   It keeps the callbacks and folders it is given (its own folders are made and must take a file) and runs each
-   download at once: a plain HTTP/1.1 GET of every asset URL on this machine (127.0.0.0/8, localhost) into the item's
-   own folder, with progress from the bytes received; any other address ends in the error callback. It then drives
-   the install callback (applications and installer plugins), the file-operation callback (VST3/AAX/AU plugin files)
-   and the state callbacks the way the core reports them, so the managed wrappers run. What it fetched for an item
-   is taken away when the item goes back to not installed. A hub update is offered when the file "hub-update/version" in
-   the internal data folder names a version newer than the running one. DRM grants nothing. Its sign-in part does
-   not reach a sign-in service: a sign-in started by the app completes when the app forwards a callback link
-   carrying a code, and then signs in one local user (id "local-user", name from $USER) with a fresh token
-   "local.<id>.<random hex>". Functions named ServiceCoreStub_* exist only for tests to inspect it. */
+   It keeps the callbacks and folders it is given (its own folders are made and must take a file) and starts each
+   download on a thread of its own, returning at once: a plain HTTP/1.1 GET of every asset URL on this machine
+   (127.0.0.0/8, localhost) into the item's own folder, with progress from the bytes received; any other address ends
+   in the error callback. A paused download takes no bytes until it is resumed; a removed one ends quietly. It then
+   drives the install callback (applications and installer plugins), the file-operation callback (VST3/AAX/AU plugin
+   files) and the state callbacks the way the core reports them, so the managed wrappers run. What it fetched for an
+   item is taken away when the item goes back to not installed, and when the downloader is finalized mid-download.
+   A hub update is offered when the file "hub-update/version" in the internal data folder names a version newer than
+   the running one. DRM grants nothing. Its sign-in part does not reach a sign-in service: a sign-in started by the
+   app completes when the app forwards a callback link carrying a code, and then signs in one local user (id
+   "local-user", name from $USER) with a fresh token "local.<id>.<random hex>". Functions named ServiceCoreStub_*
+   exist only for tests, to raise what the core would. */
 #define _GNU_SOURCE
 #include <arpa/inet.h>
 #include <errno.h>
 #include <netinet/in.h>
+#include <poll.h>
+#include <pthread.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <sys/socket.h>
 #include <sys/stat.h>
-#include <sys/time.h>
 #include <unistd.h>
 
 #define EXPORT __attribute__((visibility("default")))
@@ -50,8 +53,7 @@ typedef void (*error_proc)(void *, int, const char *, const char *, const char *
 typedef void (*track_event_proc)(const char *, const char *, const char *);
 
 static logging_cb log_cb; static void *log_data;
-static sdk_cb sdk_callback; static void *sdk_data; static int sdk_sharing = -1;
-static int drm_initialized;
+static sdk_cb sdk_callback; static void *sdk_data;
 
 static struct {
     int initialized; Version version; AuthManager auth;
@@ -67,10 +69,6 @@ static struct {
 static char data_location[4096], instrument_location[4096], element_location[4096], tutorial_location[4096];
 static char plugin_locations[7][4096];
 
-/* What the last request carried: kind, url, whether it is a refresh url, folder, entries. */
-static char last_call[64], last_url[2048], last_folder[8192];
-static int last_is_refresh, last_entries;
-
 /* Plugin types as the bindings number them; VST3, AU and AAX files go through the file-operation callback. */
 enum { VST3, AU, AAX, Msi, Exe, Pkg, Msix };
 enum { InstallAvid = 0, DeleteAvid = 1, InstallVst3 = 2, DeleteVst3 = 3, InstallAu = 4, DeleteAu = 5 };
@@ -79,14 +77,25 @@ static const int install_operation[3] = { InstallVst3, InstallAu, InstallAvid },
 #define MAX_ITEMS 64
 #define MAX_FILES 16
 /* files: where each plugin file was placed, by plugin type; installer: a plugin that came with an installer;
-   fetched: the files fetched for the item, taken away when it goes back to not installed. */
-typedef struct { int used, type, state, installer, fetched_count; char id[256], name[512], files[3][1024], fetched[MAX_FILES][1024]; Version version; } Item;
+   fetched: the files fetched for the item, taken away when it goes back to not installed; transfer: its running download. */
+typedef struct { int used, type, state, installer, fetched_count; float percent; char id[256], name[512], files[3][1024], fetched[MAX_FILES][1024]; Version version; struct Transfer *transfer; } Item;
 static Item items[MAX_ITEMS];
 
 /* The files of a download: url, where it goes, and its plugin type (-1 for other items). */
 #define MAX_LISTS 32
-typedef struct { int used, entries, count; struct { int type; char url[1024], path[1024]; } files[MAX_FILES]; } List;
+typedef struct { int used, count; struct { int type; char url[1024], path[1024]; } files[MAX_FILES]; } List;
 static List lists[MAX_LISTS], single;
+
+/* A download on its thread: the socket it reads (-1 between files) and whether it was stopped. */
+typedef struct Transfer { Item *item; List list; int socket, stopped; } Transfer;
+static int running;
+
+/* One lock for the downloader's state. A transfer's thread holds it except while it waits for bytes or is paused, so
+   also while it calls the app; it is recursive, so a callback may call the downloader again on its thread. */
+static pthread_mutex_t lock = PTHREAD_RECURSIVE_MUTEX_INITIALIZER_NP;
+static pthread_cond_t changed = PTHREAD_COND_INITIALIZER;
+static void unlock(pthread_mutex_t **held) { pthread_mutex_unlock(*held); }
+#define LOCKED pthread_mutex_t *held __attribute__((cleanup(unlock))) = (pthread_mutex_lock(&lock), &lock)
 
 static void copy(char *dst, size_t size, const char *src) { snprintf(dst, size, "%s", src ? src : ""); }
 
@@ -159,6 +168,7 @@ static void remove_fetched(Item *item) {
 
 static void report(Item *item, int state, float percent) {
     item->state = state;
+    item->percent = percent;
     if (dl.update) dl.update(dl.update_data, item->type, item->id, item->name, item->version, state, percent, 0.0f, 0.0f, 0);
 }
 
@@ -171,10 +181,62 @@ static void fail(Item *item, const char *what, const char *reason) {
     report(item, Uninstalled, 0.0f);
 }
 
-/* A plain HTTP/1.1 GET of a URL on this machine into path. Progress goes to the item as its share
-   [done, done + share) of 100 percent. Returns NULL when the file is in place, else the reason. */
-static const char *fetch(Item *item, const char *url, const char *path, float done, float share) {
-    char host[256], buffer[65536];
+static const char stopped[] = "the download was stopped";
+
+/* Waits for bytes on the transfer's socket while its item is not paused: none are taken while it is. Returns what recv
+   returns, -1 after 30 seconds without bytes, or -2 once the transfer is stopped. */
+static ssize_t receive(Transfer *t, char *buffer, size_t size) {
+    for (;;) {
+        while (t->item->state == Paused && !t->stopped) pthread_cond_wait(&changed, &lock);
+        if (t->stopped) return -2;
+        struct pollfd ready = { .fd = t->socket, .events = POLLIN };
+        pthread_mutex_unlock(&lock);
+        int n = poll(&ready, 1, 30000);
+        pthread_mutex_lock(&lock);
+        if (t->stopped) return -2;
+        if (n <= 0) return -1;
+        if (t->item->state == Paused) continue;
+        ssize_t r = recv(t->socket, buffer, size, MSG_DONTWAIT);
+        if (r >= 0 || errno != EAGAIN) return r;
+    }
+}
+
+/* The answer to the request sent on the transfer's socket: the header, then the body into path as it arrives, up to
+   its length or else to the end of the connection. Progress goes to the item as its share [done, done + share) of
+   100 percent. Returns NULL when the file is in place, else the reason. */
+static const char *save(Transfer *t, const char *path, float done, float share) {
+    char buffer[65536], *body = NULL;
+    size_t got = 0;
+    ssize_t r = 0;
+    while (!body && got < sizeof buffer - 1 && (r = receive(t, buffer + got, sizeof buffer - 1 - got)) > 0) {
+        got += (size_t)r;
+        buffer[got] = '\0';
+        if ((body = strstr(buffer, "\r\n\r\n"))) body += 4;
+    }
+    int status = 0;
+    if (r == -2) return stopped;
+    if (!body || sscanf(buffer, "HTTP/1.%*d %d", &status) != 1 || status != 200) return "the server did not give the file";
+    char *field = strcasestr(buffer, "\r\nContent-Length:");
+    long total = field && field < body ? atol(field + 17) : -1, received = 0;
+    FILE *file = make_parents(path) == 0 ? fopen(path, "wb") : NULL;
+    if (!file) return "the file cannot be written";
+    r = (ssize_t)(got - (size_t)(body - buffer));
+    memmove(buffer, body, (size_t)r);
+    do {
+        fwrite(buffer, 1, (size_t)r, file);
+        fflush(file);
+        received += r;
+        if (total > 0 && r > 0) report(t->item, Downloading, done + share * (float)received / (float)total);
+    } while ((total < 0 || received < total) && (r = receive(t, buffer, sizeof buffer)) > 0);
+    int closed = fclose(file);
+    if (r == -2) return stopped;
+    if (closed != 0 || r < 0 || (total >= 0 && received != total)) return "the transfer broke off";
+    return NULL;
+}
+
+/* A plain HTTP/1.1 GET of a URL on this machine into path; see save. */
+static const char *fetch(Transfer *t, const char *url, const char *path, float done, float share) {
+    char host[256], request[2048];
     int port = 80;
     if (strncmp(url, "http://", 7) != 0) return "only http:// addresses on this machine are fetched";
     const char *rest = url + 7;
@@ -189,36 +251,14 @@ static const char *fetch(Item *item, const char *url, const char *path, float do
         return "the address is not on this machine";
 
     int s = socket(AF_INET, SOCK_STREAM, 0);
-    struct timeval timeout = { 30, 0 };
     if (s < 0) return "no socket";
-    setsockopt(s, SOL_SOCKET, SO_RCVTIMEO, &timeout, sizeof timeout);
-    int n = snprintf(buffer, sizeof buffer, "GET %s HTTP/1.1\r\nHost: %s:%d\r\nConnection: close\r\n\r\n", *rest == '/' ? rest : "/", host, port);
-    if (connect(s, (struct sockaddr *)&address, sizeof address) != 0 || send(s, buffer, (size_t)n, 0) != n) { close(s); return "the address cannot be reached"; }
-
-    /* The header, then the body as it arrives. */
-    size_t got = 0;
-    char *body = NULL;
-    ssize_t r;
-    while (!body && got < sizeof buffer - 1 && (r = recv(s, buffer + got, sizeof buffer - 1 - got, 0)) > 0) {
-        got += (size_t)r;
-        buffer[got] = '\0';
-        if ((body = strstr(buffer, "\r\n\r\n"))) body += 4;
-    }
-    int status = 0;
-    if (!body || sscanf(buffer, "HTTP/1.%*d %d", &status) != 1 || status != 200) { close(s); return "the server did not give the file"; }
-    char *field = strcasestr(buffer, "\r\nContent-Length:");
-    long total = field && field < body ? atol(field + 17) : -1, received = (long)(got - (size_t)(body - buffer));
-    FILE *file = make_parents(path) == 0 ? fopen(path, "wb") : NULL;
-    if (!file) { close(s); return "the file cannot be written"; }
-    fwrite(body, 1, (size_t)received, file);
-    while ((r = recv(s, buffer, sizeof buffer, 0)) > 0) {
-        fwrite(buffer, 1, (size_t)r, file);
-        received += r;
-        if (total > 0) report(item, Downloading, done + share * (float)received / (float)total);
-    }
+    int n = snprintf(request, sizeof request, "GET %s HTTP/1.1\r\nHost: %s:%d\r\nConnection: close\r\n\r\n", *rest == '/' ? rest : "/", host, port);
+    if (connect(s, (struct sockaddr *)&address, sizeof address) != 0 || send(s, request, (size_t)n, 0) != n) { close(s); return "the address cannot be reached"; }
+    t->socket = s;
+    const char *reason = save(t, path, done, share);
+    t->socket = -1;
     close(s);
-    if (fclose(file) != 0 || r < 0 || (total >= 0 && received != total)) return "the transfer broke off";
-    return NULL;
+    return reason;
 }
 
 static void finish(Item *item, int install_type, int result) {
@@ -239,22 +279,18 @@ static void install(Item *item, int install_type) {
     if (result != InstallResultPending) finish(item, install_type, result == InstallResultSuccess ? Success : Failure);
 }
 
-/* A download runs to its end at once: each file is fetched, then plugin files are placed and installers handed over. */
-static int run_download(int type, const char *call, BaseDownloadInfo info, const char *folder, List *list) {
-    if (!dl.initialized || !info.id) return Failure;
-    copy(last_call, sizeof last_call, call);
-    copy(last_url, sizeof last_url, info.refresh_url ? info.refresh_url : info.direct_url);
-    copy(last_folder, sizeof last_folder, folder);
-    last_is_refresh = info.refresh_url != NULL;
-    Item *item = item_for(type, info.id, info.name, info.version);
-    if (!item) return Failure;
-    report(item, Downloading, 0.0f);
+/* A download on its thread: each file is fetched, then plugin files are placed and installers handed over. Once it is
+   stopped it makes no more calls. */
+static void download(Transfer *t) {
+    Item *item = t->item;
+    List *list = &t->list;
     for (int i = 0; i < list->count; i++) {
         int known = 0;
         for (int j = 0; j < item->fetched_count; j++) known |= strcmp(item->fetched[j], list->files[i].path) == 0;
         if (!known && item->fetched_count < MAX_FILES) copy(item->fetched[item->fetched_count++], sizeof item->fetched[0], list->files[i].path);
-        const char *reason = fetch(item, list->files[i].url, list->files[i].path, 100.0f * i / list->count, 100.0f / list->count);
-        if (reason) { fail(item, list->files[i].url, reason); return Success; }
+        const char *reason = fetch(t, list->files[i].url, list->files[i].path, 100.0f * i / list->count, 100.0f / list->count);
+        if (reason && !t->stopped) fail(item, list->files[i].url, reason);
+        if (reason) return;
     }
     report(item, Downloading, 100.0f);
     item->installer = 0;
@@ -265,13 +301,49 @@ static int run_download(int type, const char *call, BaseDownloadInfo info, const
         snprintf(destination, sizeof destination, "%s/%s", plugin_locations[plugin_type], url_name(list->files[i].url, name, sizeof name));
         if (!dl.file_operations || dl.file_operations(dl.file_operations_data, 0, NULL, install_operation[plugin_type], list->files[i].path, destination) == Failure) {
             fail(item, list->files[i].url, "the app refused to place the plugin file");
-            return Success;
+            return;
         }
         copy(item->files[plugin_type], sizeof item->files[0], destination);
     }
-    if (type == Application || item->installer) install(item, Install);
+    if (item->type == Application || item->installer) install(item, Install);
     else report(item, Installed, 100.0f);
+}
+
+static void *run_download(void *transfer) {
+    Transfer *t = transfer;
+    pthread_mutex_lock(&lock);
+    if (!t->stopped) download(t);
+    if (!t->stopped) t->item->transfer = NULL;
+    running--;
+    pthread_cond_broadcast(&changed);
+    pthread_mutex_unlock(&lock);
+    free(t);
+    return NULL;
+}
+
+/* A download starts on a thread of its own and the call returns at once, the item reading Downloading; an item
+   already downloading is refused. */
+static int start(int type, BaseDownloadInfo info, List *list) {
+    Item *item = dl.initialized && info.id ? item_for(type, info.id, info.name, info.version) : NULL;
+    Transfer *t = item && !item->transfer ? malloc(sizeof *t) : NULL;
+    pthread_t thread;
+    if (!t) return Failure;
+    *t = (Transfer){ .item = item, .list = *list, .socket = -1 };
+    if (pthread_create(&thread, NULL, run_download, t) != 0) { free(t); return Failure; }
+    pthread_detach(thread);
+    item->transfer = t;
+    running++;
+    report(item, Downloading, 0.0f);
     return Success;
+}
+
+/* Ends the item's download, if one runs, quietly: its thread takes no more bytes and makes no more calls. */
+static void stop(Item *item) {
+    if (!item->transfer) return;
+    item->transfer->stopped = 1;
+    if (item->transfer->socket >= 0) shutdown(item->transfer->socket, SHUT_RDWR);
+    item->transfer = NULL;
+    pthread_cond_broadcast(&changed);
 }
 
 /* Logging */
@@ -283,9 +355,9 @@ EXPORT void ZalraVexLogging_setLoggingCallback(logging_cb cb, void *data) {
 /* SDK and DRM */
 EXPORT void ZalraVexSdk_Initialize(AuthManager auth, sdk_cb cb, void *cb_data) { (void)auth; sdk_callback = cb; sdk_data = cb_data; }
 EXPORT void ZalraVexSdk_Finalize(void) { sdk_callback = NULL; sdk_data = NULL; }
-EXPORT void ZalraVexSdk_SetPersonalDataSharing(int opted_in) { sdk_sharing = opted_in; }
-EXPORT void ZalraVexDrm_Initialize(AuthManager auth) { (void)auth; drm_initialized = 1; }
-EXPORT void ZalraVexDrm_Finalize(void) { drm_initialized = 0; }
+EXPORT void ZalraVexSdk_SetPersonalDataSharing(int opted_in) { (void)opted_in; }
+EXPORT void ZalraVexDrm_Initialize(AuthManager auth) { (void)auth; }
+EXPORT void ZalraVexDrm_Finalize(void) {}
 
 /* Downloader set-up. The stand-in raises no analytics events of its own, so it keeps no track-event callback. */
 EXPORT void ZalraVexDownloader_initialize(Version version, AuthManager auth,
@@ -294,6 +366,7 @@ EXPORT void ZalraVexDownloader_initialize(Version version, AuthManager auth,
     hub_check_proc hub_check, void *hub_check_data, update_hub_proc update_hub, void *update_hub_data,
     error_proc error, void *error_data, track_event_proc track_event) {
     (void)track_event;
+    LOCKED;
     dl.initialized = 1; dl.version = version; dl.auth = auth;
     dl.initial_state = initial_state; dl.initial_state_data = initial_state_data;
     dl.update = update; dl.update_data = update_data;
@@ -310,12 +383,21 @@ EXPORT void ZalraVexDownloader_initialize(Version version, AuthManager auth,
                           items[i].state == Paused ? 2 : items[i].state == Installed ? 1 : 0, 0);
 }
 
-EXPORT void ZalraVexDownloader_finalize(void) { memset(&dl, 0, sizeof dl); }
+/* Running downloads are stopped and what they fetched is taken away; it returns once their threads have ended. */
+EXPORT void ZalraVexDownloader_finalize(void) {
+    LOCKED;
+    dl.initialized = 0;
+    for (int i = 0; i < MAX_ITEMS; i++)
+        if (items[i].used && items[i].transfer) { stop(&items[i]); remove_fetched(&items[i]); items[i].state = Uninstalled; }
+    while (running > 0) pthread_cond_wait(&changed, &lock);
+    memset(&dl, 0, sizeof dl);
+}
 
 /* The core's own folders are made when missing and must take a file; a plugin folder is only kept, as the app's
    file operations make and fill it. */
 enum { OtherError = 1, CouldNotCreate = 2, CouldNotWriteTo = 3 };
 static int set_folder(char *dst, const char *path, int own) {
+    LOCKED;
     char probe[4200];
     struct stat st;
     int fd;
@@ -345,6 +427,7 @@ EXPORT const char *ZalraVexDownloader_getTutorialDownloadLocation(void) { return
 
 /* Downloads */
 EXPORT intptr_t ZalraVexDownloader_createInstrumentLibrary(void) {
+    LOCKED;
     for (int i = 0; i < MAX_LISTS; i++) if (!lists[i].used) { memset(&lists[i], 0, sizeof lists[i]); lists[i].used = 1; return i + 1; }
     return 0;
 }
@@ -353,6 +436,7 @@ EXPORT intptr_t ZalraVexDownloader_createInstrumentLibrary(void) {
 EXPORT int ZalraVexDownloader_addToInstrumentLibrary(intptr_t library, const char *definition_url, const char *definition_path,
     const char *definition_hash, const char *samples_url, const char *samples_path, const char *samples_hash) {
     (void)definition_hash; (void)samples_hash;
+    LOCKED;
     List *list = list_at(library);
     char name[1024], folder[6000];
     if (!list || (!definition_url && !samples_url)) return Failure;
@@ -361,31 +445,31 @@ EXPORT int ZalraVexDownloader_addToInstrumentLibrary(intptr_t library, const cha
     snprintf(folder, sizeof folder, "%s/%s", instrument_location, samples_path ? samples_path : "");
     if (samples_url && add_file(list, -1, samples_url, folder, url_name(samples_url, name, sizeof name)) != Success)
         return Failure;
-    list->entries++;
     return Success;
 }
 
 EXPORT int ZalraVexDownloader_startDownloadInstrumentLibrary(BaseDownloadInfo info, intptr_t library, int is_free) {
     (void)is_free;
+    LOCKED;
     List *list = list_at(library);
     if (!list) return Failure;
-    last_entries = list->entries;
     list->used = 0;
-    return run_download(Instrument, "library", info, instrument_location, list);
+    return start(Instrument, info, list);
 }
 
 EXPORT intptr_t ZalraVexDownloader_createPlugin(void) { return ZalraVexDownloader_createInstrumentLibrary(); }
 
-/* Each plugin file is fetched into the plugin's data folder first; see run_download for where it goes next. */
+/* Each plugin file is fetched into the plugin's data folder first; see download for where it goes next. */
 EXPORT int ZalraVexDownloader_addToPlugin(intptr_t plugin, const char *url, int plugin_type) {
+    LOCKED;
     List *list = list_at(plugin);
     char name[1024];
     if (!list || !url || plugin_type < 0 || plugin_type >= 7) return Failure;
-    list->entries++;
     return add_file(list, plugin_type, url, "", url_name(url, name, sizeof name));
 }
 
 EXPORT int ZalraVexDownloader_startDownloadPlugin(BaseDownloadInfo info, intptr_t plugin) {
+    LOCKED;
     List *list = list_at(plugin);
     char folder[4400];
     if (!list || !info.id) return Failure;
@@ -394,24 +478,25 @@ EXPORT int ZalraVexDownloader_startDownloadPlugin(BaseDownloadInfo info, intptr_
         char name[1024];
         snprintf(list->files[i].path, sizeof list->files[i].path, "%s/%s", folder, url_name(list->files[i].url, name, sizeof name));
     }
-    last_entries = list->entries;
     list->used = 0;
-    return run_download(Plugin, "plugin", info, folder, list);
+    return start(Plugin, info, list);
 }
 
 static const char *url_of(BaseDownloadInfo info) { return info.refresh_url ? info.refresh_url : info.direct_url; }
 
 EXPORT int ZalraVexDownloader_startDownloadApplication(BaseDownloadInfo info) {
+    LOCKED;
     char folder[4400], name[1024];
     if (!info.id || !url_of(info)) return Failure;
     snprintf(folder, sizeof folder, "%s/%s", data_location, info.id);
     single.count = 0;
     add_file(&single, -1, url_of(info), folder, url_name(url_of(info), name, sizeof name));
-    return run_download(Application, "application", info, folder, &single);
+    return start(Application, info, &single);
 }
 
 /* An element's file is named after the element, with the extension of its URL. */
 EXPORT int ZalraVexDownloader_startDownloadElement(const char *subdir, BaseDownloadInfo info) {
+    LOCKED;
     char folder[8192], name[1024], file[1600];
     if (!info.id || !url_of(info)) return Failure;
     snprintf(folder, sizeof folder, "%s/%s", element_location, subdir ? subdir : "");
@@ -419,38 +504,44 @@ EXPORT int ZalraVexDownloader_startDownloadElement(const char *subdir, BaseDownl
     snprintf(file, sizeof file, "%s%s", info.name ? info.name : info.id, extension ? extension : "");
     single.count = 0;
     add_file(&single, -1, url_of(info), folder, file);
-    return run_download(Element, "element", info, folder, &single);
+    return start(Element, info, &single);
 }
 
 EXPORT int ZalraVexDownloader_startDownloadTutorial(const char *tutorial_fs_name, BaseDownloadInfo info) {
+    LOCKED;
     char folder[8192], name[1024];
     if (!info.id || !url_of(info)) return Failure;
     snprintf(folder, sizeof folder, "%s/%s", tutorial_location, tutorial_fs_name ? tutorial_fs_name : "");
     single.count = 0;
     add_file(&single, -1, url_of(info), folder, url_name(url_of(info), name, sizeof name));
-    return run_download(Tutorial, "tutorial", info, folder, &single);
+    return start(Tutorial, info, &single);
 }
 
-/* Control */
+/* Control: a paused download's thread waits (see receive) until it is resumed. */
 EXPORT int ZalraVexDownloader_pauseDownload(int type, const char *id) {
+    LOCKED;
     Item *item = id ? find_item(type, id) : NULL;
     if (!item || item->state != Downloading) return Failure;
-    report(item, Paused, 0.0f);
+    report(item, Paused, item->percent);
     return Success;
 }
 
 EXPORT int ZalraVexDownloader_resumeDownload(int type, const char *id) {
+    LOCKED;
     Item *item = id ? find_item(type, id) : NULL;
     if (!item || item->state != Paused) return Failure;
-    report(item, Downloading, 0.0f);
+    report(item, Downloading, item->percent);
+    pthread_cond_broadcast(&changed);
     return Success;
 }
 
-/* Removing an item takes away what was fetched for it; an installed plugin's placed files go through the app, and
-   installers are handed back to the app first. */
+/* Removing an item stops its download and takes away what was fetched for it; an installed plugin's placed files go
+   through the app, and installers are handed back to the app first. */
 EXPORT int ZalraVexDownloader_deleteDownload(int type, const char *id) {
+    LOCKED;
     Item *item = id ? find_item(type, id) : NULL;
     if (!item) return Failure;
+    stop(item);
     for (int t = VST3; t <= AAX; t++) {
         if (item->files[t][0] && dl.file_operations) dl.file_operations(dl.file_operations_data, 0, NULL, delete_operation[t], "", item->files[t]);
         item->files[t][0] = '\0';
@@ -465,12 +556,14 @@ EXPORT int ZalraVexDownloader_deleteDownload(int type, const char *id) {
 }
 
 EXPORT void ZalraVexDownloader_forceItemState(int type, const char *id, const char *name, Version version, int state) {
+    LOCKED;
     Item *item = id ? item_for(type, id, name, version) : NULL;
     if (item) report(item, state, state == Installed ? 100.0f : 0.0f);
 }
 
 EXPORT int ZalraVexDownloader_completeInstall(int result, int install_type, int type, const char *id, const char *name, Version version) {
     (void)name; (void)version;
+    LOCKED;
     Item *item = id ? find_item(type, id) : NULL;
     if (!item) return Failure;
     finish(item, install_type, result);
@@ -486,6 +579,7 @@ static int newer(Version a, Version b) {
 /* The stand-in has no update server: "hub-update/version" in the data folder (e.g. "2.1.0.0") names the available
    version. A newer one is reported available, "extracted" into hub-update/<version> and handed to the app. */
 EXPORT int ZalraVexDownloader_checkForHubUpdate(void) {
+    LOCKED;
     if (!dl.initialized) return Failure;
     char path[4200], folder[4300];
     Version available = { 0, 0, 0, 0 };
@@ -604,13 +698,6 @@ EXPORT const char *ZalraVexAuth_getSystemId(void) {
     return system_id;
 }
 
-/* Test inspection hooks */
-EXPORT const char *ServiceCoreStub_lastCall(void) { return last_call; }
-EXPORT const char *ServiceCoreStub_lastUrl(void) { return last_url; }
-EXPORT const char *ServiceCoreStub_lastFolder(void) { return last_folder; }
-EXPORT int ServiceCoreStub_lastIsRefresh(void) { return last_is_refresh; }
-EXPORT int ServiceCoreStub_lastEntries(void) { return last_entries; }
-EXPORT int ServiceCoreStub_personalDataSharing(void) { return sdk_sharing; }
-EXPORT int ServiceCoreStub_drmInitialized(void) { return drm_initialized; }
+/* Test hooks: a log message and an SDK event raised as the core raises them */
 EXPORT void ServiceCoreStub_log(const char *message, int severity, int style) { if (log_cb) log_cb(log_data, message, severity, style); }
 EXPORT void ServiceCoreStub_raiseSdkEvent(int type, void *args) { if (sdk_callback) sdk_callback(type, args, sdk_data); }

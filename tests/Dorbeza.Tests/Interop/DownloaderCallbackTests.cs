@@ -32,14 +32,14 @@ public sealed class DownloaderCallbackTests
 
         // The app refuses the macOS operation: the core takes the plugin back.
         Assert.True(downloader.StartPluginDownload(info).IsSuccess);
-        Assert.Null(states.GetItemState(info.Id));
+        await StoreServices.UntilAsync(() => states.GetItemState(info.Id) is null);
 
         Assert.True(downloader.StartPluginDownload(info with
         {
             Assets = [new() { AssetUrl = new Uri(app.Server.BaseAddress, "files/velvet-3.1.0-vst3.zip").ToString(), AssetType = PluginAssetType.Vst3 }],
         }).IsSuccess);
         var placed = Path.Combine(vst3, "velvet-3.1.0-vst3.zip");
-        Assert.Equal(DownloadState.Installed, states.GetItemState(info.Id)?.State);
+        await StoreServices.UntilAsync(() => states.GetItemState(info.Id)?.State == DownloadState.Installed);
         Assert.Equal(File.ReadAllBytes(Path.Combine(app.Folder.FullName, "plg-velvet", "velvet-3.1.0-vst3.zip")), File.ReadAllBytes(placed));
 
         Assert.True(downloader.DeleteDownload(info.Id).IsSuccess);

@@ -5,7 +5,6 @@ using Dorbeza.Models.Products.DownloadInfo;
 using Dorbeza.Services;
 using Dorbeza.Tests.Services;
 using Dorbeza.ViewModels.Tabs;
-using Microsoft.Extensions.DependencyInjection;
 using ZalraVex.Core;
 using static ZalraVex.Core.Downloader;
 
@@ -61,8 +60,7 @@ public class InstallsAndFoldersTests
     public async Task InstallersRunSilentlyOnlyWhenTheSettingSaysSo()
     {
         await using var app = await StoreServices.StartAsync();
-        var appLog = new RecordingLogger<AppManager>();
-        var downloader = ActivatorUtilities.CreateInstance<ZalraVexDownloader>(app.Provider, ActivatorUtilities.CreateInstance<AppManager>(app.Provider, appLog));
+        var downloader = app.Get<ZalraVexDownloader>();
         var settings = app.Get<SettingsService>();
         var id = new CosmosID(ProductType.Application, "app-quiet");
         // The core hands its data folder over as the installer folder. An MSI installer with an upgrade code asks
@@ -77,6 +75,7 @@ public class InstallsAndFoldersTests
             {
                 settings.RunInstallersSilently = silent;
                 var ended = Ended(app, id);
+                var logged = StoreServices.Log().Length;
 
                 Assert.True(downloader.StartApplicationDownload(new ApplicationDownloadInfo
                 {
@@ -85,7 +84,7 @@ public class InstallsAndFoldersTests
                 }).IsSuccess);
                 await ended.WaitAsync(StoreServices.Timeout);
 
-                Assert.Contains($"Silent={silent}", appLog.Messages);
+                Assert.Contains($"|{typeof(AppManager).FullName}|Silent={silent}", StoreServices.Log()[logged..]);
             }
         }
         finally

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using Dorbeza.Interop;
 using Dorbeza.Services;
 using Dorbeza.Tests.Services;
-using Microsoft.Extensions.Logging;
 using ZalraVex.Core;
 
 namespace Dorbeza.Tests.Interop;
@@ -11,24 +10,16 @@ namespace Dorbeza.Tests.Interop;
 public class SdkManagerTests
 {
     [DllImport("ServiceCore")]
-    private static extern int ServiceCoreStub_drmInitialized();
-
-    [DllImport("ServiceCore")]
-    private static extern int ServiceCoreStub_personalDataSharing();
-
-    [DllImport("ServiceCore")]
     private static extern void ServiceCoreStub_raiseSdkEvent(SDK.ZalraVexSdk_CallbackType type, nint args);
 
     [Fact]
     public async Task StartsTheCoreKitsHearsTheirCallbackAndStopsThem()
     {
         await using var services = await StoreServices.StartAsync();
-        var logger = new RecordingLogger<SdkManager>();
-        var sdk = new SdkManager(logger, services.Get<DispatcherService>(), services.Get<NavigationService>());
+        var sdk = services.Get<SdkManager>();
 
         sdk.Init(services.Get<AccountManager>());
-        Assert.Equal(1, ServiceCoreStub_drmInitialized());
-        Assert.Equal(0, ServiceCoreStub_personalDataSharing());
+        Assert.True(sdk.SetPersonalDataSharing(true).IsSuccess);
 
         var info = Marshal.AllocHGlobal(Marshal.SizeOf<SDK.IAP_Info>());
         try
@@ -41,10 +32,9 @@ public class SdkManagerTests
             Marshal.DestroyStructure<SDK.IAP_Info>(info);
             Marshal.FreeHGlobal(info);
         }
-        Assert.Contains((LogLevel.Warning, "Unsupported SDK Callback Handler Type: IAP"), logger.Entries);
+        Assert.Contains($"|WARN|{typeof(SdkManager).FullName}|Unsupported SDK Callback Handler Type: IAP", StoreServices.Log());
 
         sdk.Shutdown();
-        Assert.Equal(0, ServiceCoreStub_drmInitialized());
         Assert.True(sdk.SetPersonalDataSharing(true).IsFailure);
     }
 }

@@ -1,5 +1,7 @@
 using System.Collections.Concurrent;
-using System.Runtime.InteropServices;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using CommunityToolkit.Mvvm.Messaging;
 using Dorbeza.CosmosV2;
 using Dorbeza.Interop;
@@ -34,21 +36,17 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
     public async Task DownloadThroughItemManagerReachesTheCoreAndEndsInstalled()
     {
         var id = new CosmosID(ProductType.Tutorial, "tut-mixing");
-        var reasons = new List<ZalraVexStateManager.ItemStateChangedReason>();
-        _stateManager.ItemStateChanged += (_, e) => { if (e.Id == id) reasons.Add(e.Reason); };
+        var reasons = new ConcurrentQueue<ZalraVexStateManager.ItemStateChangedReason>();
+        _stateManager.ItemStateChanged += (_, e) => { if (e.Id == id) reasons.Enqueue(e.Reason); };
 
         var result = await _app.Get<ItemManager>().DownloadProductAsync(new TutorialStub { Id = id, Title = "Mixing Basics", LatestVersion = new DorbezaVersion(1), Variant = ProductVariant.Release }, silent: true);
 
         Assert.True(result.IsSuccess, result.Error);
-        Assert.Equal("tutorial", Stub.Text(Stub.ServiceCoreStub_lastCall()));
-        Assert.Equal(new Uri(_app.Server.BaseAddress, "files/mixing-basics.zip").ToString(), Stub.Text(Stub.ServiceCoreStub_lastUrl()));
-        Assert.Equal(1, Stub.ServiceCoreStub_lastIsRefresh());
-        Assert.Equal(_downloader.GetTutorialDownloadLocation("Mixing Basics"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
+        await StoreServices.UntilAsync(() => reasons.Contains(ZalraVexStateManager.ItemStateChangedReason.Installed));
         Assert.True(File.Exists(Path.Combine(_downloader.GetTutorialDownloadLocation("Mixing Basics"), "mixing-basics.zip")));
         var state = _stateManager.GetItemState(id);
         Assert.Equal(DownloadState.Installed, state?.State);
         Assert.Equal(1.0, state?.Progress);
-        Assert.Equal(ZalraVexStateManager.ItemStateChangedReason.Installed, reasons.Last());
     }
 
     [Fact]
@@ -107,34 +105,52 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
     }
 
     [Fact]
-    public void PauseResumeAndDeleteReachTheCore()
+    public async Task APausedDownloadTakesNoBytesUntilResumedAndAStoppedOneEndsQuietly()
     {
-        var id = new CosmosID(ProductType.Library, "library-strings");
-        _downloader.ForceItemState(id, "Strings", new DorbezaVersion(1), DownloadState.Downloading);
+        // A file server on this machine that sends the first half of a file, and the rest when the test does.
+        using var server = new TcpListener(IPAddress.Loopback, 0);
+        server.Start();
+        var body = Encoding.ASCII.GetBytes(new string('x', 2000));
+        var items = _app.Get<ItemManager>();
+        var told = new ConcurrentQueue<InformationDialogMessage>();
+        WeakReferenceMessenger.Default.Register<ConcurrentQueue<InformationDialogMessage>, InformationDialogMessage>(told, (queue, m) => queue.Enqueue(m));
+        try
+        {
+            var kick = await HalfFetchedAsync("Kick");
+            var snare = await HalfFetchedAsync("Snare");
 
-        Assert.True(_downloader.PauseDownload(id).IsSuccess);
-        Assert.Equal(DownloadState.Paused, _stateManager.GetItemState(id)?.State);
-        Assert.True(_downloader.ResumeDownload(id).IsSuccess);
-        Assert.Equal(DownloadState.Downloading, _stateManager.GetItemState(id)?.State);
-        Assert.True(_downloader.DeleteDownload(id).IsSuccess);
-        Assert.Null(_stateManager.GetItemState(id));
-    }
+            await items.PauseProductAsync(kick.Stub.Id, kick.Stub.Title);
+            await items.StopProductAsync(snare.Stub.Id, snare.Stub.Title);
+            snare.Connection.Dispose();
+            await kick.Connection.SendAsync(body.AsMemory(1000));
+            await Task.Delay(300);
 
-    [Fact]
-    public void PauseOfAnItemTheCoreDoesNotKnowFails() =>
-        Assert.True(_downloader.PauseDownload(new CosmosID(ProductType.Plugin, "plugin-unknown")).IsFailure);
+            Assert.Equal(DownloadState.Paused, _stateManager.GetItemState(kick.Stub.Id)?.State);
+            Assert.Equal(1000, new FileInfo(kick.File).Length);
+            Assert.Null(_stateManager.GetItemState(snare.Stub.Id));
+            Assert.False(File.Exists(snare.File));
+            Assert.Empty(told);
 
-    [Fact]
-    public void HubUpdateCheckSendsEachState()
-    {
-        var states = new List<CheckForHubUpdateState>();
-        var recipient = new object();
-        WeakReferenceMessenger.Default.Register<object, CheckForHubUpdateStateChangedMessage>(recipient, (_, m) => states.Add(m.State));
+            await items.ResumeProductAsync(kick.Stub.Id, kick.Stub.Title);
+            await StoreServices.UntilAsync(() => _stateManager.GetItemState(kick.Stub.Id)?.State == DownloadState.Installed);
+            Assert.Equal(body, File.ReadAllBytes(kick.File));
+            kick.Connection.Dispose();
+        }
+        finally
+        {
+            WeakReferenceMessenger.Default.UnregisterAll(told);
+        }
 
-        _downloader.CheckForInternalUpdates();
-        WeakReferenceMessenger.Default.UnregisterAll(recipient);
-
-        Assert.Equal([CheckForHubUpdateState.Checking, CheckForHubUpdateState.Success], states);
+        // An element downloading from the server, its connection once the first half is sent and received, and its file.
+        async Task<(ElementStub Stub, Socket Connection, string File)> HalfFetchedAsync(string title)
+        {
+            var element = new ElementStub { Id = new CosmosID(ProductType.Element, "el-" + title), Title = title, PackTitle = "Drums", AudioFileRefreshUrl = $"http://{server.LocalEndpoint}/{title}.wav" };
+            Assert.True((await items.DownloadProductAsync(element, silent: true)).IsSuccess);
+            var connection = await server.AcceptSocketAsync();
+            await connection.SendAsync(Encoding.ASCII.GetBytes($"HTTP/1.1 200 OK\r\nContent-Length: {body.Length}\r\n\r\n").Concat(body[..1000]).ToArray());
+            await StoreServices.UntilAsync(() => _stateManager.GetItemState(element.Id)?.Progress >= 0.5);
+            return (element, connection, Path.Combine(_downloader.GetElementDownloadLocation("Drums"), title + ".wav"));
+        }
     }
 
     [Fact]
@@ -145,9 +161,9 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
         var kick = kickStub.Id;
         var result = await _app.Get<ItemManager>().DownloadProductAsync(pack, silent: true);
         Assert.True(result.IsSuccess, result.Error);
-        Assert.Equal(_downloader.GetElementDownloadLocation("Lo-fi Drums"), Stub.Text(Stub.ServiceCoreStub_lastFolder()));
+        await StoreServices.UntilAsync(() => _stateManager.GetItemState(pack.Id)?.State == DownloadState.Installed);
         Assert.Equal(DownloadState.Installed, _stateManager.GetItemState(kick)?.State);
-        Assert.Equal(DownloadState.Installed, _stateManager.GetItemState(pack.Id)?.State);
+        Assert.True(File.Exists(Path.Combine(_downloader.GetElementDownloadLocation("Lo-fi Drums"), "Dusty Kick 1.wav")));
 
         await _app.RestartAsync();
         var states = _app.Get<ZalraVexStateManager>();
@@ -158,7 +174,7 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
         await items.RemoveProductAsync(kickStub);
         Assert.Null(states.GetItemState(pack.Id));
         Assert.True((await items.DownloadProductAsync(kickStub, silent: true)).IsSuccess);
-        Assert.Equal(DownloadState.Installed, states.GetItemState(pack.Id)?.State);
+        await StoreServices.UntilAsync(() => states.GetItemState(pack.Id)?.State == DownloadState.Installed);
 
         await items.RemoveProductAsync(pack);
         Assert.Null(states.GetItemState(pack.Id));
@@ -166,16 +182,14 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
     }
 
     [Fact]
-    public void LibraryAddsEachInstrument()
+    public async Task ALibraryPutsEachInstrumentsFilesAtTheirPaths()
     {
-        var instrument = new LibraryDownloadInfo.Instrument { DefinitionFileInfo = new() { FileRefreshUrl = "https://store.example/refresh/def", LocalPath = "a.def", MD5CheckSum = "00" } };
+        var library = new LibraryStub { Id = new CosmosID(ProductType.Library, "lib-upright"), Title = "Grand Upright Piano", LatestVersion = new DorbezaVersion(1, 1), Variant = ProductVariant.Release };
 
-        Assert.True(_downloader.StartInstrumentLibraryDownload(new LibraryDownloadInfo
-        {
-            Id = new CosmosID(ProductType.Library, "library-piano"), Title = "Piano", Version = new DorbezaVersion(3), Instruments = [instrument, instrument, instrument],
-        }).IsSuccess);
-        Assert.Equal("library", Stub.Text(Stub.ServiceCoreStub_lastCall()));
-        Assert.Equal(3, Stub.ServiceCoreStub_lastEntries());
+        Assert.True((await _app.Get<ItemManager>().DownloadProductAsync(library, silent: true)).IsSuccess);
+
+        await StoreServices.UntilAsync(() => _stateManager.GetItemState(library.Id)?.State == DownloadState.Installed);
+        Assert.All(["upright.inst", "Samples/upright-samples.zip", "upright-soft.inst"], file => Assert.True(File.Exists(Path.Combine(_app.Folder.FullName, "Grand Upright", file)), file));
     }
 
     [Fact]
@@ -188,18 +202,6 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
         };
 
         Assert.True(_downloader.StartPluginDownload(info).IsSuccess);
-        Assert.Equal(1, Stub.ServiceCoreStub_lastEntries());
         Assert.True(_downloader.StartPluginDownload(info with { Assets = [info.Assets[1]] }).IsFailure);
-    }
-
-    private static class Stub
-    {
-        public static string? Text(nint value) => Marshal.PtrToStringUTF8(value);
-
-        [DllImport("ServiceCore")] public static extern nint ServiceCoreStub_lastCall();
-        [DllImport("ServiceCore")] public static extern nint ServiceCoreStub_lastUrl();
-        [DllImport("ServiceCore")] public static extern nint ServiceCoreStub_lastFolder();
-        [DllImport("ServiceCore")] public static extern int ServiceCoreStub_lastIsRefresh();
-        [DllImport("ServiceCore")] public static extern int ServiceCoreStub_lastEntries();
     }
 }

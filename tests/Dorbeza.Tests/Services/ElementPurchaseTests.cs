@@ -44,8 +44,8 @@ public sealed class ElementPurchaseTests
         Assert.False(File.Exists(ElementFile(paid)));
         Assert.True(free.License.IsFree);
         Assert.True((await itemManager.DownloadProductAsync(free, silent: true)).IsSuccess);
+        await StoreServices.UntilAsync(() => app.Get<ZalraVexStateManager>().GetItemState(free.Id)?.State == DownloadState.Installed);
         Assert.True(File.Exists(ElementFile(free)));
-        Assert.Equal(DownloadState.Installed, app.Get<ZalraVexStateManager>().GetItemState(free.Id)?.State);
 
         // The path ElementsService looks for an element's file at.
         string ElementFile(ElementStub element) => Path.Combine(downloader.GetElementDownloadLocation(element.PackTitle), $"{element.Title}.wav");

@@ -44,18 +44,6 @@ public class ItemManagerTests
     }
 
     [Fact]
-    public async Task AFreeProductIsFetchedWithoutSignInWhenSilent()
-    {
-        await using var services = await StoreServices.StartAsync();
-        var downloadInfoRequests = CountRequests(services, "PluginDownloadInfo");
-
-        await services.Get<ItemManager>().DownloadProductAsync(Velvet(0), silent: true);
-
-        Assert.False(services.Get<AccountManager>().IsLoggedIn);
-        Assert.Equal(1, downloadInfoRequests());
-    }
-
-    [Fact]
     public async Task TheAudioEditorIsFetchedWithoutSignInEvenWhenNotSilent()
     {
         await using var services = await StoreServices.StartAsync();

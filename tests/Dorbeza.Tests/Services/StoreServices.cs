@@ -94,6 +94,13 @@ internal sealed class StoreServices : IAsyncDisposable
         }
     }
 
+    /// <summary>What the program's logging set-up has written to its log file so far.</summary>
+    public static string Log()
+    {
+        using var file = new StreamReader(new FileStream(Path.Join(Constants.LogPath, "current.txt"), FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete));
+        return file.ReadToEnd();
+    }
+
     /// <summary>A new container, as at the program's next start, against the same store.</summary>
     public async Task RestartAsync()
     {
