@@ -282,9 +282,11 @@ public class ZalraVexDownloader
 
     // A pack is Installed once all its elements are, Downloading while one downloads or installs (or its download is
     // being started), Paused while one is paused, else Uninstalled. A pack is forgotten once none of its elements is left.
+    // The core's threads and a pack's start both call it; one at a time, so the state set last is made from the latest.
     private void UpdatePackStates(ItemType itemType, string elementId)
     {
         if (itemType != ItemType.Element) return;
+        lock (_packElements)
         foreach (var (packId, pack) in _packElements.Where(x => x.Value.Elements.Contains(elementId)))
         {
             var items = pack.Elements.Select(x => _zalraVexStateManager.GetItemState(new CosmosID(ProductType.Element, x))).ToList();
