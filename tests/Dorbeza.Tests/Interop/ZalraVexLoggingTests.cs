@@ -24,9 +24,7 @@ public class ZalraVexLoggingTests
         logging.Shutdown();
         ServiceCoreStub_log("after shutdown", Logging.Severity.Error, Logging.PresentationStyle.LogFile);
 
-        // The log file the program's logging set-up writes.
-        using var file = new StreamReader(new FileStream(Path.Join(Constants.LogPath, "current.txt"), FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete));
-        var log = file.ReadToEnd();
+        var log = StoreServices.Log();
         Assert.Contains($"|WARN|{typeof(ZalraVexLogging).FullName}|disk almost full", log);
         Assert.DoesNotContain("after shutdown", log);
     }
