@@ -58,7 +58,7 @@ public class ActionButton : Control
         DependencyProperty.Register(nameof(TipId), typeof(CosmosID), typeof(ActionButton), new PropertyMetadata(default(CosmosID)));
 
     public static readonly DependencyProperty TipButtonEnabledProperty =
-        DependencyProperty.Register(nameof(TipButtonEnabled), typeof(bool), typeof(ActionButton), new PropertyMetadata(false));
+        DependencyProperty.Register(nameof(TipButtonEnabled), typeof(bool), typeof(ActionButton), new PropertyMetadata(false, OnAppearanceChanged));
 
     public string? Product { get => (string?)GetValue(ProductProperty); set => SetValue(ProductProperty, value); }
     public CosmosLicenseHolder? License { get => (CosmosLicenseHolder?)GetValue(LicenseProperty); set => SetValue(LicenseProperty, value); }
@@ -78,6 +78,7 @@ public class ActionButton : Control
     private Button? _button;
     private Button? _menuButton;
     private ProgressBar? _progress;
+    private TipButton? _tipButton;
 
     public ActionButton()
     {
@@ -97,6 +98,7 @@ public class ActionButton : Control
         _button = GetTemplateChild("PART_Button") as Button;
         _menuButton = GetTemplateChild("PART_MenuButton") as Button;
         _progress = GetTemplateChild("PART_Progress") as ProgressBar;
+        _tipButton = GetTemplateChild("PART_TipButton") as TipButton;
         if (_button is not null)
         {
             _button.Click += OnClick;
@@ -243,6 +245,10 @@ public class ActionButton : Control
         if (_menuButton is not null)
         {
             _menuButton.Visibility = ProductData?.HasContextMenu == true || state is ActionButtonState.InProgress or ActionButtonState.Paused ? Visibility.Visible : Visibility.Collapsed;
+        }
+        if (_tipButton is not null)
+        {
+            _tipButton.Visibility = TipButtonEnabled ? Visibility.Visible : Visibility.Collapsed;
         }
     }
 }

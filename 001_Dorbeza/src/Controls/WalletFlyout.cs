@@ -55,16 +55,16 @@ public sealed partial class WalletFlyout : UserControl
                 break;
             case WalletFlyoutState.ViewBalance:
                 AddText(L.Localized("Add funds"));
-                AddTiers("{0}");
+                AddTiers(amount => amount);
                 break;
             case WalletFlyoutState.LowBalance:
                 AddText(L.Localized("Your balance is too low for {0}. Add funds:", ViewModel.Total?.FormattedAmount ?? string.Empty));
-                AddTiers("{0}");
+                AddTiers(amount => amount);
                 AddButton(L.Localized("Back"), ViewModel.BackCommand);
                 break;
             case WalletFlyoutState.TipSummary:
                 AddText(L.Localized("Choose a tip"));
-                AddTiers(L.Localized("Tip {0}"));
+                AddTiers(amount => L.Localized("Tip {0}", amount));
                 AddSummary(L.Localized("Send tip"));
                 break;
             case WalletFlyoutState.PurchaseSummary:
@@ -96,11 +96,11 @@ public sealed partial class WalletFlyout : UserControl
         }
     }
 
-    private void AddTiers(string format)
+    private void AddTiers(Func<string, string> label)
     {
         foreach (var (tierId, price) in ViewModel.PriceTiers)
         {
-            var button = new ToggleButton { Content = string.Format(format, price.FormattedAmount), IsChecked = tierId == ViewModel.SelectedTierId };
+            var button = new ToggleButton { Content = label(price.FormattedAmount), IsChecked = tierId == ViewModel.SelectedTierId };
             button.Click += (_, _) => ViewModel.SelectTierCommand.Execute(tierId);
             _panel.Children.Add(button);
         }

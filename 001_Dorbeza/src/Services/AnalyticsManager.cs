@@ -136,6 +136,17 @@ public class AnalyticsManager
         CoursesView => new AnalyticsPage(Page.Courses),
         _ => null
     };
+
+    /// <summary>
+    /// Tracks the page view of a page as <see cref="AnalyticsPageFromContent"/> maps it; nothing for a page it does not list.
+    /// </summary>
+    public void TrackPageView(object content)
+    {
+        if (AnalyticsPageFromContent(content) is { } page)
+        {
+            TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.PageView) { Page = page.Page, Product = page.ProductId, ProductName = page.ProductName });
+        }
+    }
     
     public void TrackEvent(ZalraVexAnalytics.EventData analyticsEvent)
     {

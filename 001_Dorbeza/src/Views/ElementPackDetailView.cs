@@ -3,6 +3,7 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Navigation;
 using Dorbeza.Models.Products;
+using Dorbeza.Services;
 using Dorbeza.ViewModels;
 
 namespace Dorbeza.Views;
@@ -24,13 +25,18 @@ public sealed partial class ElementPackDetailView : Page
         Content = new ScrollViewer { Content = panel };
     }
 
-    protected override void OnNavigatedTo(NavigationEventArgs e)
+    protected override async void OnNavigatedTo(NavigationEventArgs e)
     {
         base.OnNavigatedTo(e);
         ViewModel.OnActivated(e.NavigationMode.ToActivationReason());
         if (e.Parameter is ProductLoadInfo loadInfo)
         {
-            _ = ViewModel.LoadAsync(loadInfo);
+            await ViewModel.LoadAsync(loadInfo);
+            // The page view names the loaded product.
+            if (ViewModel.Product is not null)
+            {
+                AnalyticsManager.Instance.TrackPageView(this);
+            }
         }
     }
 

@@ -10,6 +10,7 @@ using Dorbeza.Controls.Store;
 using Dorbeza.Models.Products;
 using Dorbeza.Models.Products.Cards;
 using Dorbeza.Models.Store;
+using Dorbeza.Services;
 using Dorbeza.ViewModels;
 
 namespace Dorbeza.Views;
@@ -154,13 +155,18 @@ public sealed partial class ProductDetailView
         return panel;
     }
 
-    protected override void OnNavigatedTo(NavigationEventArgs e)
+    protected override async void OnNavigatedTo(NavigationEventArgs e)
     {
         base.OnNavigatedTo(e);
         ViewModel.OnActivated(e.NavigationMode.ToActivationReason());
         if (e.Parameter is ProductLoadInfo loadInfo)
         {
-            _ = ViewModel.LoadAsync(loadInfo);
+            await ViewModel.LoadAsync(loadInfo);
+            // The page view names the loaded product.
+            if (ViewModel.Product is not null)
+            {
+                AnalyticsManager.Instance.TrackPageView(this);
+            }
         }
     }
 

@@ -15,13 +15,16 @@ public sealed partial class SearchView : Page
         DataContext = ViewModel;
 
         var title = ProductItemViews.CreateText(ViewModel, nameof(SearchViewModel.Title), "SubtitleTextBlockStyle");
-        // Shown once a search has ended without results or error; not while it loads.
+        // Shown once a search for a term has ended without results or error; not while it loads, and
+        // not for an empty term, which leaves a blank page.
         var noResults = new TextBlock { Text = L.Localized("No results found"), Visibility = Visibility.Collapsed };
         ViewModel.PropertyChanged += (_, e) =>
         {
-            if (e.PropertyName is nameof(SearchViewModel.AnyResults) or nameof(SearchViewModel.IsLoading) or nameof(SearchViewModel.HasError))
+            if (e.PropertyName is nameof(SearchViewModel.AnyResults) or nameof(SearchViewModel.IsLoading) or nameof(SearchViewModel.HasError)
+                or nameof(SearchViewModel.SearchTerm) or nameof(SearchViewModel.ElementErrorInfo))
             {
-                noResults.Visibility = ViewModel is { AnyResults: false, IsLoading: false, HasError: false } ? Visibility.Visible : Visibility.Collapsed;
+                noResults.Visibility = ViewModel is { AnyResults: false, IsLoading: false, HasError: false, ElementErrorInfo: null } && !string.IsNullOrEmpty(ViewModel.SearchTerm)
+                    ? Visibility.Visible : Visibility.Collapsed;
             }
         };
         var page = ProductItemViews.CreateSectionPage(ViewModel, title, noResults);
