@@ -39,4 +39,22 @@ public class ProductDetailTests
         viewModel.OnDeactivated(ObservableViewModel.DeactivationReason.NavigatedFrom);
         Assert.Contains(nameof(ProductDetailViewModel.CanUserReview), changed);
     }
+
+    [Fact]
+    public async Task ElementPackPageListsItsElementsWithTheirPrices()
+    {
+        await using var store = await StoreServices.StartAsync();
+        var free = store.Get<ElementPackDetailViewModel>();
+        var paid = store.Get<ElementPackDetailViewModel>();
+
+        await free.LoadAsync(new ProductLoadInfo(new CosmosID(ProductType.Elementpack, "pack-lofi"), ProductVariant.Release));
+        await paid.LoadAsync(new ProductLoadInfo(new CosmosID(ProductType.Elementpack, "pack-vocal"), ProductVariant.Release));
+
+        Assert.Null(free.ErrorInfo?.Message);
+        Assert.Equal(["Break 84 BPM", "Break 90 BPM", "Crunchy Hat", "Dusty Kick 1", "Dusty Kick 2", "Tape Snare", "Vinyl Crackle"], free.Elements.Select(x => x.Title).Order());
+        Assert.All(free.Elements, x => Assert.Null(x.FormattedPrice));
+        Assert.All(free.Elements, x => Assert.NotNull(x.ActionButtonData));
+        Assert.Equal(["Hey", "Ooh Pad", "Yeah Chop"], paid.Elements.Select(x => x.Title).Order());
+        Assert.All(paid.Elements, x => Assert.Equal("6.33 USD", x.FormattedPrice));
+    }
 }
