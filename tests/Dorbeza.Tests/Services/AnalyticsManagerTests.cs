@@ -13,22 +13,27 @@ public class AnalyticsManagerTests
     public async Task EventsReachTheStoreInBatchesOfTen()
     {
         await using var services = await StoreServices.StartAsync();
+        // Other tests' managers (AnalyticsManager.Instance among them) may still send here: only this one's referrer counts.
+        var analytics = services.Get<AnalyticsManager>();
+        var marker = $"test-{Guid.NewGuid():N}";
+        analytics.SetLastActivationSource(marker);
         var batches = new ConcurrentQueue<int>();
         var track = services.Server.Store.Operations["AnalyticsTrackEvent"];
         services.Server.Store.Operations["AnalyticsTrackEvent"] = request =>
         {
-            batches.Enqueue(request.Variables["input"]!.AsArray().Count);
+            var ours = request.Variables["input"]!.AsArray().Count(e => (string?)e!["referrer"] == marker);
+            if (ours > 0) batches.Enqueue(ours);
             return track(request);
         };
-        var analytics = services.Get<AnalyticsManager>();
 
         for (var i = 0; i < 12; i++)
         {
             analytics.TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.AppOpen) { Value = $"{i}" });
         }
 
-        var events = services.Server.Store.AnalyticsEvents;
-        await StoreServices.UntilAsync(() => events.Count >= 12);
+        var store = services.Server.Store.AnalyticsEvents;
+        await StoreServices.UntilAsync(() => store.Count(e => (string?)e["referrer"] == marker) >= 12);
+        var events = store.Where(e => (string?)e["referrer"] == marker).ToList();
 
         Assert.Equal([10, 2], batches);
         Assert.Equal(Enumerable.Range(0, 12).Select(i => $"{i}"), events.Select(e => (string?)e["value"]));
@@ -40,15 +45,16 @@ public class AnalyticsManagerTests
     {
         await using var services = await StoreServices.StartAsync();
         var analytics = services.Get<AnalyticsManager>();
+        var marker = $"test-{Guid.NewGuid():N}";
+        analytics.SetLastActivationSource(marker);
 
         analytics.TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.PageView) { Page = Page.Home });
         analytics.TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.PageView) { Page = Page.Home });
         analytics.TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.PageView) { Page = Page.Apps });
 
-        // Settings the container writes at start are tracked too; only the page views count here.
         var store = services.Server.Store.AnalyticsEvents;
-        await StoreServices.UntilAsync(() => store.Count(e => (string?)e["event"] == "PAGE_VIEW") >= 2);
-        var events = store.Where(e => (string?)e["event"] == "PAGE_VIEW").ToList();
+        await StoreServices.UntilAsync(() => store.Count(e => (string?)e["referrer"] == marker && (string?)e["event"] == "PAGE_VIEW") >= 2);
+        var events = store.Where(e => (string?)e["referrer"] == marker && (string?)e["event"] == "PAGE_VIEW").ToList();
 
         Assert.Equal(["Home", "Apps"], events.Select(e => (string?)e["screen"]));
         Assert.Equal("Home", (string?)events.Last()["previous_screen"]);

@@ -24,6 +24,8 @@ public class AudioPreviewTests
         var bytes = new byte[wav.Size];
         await wav.AsStreamForRead().ReadExactlyAsync(bytes);
         Assert.Equal("RIFF", System.Text.Encoding.ASCII.GetString(bytes, 0, 4));
+        Assert.Equal(2, BitConverter.ToInt16(bytes, 22));
+        Assert.Equal(48000, BitConverter.ToInt32(bytes, 24));
         Assert.Equal(44 + 24_000 * 2 * 2, bytes.Length);
         Assert.Equal(24_000 * 2 * 2, BitConverter.ToInt32(bytes, 40));
         Assert.Contains(bytes.Skip(44), b => b != 0);

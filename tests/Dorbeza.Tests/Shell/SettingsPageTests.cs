@@ -44,12 +44,16 @@ public class SettingsPageTests
     {
         await using var store = await StoreServices.StartAsync();
         var settings = store.Open<SettingsViewModel>();
-        var cached = new[] { Constants.ImagesCachePath, Constants.VideoCachePath, Constants.AudioCachePath }
-            .Select(folder => Path.Join(Directory.CreateDirectory(folder).FullName, "cached.bin")).ToList();
+        var folders = new[] { Constants.ImagesCachePath, Constants.VideoCachePath, Constants.AudioCachePath };
+        var cached = folders.Select(folder => Path.Join(Directory.CreateDirectory(folder).FullName, "cached.bin")).ToList();
         cached.ForEach(file => File.WriteAllBytes(file, [1, 2, 3]));
+        var log = Path.Join(Directory.CreateDirectory(Constants.LogPath).FullName, "kept.txt");
+        File.WriteAllBytes(log, [1]);
 
         await settings.ClearApplicationCache.ExecuteAsync(null);
 
-        Assert.All(cached, file => Assert.False(File.Exists(file)));
+        Assert.All(folders, folder => Assert.Empty(Directory.EnumerateFileSystemEntries(folder)));
+        Assert.True(File.Exists(log));
+        File.Delete(log);
     }
 }
