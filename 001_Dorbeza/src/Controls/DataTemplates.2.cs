@@ -778,7 +778,10 @@ namespace Dorbeza.Controls
             {
                 if ((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                     Update_ProductInfo_IconImageAsset_SmallUrl(obj.SmallUrl, phase);
+                     if (obj != null)
+                     {
+                         Update_ProductInfo_IconImageAsset_SmallUrl(obj.SmallUrl, phase);
+                     }
                 }
             }
             private void Update_ProductInfo_IconImageAsset_SmallUrl(string obj, int phase)
