@@ -31,7 +31,7 @@ namespace Dorbeza.Controls
                 // follow StandardUrl changes through this path.
                 if ((phase & ((1 << 0) | (1 << 30) | (1 << 31)))!=0)
                 {
-                    Update_ProductInfo_IconImageAsset_StandardUrl((global::System.String)((global::Dorbeza.Models.ImageAsset)obj).StandardUrl, phase);
+                    Update_ProductInfo_IconImageAsset_StandardUrl(obj != null ? (global::System.String)((global::Dorbeza.Models.ImageAsset)obj).StandardUrl : (global::System.String)null, phase);
 
                 }
             }
@@ -95,13 +95,9 @@ namespace Dorbeza.Controls
             // string Dorbeza.Models.Cosmos.CosmosLicenseHolder.DiscountBadgeEx
             private void Update_ProductInfo_License_DiscountBadgeEx(global::System.String obj, int phase)
             {
-                if(obj!=null)
-                {
-                    // The discount badge visibility is re-queued only for a non-null string. A
-                    // null DiscountBadgeEx leaves that function as it was, while the label and
-                    // automation name below still receive the null.
-                    Update_Dorbeza_Converters_ProductCardConverters_M_DiscountBadgeVisibility_2922819776(phase);
-                }
+                // The discount badge visibility is re-queued for every value, including null, so
+                // the badge follows the label and automation name below.
+                Update_Dorbeza_Converters_ProductCardConverters_M_DiscountBadgeVisibility_2922819776(phase);
                 if ((phase & ((1 << 0) | (1 << 30) | (1 << 31)))!=0)
                 {
                     // The automation name and the visible label come from the same string on the
