@@ -230,7 +230,7 @@ namespace Dorbeza.Controls
             /// </summary>
             private void Update_ProductInfo_IconImageAsset(global::Dorbeza.Models.ImageAsset obj, int phase)
             {
-                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                if (obj != null && (phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
                     Update_ProductInfo_IconImageAsset_MediumUrl(obj.MediumUrl, phase);
                     Update_ProductInfo_IconImageAsset_StandardUrl(obj.StandardUrl, phase);
