@@ -924,7 +924,7 @@ namespace Dorbeza.Controls
 
             // Update methods for each path node used in binding steps.
             private void Update_ProductInfo_IconImageAsset(global::Dorbeza.Models.ImageAsset obj, int phase) {
-                if ((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
+                if (obj != null && (phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
                     Update_ProductInfo_IconImageAsset_StandardUrl((string)obj.StandardUrl, phase);
                 }
