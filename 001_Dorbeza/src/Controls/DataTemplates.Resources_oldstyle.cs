@@ -467,7 +467,7 @@ namespace Dorbeza.Controls {
             }
             
             private void Update_ProductInfo_IconImageAsset(global::Dorbeza.Models.ImageAsset obj, int phase) {
-                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                if (obj != null && (phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
                     Update_ProductInfo_IconImageAsset_StandardUrl(obj.StandardUrl, phase);
                 }
@@ -485,7 +485,7 @@ namespace Dorbeza.Controls {
             }
             
             private void Update_CoverImageAsset(global::Dorbeza.Models.ImageAsset obj, int phase) {
-                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                if (obj != null && (phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
                     Update_CoverImageAsset_LargeUrl(obj.LargeUrl, phase);
                 }
