@@ -253,6 +253,7 @@ public sealed partial class ElementItem : Control
         // PreviewKeyDown tunnels, so Space reaches this card before any focused child handles it.
         if ( e.Key == Windows.System.VirtualKey.Space && _playbackButton is not null )
         {
+            e.Handled = true;
             AsyncUtil.RunAsyncVoid( async () => { await _playbackButton.InvokeAsync(); } );
         }
     }
