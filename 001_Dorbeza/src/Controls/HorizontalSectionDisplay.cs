@@ -365,6 +365,12 @@ public class HorizontalSectionDisplay : Control
 
     private void PipsPager_SelectedIndexChanged(PipsPager sender, PipsPagerSelectedIndexChangedEventArgs args)
     {
+        // UpdateButtons sets the pager to the current page; that echo is not a user navigation.
+        if (sender.SelectedPageIndex == this._currentPage)
+        {
+            return;
+        }
+
         _ignoreTick = true;
 
         // The pager index is taken directly as the page. UpdateTransform clamps it if it is too
