@@ -108,6 +108,11 @@ namespace Dorbeza.CosmosV2
             {
                 return _value_web_Events;
             }
+            set
+            {
+                _set_web_Events = true;
+                _value_web_Events = value;
+            }
         }
 
         bool global::Dorbeza.CosmosV2.State.IAppEventsInputInfo.IsWeb_eventsSet => _set_web_Events;
