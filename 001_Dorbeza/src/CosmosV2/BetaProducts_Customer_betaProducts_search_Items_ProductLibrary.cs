@@ -72,7 +72,7 @@ public class BetaProducts_Customer_betaProducts_search_Items_ProductLibrary : gl
             ProductVersionType.Equals(other.ProductVersionType) &&
             IconImageUrl.Equals(other.IconImageUrl) &&
             Title.Equals(other.Title) &&
-            LatestVersion.Equals(other.LatestVersion) &&
+            string.Equals(LatestVersion, other.LatestVersion) &&
             DownloadSize.Equals(other.DownloadSize);
     }
 
@@ -124,7 +124,7 @@ public class BetaProducts_Customer_betaProducts_search_Items_ProductLibrary : gl
             hash ^= 397 * ProductVersionType.GetHashCode();
             hash ^= 397 * IconImageUrl.GetHashCode();
             hash ^= 397 * Title.GetHashCode();
-            hash ^= 397 * LatestVersion.GetHashCode();
+            hash ^= 397 * (LatestVersion?.GetHashCode() ?? 0);
             // A missing download size leaves the hash untouched rather than adding a value for
             // null.
             if (DownloadSize is not null)
