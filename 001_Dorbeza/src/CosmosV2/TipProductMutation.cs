@@ -44,7 +44,7 @@ namespace Dorbeza.CosmosV2
             string? walletTierId,
             CancellationToken cancellationToken = default)
         {
-            // Both formatters run while the request is built, so a null argument throws before
+            // Both formatters run while the request is built, so a null productRef throws before
             // anything is sent.
             global::StrawberryShake.OperationRequest request = CreateRequest(productRef, walletTierId);
 
@@ -94,14 +94,14 @@ namespace Dorbeza.CosmosV2
         }
 
         /// <summary>
-        /// walletTierId is declared nullable on ExecuteAsync, yet a null value is rejected here
-        /// with ArgumentNullException.
+        /// walletTierId is declared nullable on ExecuteAsync, and a null value is passed through
+        /// as null for the optional variable.
         /// </summary>
         private object FormatWalletTierId(string? value)
         {
             if (value is null)
             {
-                throw new ArgumentNullException(nameof(value));
+                return null!;
             }
 
             return _iDFormatter.Format(value);
