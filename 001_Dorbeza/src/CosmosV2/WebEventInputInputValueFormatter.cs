@@ -342,7 +342,7 @@ namespace Dorbeza.CosmosV2
         {
             if (input is null)
             {
-                throw new System.ArgumentNullException(nameof(input));
+                return input;
             }
 
             return
@@ -431,7 +431,7 @@ namespace Dorbeza.CosmosV2
         {
             if (input is null)
             {
-                throw new System.ArgumentNullException(nameof(input));
+                return input;
             }
 
             return
