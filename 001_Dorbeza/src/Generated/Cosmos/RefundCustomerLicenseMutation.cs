@@ -16,7 +16,7 @@ public class RefundCustomerLicenseResponse
 public class RefundCustomerLicenseResponse_Store_RefundCustomerLicense
 {
     [JsonPropertyName("__typename")]
-    public required string Typename { get; set; }
+    public string Typename { get; set; } = string.Empty;
     public required string? RefundType { get; set; }
     public required string? Status { get; set; }
 }
