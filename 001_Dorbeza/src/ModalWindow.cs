@@ -46,7 +46,7 @@ public class ModalWindow : Window
     {
         // Swallowing the maximize system command means the title-bar button, the system menu and a
         // double-click cannot maximize the window.
-        if (uMsg == WmSysCommand && wParam == (WPARAM)ScMaximize)
+        if (uMsg == WmSysCommand && ((uint)wParam.Value & 0xFFF0) == ScMaximize)
         {
             return new LRESULT(1);
         }
