@@ -111,11 +111,13 @@ public class AudioPlaybackManager : IDisposable
     public async Task PlayFromOpusUriAsync(Uri uri, string title, TimeSpan position, TimeSpan durationHint)
     {
         IRandomAccessStream stream = null;
+        CancellationTokenSource loadCTS = null;
         try
         {
             _isInternallyLoading = true;
 
             ResetToLoading(uri.Hash(), title, durationHint);
+            loadCTS = _playbackCTS;
 
             stream = await OpusFile.GetOpusStreamAsync(
                 _httpClientFactory.CreateClient("ContentCacheManager"),
@@ -127,6 +129,12 @@ public class AudioPlaybackManager : IDisposable
             _isInternallyLoading = false;
         }
 
+        // A stop or a newer load replaced this load's token, so its result no longer applies.
+        if (loadCTS != _playbackCTS)
+        {
+            stream?.Dispose();
+            return;
+        }
 
         if (stream != null)
         {
