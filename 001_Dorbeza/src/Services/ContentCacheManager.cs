@@ -140,11 +140,28 @@ public class ContentCacheManager
                     Directory.CreateDirectory(Constants.ImagesCachePath);
                     Directory.CreateDirectory(Constants.VideoCachePath);
 
-                    await using var fileStream = new System.IO.FileStream(diskFilePath, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+                    try
+                    {
+                        await using var fileStream = new System.IO.FileStream(diskFilePath, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
 
-                    await memoryStream.CopyToAsync(fileStream, cancellationToken).ConfigureAwait(false);
+                        await memoryStream.CopyToAsync(fileStream, cancellationToken).ConfigureAwait(false);
 
-                    await fileStream.FlushAsync(cancellationToken).ConfigureAwait(false);
+                        await fileStream.FlushAsync(cancellationToken).ConfigureAwait(false);
+                    }
+                    catch
+                    {
+                        // An incomplete cache file is removed so it is never served later.
+                        try
+                        {
+                            File.Delete(diskFilePath);
+                        }
+                        catch (Exception deleteException)
+                        {
+                            _logger.LogWarning(deleteException, "Unable to remove incomplete cache file {Path}", diskFilePath);
+                        }
+
+                        throw;
+                    }
 
                     // Rewound again after writing the cache file so the caller reads from the
                     // start.
