@@ -157,12 +157,13 @@ public partial class ElementsService(
                 _elementsFileLoaded    = true;
             }
         }
-        catch (Exception)
+        catch (Exception e)
         {
-            // Any read or parse failure, cancellation included, counts as loaded with an empty
-            // list, and the file is not read again for the life of this service.
+            // A file that cannot be parsed holds nothing to keep and counts as loaded with an empty
+            // list. Any other failure, cancellation included, leaves the list not loaded, so the
+            // file is read again on the next call and is not saved over.
             _elementFavoritesCache = [];
-            _elementsFileLoaded    = true;
+            _elementsFileLoaded    = e is JsonException;
         }
         finally
         {
@@ -174,6 +175,11 @@ public partial class ElementsService(
     {
         try
         {
+            if (!_elementsFileLoaded)
+            {
+                return;
+            }
+
             Directory.CreateDirectory(Constants.AppDataPath);
 
             // File.Create truncates, so every save rewrites the whole list.

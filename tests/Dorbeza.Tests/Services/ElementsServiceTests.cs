@@ -29,6 +29,39 @@ public class ElementsServiceTests
     }
 
     [Fact]
+    public async Task ACancelledLoadSavesNothingOverTheStoredFavourites()
+    {
+        var kick = Element("el-test-" + Guid.NewGuid().ToString("N"));
+        await using (var services = await StoreServices.StartAsync())
+        {
+            await services.Get<ElementsService>().FavoriteElementAsync(kick);
+        }
+
+        await using (var services = await StoreServices.StartAsync())
+        {
+            await services.Get<ElementsService>().FavoriteElementAsync(Element("el-test-" + Guid.NewGuid().ToString("N")), new CancellationToken(true));
+        }
+
+        await using var next = await StoreServices.StartAsync();
+        Assert.Contains(kick.Id.Id, await next.Get<ElementsService>().GetFavoritedElementsAsync());
+    }
+
+    [Fact]
+    public async Task AnUnreadableFavouritesFileIsReplacedByTheNextFavourite()
+    {
+        var kick = Element("el-test-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Constants.AppDataPath);
+        await File.WriteAllTextAsync(Constants.ElementsFavoritesPath, "[\"el-");
+        await using (var services = await StoreServices.StartAsync())
+        {
+            await services.Get<ElementsService>().FavoriteElementAsync(kick);
+        }
+
+        await using var next = await StoreServices.StartAsync();
+        Assert.Equal([kick.Id.Id], await next.Get<ElementsService>().GetFavoritedElementsAsync());
+    }
+
+    [Fact]
     public async Task CopyingAnElementThatIsNotOnDiskDownloadsItFirst()
     {
         await using var services = await StoreServices.StartDownloaderAsync(signedIn: true);
