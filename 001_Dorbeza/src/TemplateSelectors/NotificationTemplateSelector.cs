@@ -11,12 +11,12 @@ public partial class NotificationTemplateSelector : DataTemplateSelector
 
     protected override DataTemplate? SelectTemplateCore(object item)
     {
-        // Only product update notifications get their own template; every other item falls back to
-        // the base selector, and GenericTemplate is never returned here.
+        // Only product update notifications get their own template; every other item uses
+        // GenericTemplate, falling back to the base selector when it is not set.
         return item switch
         {
             ProductUpdateNotification => ProductUpdateTemplate,
-            _ => base.SelectTemplateCore(item)
+            _ => GenericTemplate ?? base.SelectTemplateCore(item)
         };
     }
 
