@@ -50,9 +50,6 @@ public abstract partial class BaseViewModel(ILogger logger, DispatcherService di
     public async Task RefreshContentIfNeededAsync()
     {
         if (!IsLoaded) return;
-        // Content never loaded yet has no timestamp, so this leaves the first load to the page
-        // instead of forcing it here.
-        if (LastUpdated is null) return;
         var cachedCurrency = CurrencyHelper.GetCurrentCachedCurrency();
         // A currency change refreshes regardless of age, since cached prices would be in the old
         // currency.

@@ -53,6 +53,23 @@ public class PageViewModelTests
     }
 
     [Fact]
+    public async Task APageWhoseFirstLoadFailedLoadsWhenShownAgain()
+    {
+        await using var store = await StoreServices.StartAsync();
+        var answer = store.Server.Store.Operations["AppsPage"];
+        store.Server.Store.Operations["AppsPage"] = _ => throw new InvalidOperationException("store unavailable");
+        var apps = store.Open<AppsViewModel>();
+        await apps.LoadedCommand.ExecuteAsync(null);
+        Assert.NotNull(apps.ErrorInfo);
+
+        store.Server.Store.Operations["AppsPage"] = answer;
+        await apps.LoadedCommand.ExecuteAsync(null);
+
+        Assert.Null(apps.ErrorInfo);
+        Assert.True(apps.HasSections);
+    }
+
+    [Fact]
     public async Task PartnerListingShowsThePartnersProductsUnderItsName()
     {
         await using var store = await StoreServices.StartAsync();
