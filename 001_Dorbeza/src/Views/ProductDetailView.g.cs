@@ -21,10 +21,13 @@ namespace Dorbeza.Views
 
             private void Update_ViewModel_Product_IconImageAsset(global::Dorbeza.Models.ImageAsset obj, int phase)
             {
-                if ((phase & (1 | (1 << 30) | (1 << 31))) != 0)
+                if (obj != null)
                 {
-                    this.Update_ViewModel_Product_IconImageAsset_StandardUrl(obj.StandardUrl, phase);
-                    this.Update_ViewModel_Product_IconImageAsset_MediumUrl(obj.MediumUrl, phase);
+                    if ((phase & (1 | (1 << 30) | (1 << 31))) != 0)
+                    {
+                        this.Update_ViewModel_Product_IconImageAsset_StandardUrl(obj.StandardUrl, phase);
+                        this.Update_ViewModel_Product_IconImageAsset_MediumUrl(obj.MediumUrl, phase);
+                    }
                 }
             }
 
