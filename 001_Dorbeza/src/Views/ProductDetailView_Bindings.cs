@@ -939,7 +939,7 @@ userFormat4_2_13);
             // Update_ViewModel_Product_CoverImageAsset (Dorbeza.Models.ImageAsset) 
             private void Update_ViewModel_Product_CoverImageAsset(global::Dorbeza.Models.ImageAsset obj, int phase)
             {
-                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                if (obj is not null && (phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
                     // Only LargeUrl of the cover asset is forwarded from here.
                     Update_ViewModel_Product_CoverImageAsset_LargeUrl(obj.LargeUrl, phase);
