@@ -1,20 +1,18 @@
-namespace Dorbeza.MvvmMessages;
+using System.Collections.Frozen;
+using System.Collections.Immutable;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using ZalraVex.Core;
 
-/// <summary>
-/// An enumeration of possible reasons for a review change notification.
-/// </summary>
-public enum ProductReviewUpdatedReason
+namespace Dorbeza.MvvmMessages
 {
     /// <summary>
-    /// A new review was created.
+    /// Created is zero, so an unset reason reads as Created.
     /// </summary>
-    Create,
-    /// <summary>
-    /// An existing review was removed.
-    /// </summary>
-    Remove,
-    /// <summary>
-    /// An existing review placeholder was replaced with the actual review content.
-    /// </summary>
-    Replace
+    public enum ProductReviewUpdatedReason
+    {
+        Created,
+        Updated,
+        Deleted
+    }
 }
