@@ -122,7 +122,7 @@ public partial class App : Application
         System.Threading.Tasks.TaskScheduler.UnobservedTaskException += OnUnobservedTaskException;
 
         // CLR unhandled exceptions (non-UI threads)
-        AppDomain.CurrentDomain.UnhandledException += OnAppDomainUnloadedException;
+        AppDomain.CurrentDomain.UnhandledException += OnAppDomainUnhandledException;
 
         AppDomain.CurrentDomain.ProcessExit += OnProcessExit;
 
@@ -207,7 +207,7 @@ public partial class App : Application
         }
     }
 
-    private void OnAppDomainUnloadedException(object sender, System.UnhandledExceptionEventArgs e)
+    private void OnAppDomainUnhandledException(object sender, System.UnhandledExceptionEventArgs e)
     {
         // Exception may not be an Exception always; guard
         if (e.ExceptionObject is Exception ex)

@@ -80,7 +80,7 @@ public class DorbezaWindow : Window
         _subclassHandle = GCHandle.Alloc(this);
         unsafe
         {
-            Windows.Win32.PInvoke.SetWindowSubclass(new Windows.Win32.Foundation.HWND(Handle), &WindowSubClass, 0, (nuint)(nint)GCHandle.ToIntPtr(_subclassHandle));
+            Windows.Win32.PInvoke.SetWindowSubclass(new Windows.Win32.Foundation.HWND(Handle), &WindowSubClass, 0, (nuint)GCHandle.ToIntPtr(_subclassHandle));
         }
 
         NotifyIcon.CreateNotifyIcon(App.Current.Services);
@@ -445,7 +445,7 @@ public class DorbezaWindow : Window
     /// Callback from MainView that routes arguments to a page. Areas whose arguments have the wrong
     /// type do nothing.
     /// </summary>
-    private void LoadWindowContentIfNecessary(AppArgumentHolder @as)
+    private void LoadWindowContentIfNecessary(AppArgumentHolder arguments)
     {
         static async Task SignInFailed(DialogService dialogService)
         {
@@ -457,10 +457,10 @@ public class DorbezaWindow : Window
         var logger = App.Current.Services.GetRequiredService<ILogger<DorbezaWindow>>();
         var productResolver = App.Current.Services.GetRequiredService<ProductResolver>();
 
-        switch (@as.Area)
+        switch (arguments.Area)
         {
             case LaunchArea.DorbezaIdCallback:
-                if (@as.Arguments is string str)
+                if (arguments.Arguments is string str)
                 {
                     var accountManager = App.Current.Services.GetRequiredService<AccountManager>();
                     // A link the core refuses shows the sign-in failed alert.
@@ -469,7 +469,7 @@ public class DorbezaWindow : Window
                 }
                 break;
             case LaunchArea.ProductView:
-                if (@as.Arguments is string productView)
+                if (arguments.Arguments is string productView)
                 {
                     static async Task OpenProductPageFromProductId(string id, DialogService dialogService, NavigationService navigationService, ProductResolver resolver)
                     {
@@ -509,7 +509,7 @@ public class DorbezaWindow : Window
                 }
                 break;
             case LaunchArea.Search:
-                if (@as.Arguments is string search)
+                if (arguments.Arguments is string search)
                 {
                     navigationService.NavigateTo<SearchView>(search);
                 }
@@ -530,7 +530,7 @@ public class DorbezaWindow : Window
                 navigationService.NavigateTo<CoursesView>();
                 break;
             case LaunchArea.DynamicContent:
-                if (@as.Arguments is Models.Sections.DynamicCosmosSection.DynamicCosmosSectionData dynamicContent)
+                if (arguments.Arguments is Models.Sections.DynamicCosmosSection.DynamicCosmosSectionData dynamicContent)
                 {
                     navigationService.NavigateTo<DynamicProductsView>(dynamicContent);
                 }
@@ -544,7 +544,7 @@ public class DorbezaWindow : Window
                 navigationService.NavigateTo<NotificationsView>();
                 break;
             case LaunchArea.UnknownProtocol:
-                if (@as.Arguments is string unknownReason)
+                if (arguments.Arguments is string unknownReason)
                 {
                     logger.LogWarning("{Message}", unknownReason);
                 }
@@ -591,9 +591,9 @@ public class DorbezaWindow : Window
                         null);
                 }
 
-                var team = parts[1];
+                var section = parts[1];
 
-                switch (team)
+                switch (section)
                 {
                     case "app" or "apps":
                         if (parts.Length == 2)
@@ -706,18 +706,18 @@ public class DorbezaWindow : Window
         }
 
         if (args.Kind == Microsoft.Windows.AppLifecycle.ExtendedActivationKind.AppNotification
-            && args.Data is Microsoft.Windows.AppNotifications.AppNotificationActivatedEventArgs notArgs)
+            && args.Data is Microsoft.Windows.AppNotifications.AppNotificationActivatedEventArgs notificationArgs)
         {
-            return ParseAppNotificationActivationArguments(notArgs);
+            return ParseAppNotificationActivationArguments(notificationArgs);
         }
 
         if (args.Kind == Microsoft.Windows.AppLifecycle.ExtendedActivationKind.Protocol
-            && args.Data is Windows.ApplicationModel.Activation.IProtocolActivatedEventArgs protArgs)
+            && args.Data is Windows.ApplicationModel.Activation.IProtocolActivatedEventArgs protocolArgs)
         {
             // Only the part up to the path is logged, so query values such as callback data stay
             // out of the log.
-            _logger.LogInformation("Parsing protocol activation uri: {Uri}", protArgs.Uri?.GetLeftPart(UriPartial.Path));
-            return ParseProtocolActivationArguments(protArgs.Uri);
+            _logger.LogInformation("Parsing protocol activation uri: {Uri}", protocolArgs.Uri?.GetLeftPart(UriPartial.Path));
+            return ParseProtocolActivationArguments(protocolArgs.Uri);
         }
 
         return new AppArgumentHolder(true, LaunchArea.Standard, null, null);
@@ -1119,7 +1119,7 @@ public class DorbezaWindow : Window
                         }
 
                         return new Windows.Win32.Foundation.LRESULT(1); // TRUE
-                    case 0x001A: // WM_SETTINGCHANGE
+                    case Windows.Win32.PInvoke.WM_SETTINGCHANGE:
                         // lParam holds a string naming the changed setting; only the
                         // "ImmersiveColorSet" change leads to a theme change message.
                         if (Marshal.PtrToStringAuto(lParam) == "ImmersiveColorSet")

@@ -102,7 +102,7 @@ namespace Dorbeza.Composition
                                 var settings = App.Current.Services.GetRequiredService<SettingsService>();
                                 var imageUrl = new Uri(ImageSource);
                                 // Cached images are keyed by a hash of the URL.
-                                var imageStream = await contentCacheManager.LoadImageStreamAsync(ContentCacheManager.ContentType.Image, imageUrl.Hash(), imageUrl);
+                                var imageStream = await contentCacheManager.LoadContentStreamAsync(ContentCacheManager.ContentType.Image, imageUrl.Hash(), imageUrl);
                                 try
                                 {
                                     var dominantColors = await ImageColorHelper.GetImageDominantColorsFromStreamAsync(imageStream.AsRandomAccessStream(), (uint)Stops);

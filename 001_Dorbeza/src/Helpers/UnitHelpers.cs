@@ -18,7 +18,7 @@ public static class UnitHelpers
     /// <summary>
     /// As GetFriendlyByteString with the given number of decimals, joined: "1.46 GB".
     /// </summary>
-    public static string GetFriendlyByteString2(double bytes, int decimals)
+    public static string GetFriendlyByteStringWithDecimals(double bytes, int decimals)
     {
         var (value, unit) = Scale(bytes);
         return Math.Round(value, decimals).ToString("0." + new string('#', Math.Max(decimals, 1)), CultureInfo.CurrentCulture) + " " + unit;

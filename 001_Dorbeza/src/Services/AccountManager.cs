@@ -986,7 +986,7 @@ public sealed partial class AccountManager : IDisposable
     /// <summary>
     /// Update the sharing with partners preference within cosmos.
     /// </summary>
-    public async Task<ValueResult> UpdateUpdateSharingWithPartnersPreferenceAsync
+    public async Task<ValueResult> UpdateSharingWithPartnersPreferenceAsync
     (
         bool to,
         CancellationToken cancellationToken = default

@@ -47,7 +47,7 @@ public class ContentCacheManager
         Directory.CreateDirectory(Constants.VideoCachePath);
     }
 
-    public async Task<Stream> LoadImageStreamAsync(ContentType contentType, string contentId, Uri contentUri, bool noCache = false, bool useMemoryCache = true, CancellationToken cancellationToken = default)
+    public async Task<Stream> LoadContentStreamAsync(ContentType contentType, string contentId, Uri contentUri, bool noCache = false, bool useMemoryCache = true, CancellationToken cancellationToken = default)
     {
         // The cache file name comes only from contentId, so two URIs sharing an id share one cache
         // entry.

@@ -72,7 +72,7 @@ public partial class PermissionModalViewModel : ObservableModalViewModel<Permiss
             // The busy flag is cleared in finally, so the modal can be dismissed again even if the
             // update call throws.
             _busy = true;
-            var result = await _accountManager.UpdateUpdateSharingWithPartnersPreferenceAsync(true);
+            var result = await _accountManager.UpdateSharingWithPartnersPreferenceAsync(true);
             if (result.IsFailure)
                 await _dialogService.AlertQueuedAsync(
                     result.Error, 

@@ -594,7 +594,7 @@ public partial class SettingsViewModel : ObservableViewModel
         // and show a toast either way.
         AsyncUtil.RunAsyncVoid(async () =>
         {
-            var result = await _accountManager.UpdateUpdateSharingWithPartnersPreferenceAsync(newValue);
+            var result = await _accountManager.UpdateSharingWithPartnersPreferenceAsync(newValue);
 
             if (result.IsFailure)
             {

@@ -40,7 +40,7 @@ public abstract class Product : ObservableObject
     /// <summary>
     /// Both null and 0 count as unknown and display "-".
     /// </summary>
-    public string PackageSizeFormatted => PackageSize is not null && PackageSize != 0 ? UnitHelpers.GetFriendlyByteString2((double)PackageSize, 2) : "-";
+    public string PackageSizeFormatted => PackageSize is not null && PackageSize != 0 ? UnitHelpers.GetFriendlyByteStringWithDecimals((double)PackageSize, 2) : "-";
     
     public DateTime? ReleaseDate { get; set; }
     /// <summary>
