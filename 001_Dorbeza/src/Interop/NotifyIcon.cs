@@ -199,10 +199,10 @@ internal sealed partial class NotifyIcon : IDisposable {
             _contextMenuHandle = null;
         }
 
-        var appCosmos = Constants.AppDorbezaVersion;
+        var appVersion = Constants.AppDorbezaVersion;
         var samplerVersion = _stateManager.GetItemState(CosmosID.DorbezaSampler)?.Version ?? default;
 
-        var appVersionString = appCosmos == default ? "Not Installed".Localized() : $"{appCosmos}";
+        var appVersionString = appVersion == default ? "Not Installed".Localized() : $"{appVersion}";
         var samplerVersionString = samplerVersion == default ? "Not Installed".Localized() : $"{samplerVersion}";
 
         _contextMenuHandle = PInvoke.CreatePopupMenu_SafeHandle();

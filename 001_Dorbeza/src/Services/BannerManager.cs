@@ -13,16 +13,16 @@ namespace Dorbeza.Services;
 
 public partial class BannerManager : ObservableObject
 {
-    private readonly GraphQLClient _cosmosApi;
+    private readonly GraphQLClient _graphQLClient;
     private readonly NavigationService _navigationService;
     private readonly ILogger<BannerManager> _logger;
 
     [ObservableProperty]
     public partial Banner CurrentBanner { get; set; }
 
-    public BannerManager(GraphQLClient cosmosApi, NavigationService navigationService, ILogger<BannerManager> logger)
+    public BannerManager(GraphQLClient graphQLClient, NavigationService navigationService, ILogger<BannerManager> logger)
     {
-        _cosmosApi = cosmosApi;
+        _graphQLClient = graphQLClient;
         _navigationService = navigationService;
         _logger = logger;
     }
@@ -33,7 +33,7 @@ public partial class BannerManager : ObservableObject
     /// </summary>
     public async Task<ValueResult> RefreshBannersAsync(CancellationToken cancellationToken)
     {
-        var getBannersResult = await _cosmosApi.ExecuteAsync(
+        var getBannersResult = await _graphQLClient.ExecuteAsync(
             GetBannerQuery.Instance.Body,
             GetBannerQuery.Instance.Hash,
             GetBannerQuery.Instance.OperationName,

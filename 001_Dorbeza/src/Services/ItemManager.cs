@@ -70,13 +70,13 @@ public class ItemManager
     // Determine state
     var itemState = _zalraVexStateManager.GetItemState(productStub.Id);
     var installed = itemState is {State: DownloadState.Installed};
-    var needsInstall = itemState is null or { State: DownloadState.NotInstalled };
+    var hasExistingState = itemState is null or { State: DownloadState.NotInstalled };
     // A default (zero) stored version never counts as outdated, so an item with no recorded
     // version is never flagged for update here.
     var needsUpdate = itemState is not null && itemState.Version != default && productStub.LatestVersion > itemState.Version;
 
     // Adjust error message depending on the state
-    var errorTitle = needsInstall ? $"{L.Localized("Unable to download")} {productStub.Title}" : $"{L.Localized("Unable to launch")} {productStub.Title}";
+    var errorTitle = hasExistingState ? $"{L.Localized("Unable to download")} {productStub.Title}" : $"{L.Localized("Unable to launch")} {productStub.Title}";
 
     // Special case: Installed apps can be removed independently from ZalraVex. Allow them to be corrected, if this is the case.
     if (productStub is ApplicationStub { AppAsset: not null } applicationProduct
@@ -88,10 +88,10 @@ public class ItemManager
         // are empty the installed-app correction below is skipped and the stored state stands.
         if (string.IsNullOrEmpty(applicationId))
         {
-          var typeAssets = _memoryCacheManager.GetAppAsset(applicationProduct.Id);
-          if (typeAssets != null)
+          var appAsset = _memoryCacheManager.GetAppAsset(applicationProduct.Id);
+          if (appAsset != null)
           {
-            applicationId = typeAssets.Value.Id;
+            applicationId = appAsset.Value.Id;
           }
         }
         if (!string.IsNullOrEmpty(applicationId) && _appManager.IsApplicationInstalled(applicationId, applicationProduct.AppAsset!.Value.Type.IsPackaged()))
@@ -109,13 +109,13 @@ public class ItemManager
             // An installed app older than LatestVersion goes down the download path, which
             // overwrites the existing install.
             installed = false;
-            needsInstall = true;
+            hasExistingState = true;
             needsUpdate = true;
           }
           else
           {
             installed = true;
-            needsInstall = false;
+            hasExistingState = false;
             needsUpdate = false;
           }
         }
@@ -130,7 +130,7 @@ public class ItemManager
       if (customerLicense is null || customerLicense.Value.IsExpired)
       {
         installed = false;
-        needsInstall = true;
+        hasExistingState = true;
         // needsUpdate is cleared so a successful download here is not reported to UpdateManager as
         // an update.
         needsUpdate = false;
@@ -138,7 +138,7 @@ public class ItemManager
     }
 
     // No valid state
-    if (!(installed || needsInstall || needsUpdate))
+    if (!(installed || hasExistingState || needsUpdate))
     {
       // Reached only when a state record exists in a state other than Installed or NotInstalled
       // (for example Downloading or Paused) and no update applies.
@@ -147,7 +147,7 @@ public class ItemManager
     }
 
     // Invoke Product
-    if (needsInstall || needsUpdate)
+    if (hasExistingState || needsUpdate)
     {
       // if we need to update it too, just pass it through as a download since an existing product already exists at the destination
       var result = await DownloadProductAsync(productStub, silentDownload, allowTrialPurchase, cancellationToken);
@@ -196,10 +196,10 @@ public class ItemManager
       var applicationId = applicationProduct.AppAsset.Value.Id;
       if (string.IsNullOrEmpty(applicationId))
       {
-        var typeAssets = _memoryCacheManager.GetAppAsset(applicationProduct.Id);
-        if (typeAssets != null)
+        var appAsset = _memoryCacheManager.GetAppAsset(applicationProduct.Id);
+        if (appAsset != null)
         {
-          applicationId = typeAssets.Value.Id;
+          applicationId = appAsset.Value.Id;
         }
       }
 
@@ -339,16 +339,16 @@ public class ItemManager
     }
 
     var itemState = _zalraVexStateManager.GetItemState(productStub.Id)?.State;
-    // Despite the name, this is true when a state record exists and is anything but NotInstalled.
-    // Such items (update, resume and so on) skip the sign-in requirement.
-    bool needsInstall = itemState != null && itemState != DownloadState.NotInstalled;
+    // True when a state record exists and is anything but NotInstalled. Such items (update,
+    // resume and so on) skip the sign-in requirement.
+    bool hasExistingState = itemState != null && itemState != DownloadState.NotInstalled;
 
     // Require authentication by default
     // Audacity, DorbezaScore Studio and hidden products may be downloaded without signing in
     bool skipAuthentication = productStub.Id == CosmosID.Audacity || productStub.Id == CosmosID.DorbezaScoreStudio || productStub.Id.IsHidden;
     // Silent downloads never show the sign-in modal. They go ahead unauthenticated, and the later
     // licence claim is skipped because it needs IsLoggedIn.
-    if (!_accountManager.IsLoggedIn && !silent && !needsInstall && !skipAuthentication)
+    if (!_accountManager.IsLoggedIn && !silent && !hasExistingState && !skipAuthentication)
     {
       _logger.LogInformation("User must be signed in to download this product, displaying sign-in modal");
       _navigationService.DisplayModal<AccountRequiredModalViewModel, AccountRequiredModalViewModel.AccountRequiredModalArgs>(new AccountRequiredModalViewModel.AccountRequiredModalArgs(productStub));
@@ -356,7 +356,7 @@ public class ItemManager
     }
 
     // Don't attempt to show Audacity feedback modal when they are doing something else
-    if (needsInstall is not true && productStub.Id != CosmosID.Audacity)
+    if (hasExistingState is not true && productStub.Id != CosmosID.Audacity)
     {
       // Any fresh download other than Audacity itself permanently removes the "no other downloads
       // or purchases" survey condition.
@@ -449,10 +449,10 @@ public class ItemManager
     var applicationId = application.AppAsset.Value.Id;
     if (string.IsNullOrEmpty(applicationId))
     {
-      var typeAssets = _memoryCacheManager.GetAppAsset(application.Id);
-      if (typeAssets != null)
+      var appAsset = _memoryCacheManager.GetAppAsset(application.Id);
+      if (appAsset != null)
       {
-        applicationId = typeAssets.Value.Id;
+        applicationId = appAsset.Value.Id;
       }
     }
 
@@ -890,10 +890,10 @@ public class ItemManager
       var applicationId = applicationProduct.AppAsset.Value.Id;
       if (string.IsNullOrEmpty(applicationId))
       {
-        var typeAssets = _memoryCacheManager.GetAppAsset(applicationProduct.Id);
-        if (typeAssets != null)
+        var appAsset = _memoryCacheManager.GetAppAsset(applicationProduct.Id);
+        if (appAsset != null)
         {
-          applicationId = typeAssets.Value.Id;
+          applicationId = appAsset.Value.Id;
         }
       }
 

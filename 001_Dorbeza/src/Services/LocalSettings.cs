@@ -169,14 +169,14 @@ public class LocalSettings
             }
 
             // copy result into a concurrent dictionary for thread safety
-            var cd = new ConcurrentDictionary<string, bool>();
+            var concurrentCopy = new ConcurrentDictionary<string, bool>();
             foreach (var pair in result)
             {
-                cd[pair.Key] = pair.Value;
+                concurrentCopy[pair.Key] = pair.Value;
             }
 
-            _cache = cd;
-            return cd;
+            _cache = concurrentCopy;
+            return concurrentCopy;
         }
         catch (Exception)
         {

@@ -153,11 +153,11 @@ public class NavigationService
 
                 // Shrinking the view itself keeps its content within the clamped height rather
                 // than overflowing the window.
-                if (_activeModalWindow.Content is ScrollView sv && 
-                    sv.Content is UserControl mInstance &&
-                    mInstance.ActualHeight > height)
+                if (_activeModalWindow.Content is ScrollView scrollView && 
+                    scrollView.Content is UserControl modal &&
+                    modal.ActualHeight > height)
                 {
-                    mInstance.Height = height;
+                    modal.Height = height;
                 }
                     
                 height -= 30 /* Provisional space for title bar */;
@@ -186,12 +186,12 @@ public class NavigationService
             {
                 // Returning without setting Handled lets the close go ahead when the content is
                 // not the expected modal shape.
-                if (_activeModalWindow.Content is not ScrollView sv || 
-                    sv.Content is not UserControl mInstance ||
-                    mInstance.DataContext is not BaseObservableModalViewModel mViewModel)
+                if (_activeModalWindow.Content is not ScrollView scrollView || 
+                    scrollView.Content is not UserControl modal ||
+                    modal.DataContext is not BaseObservableModalViewModel modalViewModel)
                     return;
 
-                if (!mViewModel.CanDismiss)
+                if (!modalViewModel.CanDismiss)
                 {
                     // Handled cancels the close, so a modal that cannot be dismissed keeps its
                     // window open.
@@ -199,17 +199,17 @@ public class NavigationService
                     return;
                 }
 
-                mViewModel.OnDismiss();
-                if (mInstance is IDismissibleModal dismissibleModal)
+                modalViewModel.OnDismiss();
+                if (modal is IDismissibleModal dismissibleModal)
                     dismissibleModal.OnDismiss();
 
                 Sentry.SentrySdk.AddBreadcrumb("Hide Window Modal", "app.navigation", "navigation", new Dictionary<string, string>
                 {
-                    {"from", mInstance.GetType().Name},
+                    {"from", modal.GetType().Name},
                     {"to", GetCurrentPageType()?.Name ?? string.Empty}
                 });
 
-                App.Current.Services.GetRequiredService<ILogger<MainView>?>()!.LogInformation("Hide Window Modal: {Modal}", mInstance.GetType().Name);
+                App.Current.Services.GetRequiredService<ILogger<MainView>?>()!.LogInformation("Hide Window Modal: {Modal}", modal.GetType().Name);
 
                 // This must be cleared before the callback so onModalClosed can open another
                 // modal.

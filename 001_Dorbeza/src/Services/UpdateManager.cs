@@ -316,9 +316,9 @@ public partial class UpdateManager : ObservableObject
      if (string.IsNullOrEmpty(id))
      {
       // But before giving up...
-      var ag = _memoryCacheManager.GetAppAsset(appProduct.Id);
-      if (ag.HasValue)
-       id = ag.Value.Id;
+      var appAsset = _memoryCacheManager.GetAppAsset(appProduct.Id);
+      if (appAsset.HasValue)
+       id = appAsset.Value.Id;
      }
 
      // If no id is found, the installed check is skipped and the cached version is compared
