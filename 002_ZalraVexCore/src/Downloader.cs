@@ -136,7 +136,7 @@ public partial class Downloader
             [MarshalUsing(typeof(Utf8StringMarshaller))] string id,
             [MarshalUsing(typeof(Utf8StringMarshaller))] string name,
             DorbezaVersion version,
-            InitialState mode,
+            InitialState state,
             int is_hidden
         );
 
@@ -151,7 +151,7 @@ public partial class Downloader
             [MarshalUsing(typeof(Utf8StringMarshaller))] string id,
             [MarshalUsing(typeof(Utf8StringMarshaller))] string name,
             DorbezaVersion version,
-            DownloadState mode,
+            DownloadState state,
             float percent,
             float bytes_per_second,
             float seconds_left,
@@ -312,7 +312,7 @@ public partial class Downloader
         [UnmanagedCallConv(CallConvs = new Type[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         [LibraryImport("ServiceCore", StringMarshalling = StringMarshalling.Utf16, EntryPoint = "ZalraVexDownloader_addToPlugin")]
         public static partial CoreResult ZalraVexDownloader_addToPlugin(
-            Downloader.Plugin parent,
+            Downloader.Plugin plugin,
             [MarshalUsing(typeof(Utf8StringMarshaller))] string url,
             PluginType pluginType
         );
@@ -361,8 +361,7 @@ public partial class Downloader
         );
 
         /// <summary>
-        /// Sets the item state in native code directly, without a download or install. The
-        /// parameter named is_installed takes a full DownloadState, not a flag.
+        /// Sets the item state in native code directly, without a download or install.
         /// </summary>
         [UnmanagedCallConv(CallConvs = new Type[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         [LibraryImport("ServiceCore", EntryPoint = "ZalraVexDownloader_forceItemState", StringMarshalling = StringMarshalling.Utf16)]
@@ -371,7 +370,7 @@ public partial class Downloader
             [MarshalUsing(typeof(Utf8StringMarshaller))] string id,
             [MarshalUsing(typeof(Utf8StringMarshaller))] string name,
             DorbezaVersion version,
-            DownloadState is_installed
+            DownloadState state
         );
     }
 }
