@@ -131,7 +131,7 @@ public partial class ElementStub : ProductStub
         var packItemState = serviceProvider.GetRequiredService<ZalraVexStateManager>().GetItemState(PackId);
 
         // ActionButtonProductData.UpdateState relies on ItemState.License to determine if product is licensed or not.
-        // Issue #366, as a fix we just reuse the the license from the pack (which is likely still correct)
+        // As a fix we just reuse the license from the pack (which is likely still correct)
         // It's different for elements, we count all the licensed and not licensed items. But tracking the license state per item would be more effort.
         if (packItemState != null && (packItemState.CustomerLicense?.IsActive ?? false))
         {
@@ -228,11 +228,11 @@ public partial class ElementStub : ProductStub
     [RelayCommand]
     private void OnOpenInExplorer()
     {
-        var dorbeza = App.Current.Services.GetRequiredService<Interop.ZalraVexDownloader>();
+        var downloader = App.Current.Services.GetRequiredService<Interop.ZalraVexDownloader>();
         // The expected file path is built from the pack title and the element title plus ".wav".
         // If a file was saved under another name, the error toast is shown even though the file
         // exists.
-        var path = Path.Combine(dorbeza.GetElementDownloadLocation(PackTitle), Title + ".wav");
+        var path = Path.Combine(downloader.GetElementDownloadLocation(PackTitle), Title + ".wav");
 
         if (File.Exists(path))
         {

@@ -49,7 +49,7 @@ public class PluginStub : ProductStub
 
     }
 
-    // Path 2: Source-gen V3 ProductCardBaseFields fragment
+    // From the source-generated client's ProductCardBaseFields fragment
     public PluginStub(Generated.Cosmos.ProductCardBaseFields_Product_ProductPlugin pluginStub, string title,
         string iconImageUrl)
     {

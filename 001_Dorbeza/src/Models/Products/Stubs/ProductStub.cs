@@ -74,7 +74,7 @@ public abstract partial class ProductStub : ObservableObject
         };
     }
 
-    // Path 2: Source-gen V3 ProductCardBaseFields fragment (actual type, not interface)
+    // From the source-generated client's ProductCardBaseFields fragment (actual type, not interface)
     public static ProductStub? From(ProductCardBaseFields_Product productStub, string title,
         string iconImageUrl)
     {

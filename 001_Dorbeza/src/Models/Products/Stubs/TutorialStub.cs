@@ -39,7 +39,7 @@ public class TutorialStub : ProductStub
         PackageSize = tutorialStub.TutorialAssets.Sum(x => x.FileSize);
     }
 
-    // Path 2: Source-gen V3 ProductCardBaseFields fragment
+    // From the source-generated client's ProductCardBaseFields fragment
     public TutorialStub(Generated.Cosmos.ProductCardBaseFields_Product_ProductTutorial tutorialStub,
         string title,
         string iconImageUrl)
