@@ -2,7 +2,7 @@ namespace Dorbeza.CosmosV2
 {
     /// <summary>
     /// A QueryOperation used to create requests and perform network calls. It can be used to perform query operations against a GraphQL server.
-    /// Learn more at: https://stawberryshake.io/docs/operations
+    /// Learn more at: https://strawberryshake.io/docs/operations
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class PurchaseElementsPreviewQuery

@@ -101,17 +101,17 @@ namespace Dorbeza.CosmosV2.State
         private global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items MapNonNullableIBetaProducts_Customer_betaProducts_search_Items(global::Dorbeza.CosmosV2.State.IProductData data)
         {
             global::Dorbeza.CosmosV2.IBetaProducts_Customer_betaProducts_search_Items retVal;
-            if(data is global::Dorbeza.CosmosV2.State.ProductApiData modelold)
+            if(data is global::Dorbeza.CosmosV2.State.ProductApiData productApiData)
             {
                 // The two enum checks run before the constructor arguments are built. A missing
                 // enum is therefore reported before a missing Id or Title.
-                if(!modelold.ProductType.HasValue)
+                if(!productApiData.ProductType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 
-                if(!modelold.ProductVersionType.HasValue)
+                if(!productApiData.ProductVersionType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
@@ -119,81 +119,81 @@ namespace Dorbeza.CosmosV2.State
                 // The argument order must match the constructor's parameter order. Id and Title
                 // are both strings, so swapping them would still compile.
                 retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductApi(
-                  modelold.__typename ?? throw new ArgumentNullException(), 
-                  modelold.Id ?? throw new ArgumentNullException(), 
-                  modelold.ProductType.Value, 
-                  MapNonNullableIProductQuery_Products_Items_Partner(modelold.Partner), 
-                  MapIProductQuery_Products_Items_LicensesNonNullableArray(modelold.Licenses), 
-                  modelold.ProductVersionType.Value, 
-                  modelold.IconImageUrl ?? throw new ArgumentNullException(), 
-                  modelold.Title ?? throw new ArgumentNullException());
+                  productApiData.__typename ?? throw new ArgumentNullException(), 
+                  productApiData.Id ?? throw new ArgumentNullException(), 
+                  productApiData.ProductType.Value, 
+                  MapNonNullableIProductQuery_Products_Items_Partner(productApiData.Partner), 
+                  MapIProductQuery_Products_Items_LicensesNonNullableArray(productApiData.Licenses), 
+                  productApiData.ProductVersionType.Value, 
+                  productApiData.IconImageUrl ?? throw new ArgumentNullException(), 
+                  productApiData.Title ?? throw new ArgumentNullException());
             }
             
             else
-            if(data is global::Dorbeza.CosmosV2.State.ProductApplicationData modelold0)
+            if(data is global::Dorbeza.CosmosV2.State.ProductApplicationData productApplicationData)
             {
-                if(!modelold0.ProductType.HasValue)
+                if(!productApplicationData.ProductType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 
-                if(!modelold0.ProductVersionType.HasValue)
+                if(!productApplicationData.ProductVersionType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 // Applications carry a required asset list and optional Windows install settings.
                 retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductApplication(
-                  modelold0.__typename ?? throw new ArgumentNullException(), 
-                  modelold0.Id ?? throw new ArgumentNullException(), 
-                  modelold0.ProductType.Value, 
-                  MapNonNullableIProductQuery_Products_Items_Partner(modelold0.Partner), 
-                  MapIProductQuery_Products_Items_LicensesNonNullableArray(modelold0.Licenses), 
-                  modelold0.ProductVersionType.Value, 
-                  modelold0.IconImageUrl ?? throw new ArgumentNullException(), 
-                  modelold0.Title ?? throw new ArgumentNullException(), 
-                  MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(modelold0.AppAssets),
-                  MapIProductQuery_Products_Items_WinProps(modelold0.WinProps));
+                  productApplicationData.__typename ?? throw new ArgumentNullException(), 
+                  productApplicationData.Id ?? throw new ArgumentNullException(), 
+                  productApplicationData.ProductType.Value, 
+                  MapNonNullableIProductQuery_Products_Items_Partner(productApplicationData.Partner), 
+                  MapIProductQuery_Products_Items_LicensesNonNullableArray(productApplicationData.Licenses), 
+                  productApplicationData.ProductVersionType.Value, 
+                  productApplicationData.IconImageUrl ?? throw new ArgumentNullException(), 
+                  productApplicationData.Title ?? throw new ArgumentNullException(), 
+                  MapNonNullableIProductQuery_Products_Items_AppAssetsNonNullableArray(productApplicationData.AppAssets),
+                  MapIProductQuery_Products_Items_WinProps(productApplicationData.WinProps));
             }
             
             else
-            if(data is global::Dorbeza.CosmosV2.State.ProductElementPackData modelold1)
+            if(data is global::Dorbeza.CosmosV2.State.ProductElementPackData productElementPackData)
             {
-                if(!modelold1.ProductType.HasValue)
+                if(!productElementPackData.ProductType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 
-                if(!modelold1.ProductVersionType.HasValue)
+                if(!productElementPackData.ProductVersionType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 // Element packs additionally require LatestVersion.
                 retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductElementPack(
-                  modelold1.__typename ?? throw new ArgumentNullException(), 
-                  modelold1.Id ?? throw new ArgumentNullException(), 
-                  modelold1.ProductType.Value, 
-                  MapNonNullableIProductQuery_Products_Items_Partner(modelold1.Partner), 
-                  MapIProductQuery_Products_Items_LicensesNonNullableArray(modelold1.Licenses), 
-                  modelold1.ProductVersionType.Value, 
-                  modelold1.IconImageUrl ?? throw new ArgumentNullException(), 
-                  modelold1.Title ?? throw new ArgumentNullException(), 
-                  modelold1.LatestVersion ?? throw new ArgumentNullException());
+                  productElementPackData.__typename ?? throw new ArgumentNullException(), 
+                  productElementPackData.Id ?? throw new ArgumentNullException(), 
+                  productElementPackData.ProductType.Value, 
+                  MapNonNullableIProductQuery_Products_Items_Partner(productElementPackData.Partner), 
+                  MapIProductQuery_Products_Items_LicensesNonNullableArray(productElementPackData.Licenses), 
+                  productElementPackData.ProductVersionType.Value, 
+                  productElementPackData.IconImageUrl ?? throw new ArgumentNullException(), 
+                  productElementPackData.Title ?? throw new ArgumentNullException(), 
+                  productElementPackData.LatestVersion ?? throw new ArgumentNullException());
             }
             
             else
-            if(data is global::Dorbeza.CosmosV2.State.ProductLibraryData modelold2)
+            if(data is global::Dorbeza.CosmosV2.State.ProductLibraryData productLibraryData)
             {
-                if(!modelold2.ProductType.HasValue)
+                if(!productLibraryData.ProductType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 
-                if(!modelold2.ProductVersionType.HasValue)
+                if(!productLibraryData.ProductVersionType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
@@ -201,28 +201,28 @@ namespace Dorbeza.CosmosV2.State
                 // Libraries require LatestVersion, while DownloadSize is passed through without a
                 // null check.
                 retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductLibrary(
-                  modelold2.__typename ?? throw new ArgumentNullException(), 
-                  modelold2.Id ?? throw new ArgumentNullException(), 
-                  modelold2.ProductType.Value, 
-                  MapNonNullableIProductQuery_Products_Items_Partner(modelold2.Partner), 
-                  MapIProductQuery_Products_Items_LicensesNonNullableArray(modelold2.Licenses), 
-                  modelold2.ProductVersionType.Value, 
-                  modelold2.IconImageUrl ?? throw new ArgumentNullException(), 
-                  modelold2.Title ?? throw new ArgumentNullException(), 
-                  modelold2.LatestVersion ?? throw new ArgumentNullException(), 
-                  modelold2.DownloadSize);
+                  productLibraryData.__typename ?? throw new ArgumentNullException(), 
+                  productLibraryData.Id ?? throw new ArgumentNullException(), 
+                  productLibraryData.ProductType.Value, 
+                  MapNonNullableIProductQuery_Products_Items_Partner(productLibraryData.Partner), 
+                  MapIProductQuery_Products_Items_LicensesNonNullableArray(productLibraryData.Licenses), 
+                  productLibraryData.ProductVersionType.Value, 
+                  productLibraryData.IconImageUrl ?? throw new ArgumentNullException(), 
+                  productLibraryData.Title ?? throw new ArgumentNullException(), 
+                  productLibraryData.LatestVersion ?? throw new ArgumentNullException(), 
+                  productLibraryData.DownloadSize);
             }
             
             else
-            if(data is global::Dorbeza.CosmosV2.State.ProductPluginData modelold3)
+            if(data is global::Dorbeza.CosmosV2.State.ProductPluginData productPluginData)
             {
-                if(!modelold3.ProductType.HasValue)
+                if(!productPluginData.ProductType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 
-                if(!modelold3.ProductVersionType.HasValue)
+                if(!productPluginData.ProductVersionType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
@@ -230,69 +230,69 @@ namespace Dorbeza.CosmosV2.State
                 // Plugins map WinProps through the WinEffectProps mapper, not the WinAppProps one
                 // used for applications. The two server types are matched separately.
                 retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductPlugin(
-                  modelold3.__typename ?? throw new ArgumentNullException(), 
-                  modelold3.Id ?? throw new ArgumentNullException(), 
-                  modelold3.ProductType.Value, 
-                  MapNonNullableIProductQuery_Products_Items_Partner(modelold3.Partner), 
-                  MapIProductQuery_Products_Items_LicensesNonNullableArray(modelold3.Licenses), 
-                  modelold3.ProductVersionType.Value, 
-                  modelold3.IconImageUrl ?? throw new ArgumentNullException(), 
-                  modelold3.Title ?? throw new ArgumentNullException(), 
-                  MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(modelold3.PluginAssets),
-                  MapIProductQuery_Products_Items_WinProps_1(modelold3.WinProps));
+                  productPluginData.__typename ?? throw new ArgumentNullException(), 
+                  productPluginData.Id ?? throw new ArgumentNullException(), 
+                  productPluginData.ProductType.Value, 
+                  MapNonNullableIProductQuery_Products_Items_Partner(productPluginData.Partner), 
+                  MapIProductQuery_Products_Items_LicensesNonNullableArray(productPluginData.Licenses), 
+                  productPluginData.ProductVersionType.Value, 
+                  productPluginData.IconImageUrl ?? throw new ArgumentNullException(), 
+                  productPluginData.Title ?? throw new ArgumentNullException(), 
+                  MapNonNullableIProductQuery_Products_Items_PluginAssetsNonNullableArray(productPluginData.PluginAssets),
+                  MapIProductQuery_Products_Items_WinProps_1(productPluginData.WinProps));
             }
             
             else
-            if(data is global::Dorbeza.CosmosV2.State.ProductProjectData modelold4)
+            if(data is global::Dorbeza.CosmosV2.State.ProductProjectData productProjectData)
             {
-                if(!modelold4.ProductType.HasValue)
+                if(!productProjectData.ProductType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 
-                if(!modelold4.ProductVersionType.HasValue)
+                if(!productProjectData.ProductVersionType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 // Projects carry only the common fields.
                 retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductProject(
-                  modelold4.__typename ?? throw new ArgumentNullException(), 
-                  modelold4.Id ?? throw new ArgumentNullException(), 
-                  modelold4.ProductType.Value, 
-                  MapNonNullableIProductQuery_Products_Items_Partner(modelold4.Partner), 
-                  MapIProductQuery_Products_Items_LicensesNonNullableArray(modelold4.Licenses), 
-                  modelold4.ProductVersionType.Value, 
-                  modelold4.IconImageUrl ?? throw new ArgumentNullException(), 
-                  modelold4.Title ?? throw new ArgumentNullException());
+                  productProjectData.__typename ?? throw new ArgumentNullException(), 
+                  productProjectData.Id ?? throw new ArgumentNullException(), 
+                  productProjectData.ProductType.Value, 
+                  MapNonNullableIProductQuery_Products_Items_Partner(productProjectData.Partner), 
+                  MapIProductQuery_Products_Items_LicensesNonNullableArray(productProjectData.Licenses), 
+                  productProjectData.ProductVersionType.Value, 
+                  productProjectData.IconImageUrl ?? throw new ArgumentNullException(), 
+                  productProjectData.Title ?? throw new ArgumentNullException());
             }
             
             else
-            if(data is global::Dorbeza.CosmosV2.State.ProductTutorialData modelold5)
+            if(data is global::Dorbeza.CosmosV2.State.ProductTutorialData productTutorialData)
             {
-                if(!modelold5.ProductType.HasValue)
+                if(!productTutorialData.ProductType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 
-                if(!modelold5.ProductVersionType.HasValue)
+                if(!productTutorialData.ProductVersionType.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
                 
                 // Tutorials require a tutorial asset list, and a null list throws.
                 retVal = new global::Dorbeza.CosmosV2.BetaProducts_Customer_betaProducts_search_Items_ProductTutorial(
-                  modelold5.__typename ?? throw new ArgumentNullException(), 
-                  modelold5.Id ?? throw new ArgumentNullException(), 
-                  modelold5.ProductType.Value, 
-                  MapNonNullableIProductQuery_Products_Items_Partner(modelold5.Partner), 
-                  MapIProductQuery_Products_Items_LicensesNonNullableArray(modelold5.Licenses), 
-                  modelold5.ProductVersionType.Value, 
-                  modelold5.IconImageUrl ?? throw new ArgumentNullException(), 
-                  modelold5.Title ?? throw new ArgumentNullException(), 
-                  MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(modelold5.TutorialAssets));
+                  productTutorialData.__typename ?? throw new ArgumentNullException(), 
+                  productTutorialData.Id ?? throw new ArgumentNullException(), 
+                  productTutorialData.ProductType.Value, 
+                  MapNonNullableIProductQuery_Products_Items_Partner(productTutorialData.Partner), 
+                  MapIProductQuery_Products_Items_LicensesNonNullableArray(productTutorialData.Licenses), 
+                  productTutorialData.ProductVersionType.Value, 
+                  productTutorialData.IconImageUrl ?? throw new ArgumentNullException(), 
+                  productTutorialData.Title ?? throw new ArgumentNullException(), 
+                  MapNonNullableIProductQuery_Products_Items_TutorialAssetsNonNullableArray(productTutorialData.TutorialAssets));
             }
             
             else
@@ -352,23 +352,23 @@ namespace Dorbeza.CosmosV2.State
         private global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses MapNonNullableIProductQuery_Products_Items_Licenses(global::Dorbeza.CosmosV2.State.IProductLicenseData data)
         {
             global::Dorbeza.CosmosV2.IProductQuery_Products_Items_Licenses retVal;
-            if(data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData modelold)
+            if(data is global::Dorbeza.CosmosV2.State.ProductPurchaseLicenseData productPurchaseLicenseData)
             {
                 global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_retVal_1_;
                 // A purchase licence may have no price, and the mapper then returns null.
-                MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_retVal_1_ = MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(modelold.Price);
+                MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_retVal_1_ = MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price(productPurchaseLicenseData.Price);
                 
                 retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductPurchaseLicense(
-                  modelold.__typename ?? throw new ArgumentNullException(), 
-                  modelold.Id ?? throw new ArgumentNullException(), 
+                  productPurchaseLicenseData.__typename ?? throw new ArgumentNullException(), 
+                  productPurchaseLicenseData.Id ?? throw new ArgumentNullException(), 
                   MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_retVal_1_);
             }
             
             else
-            if(data is global::Dorbeza.CosmosV2.State.ProductSubscriptionLicenseData modelold0)
+            if(data is global::Dorbeza.CosmosV2.State.ProductSubscriptionLicenseData productSubscriptionLicenseData)
             {
                 // A subscription must state its billing cycle. Its price may still be null.
-                if(!modelold0.BillingCycle.HasValue)
+                if(!productSubscriptionLicenseData.BillingCycle.HasValue)
                 {
                     throw new ArgumentNullException();
                 }
@@ -376,20 +376,20 @@ namespace Dorbeza.CosmosV2.State
                 global::Dorbeza.CosmosV2.IHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1 ProductSubscriptionLicense_retVal_1_;
                 // Subscription prices map to the _1 price interface. This keeps purchase and
                 // subscription price types distinct even though the shape is the same.
-                ProductSubscriptionLicense_retVal_1_ = MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(modelold0.Price);
+                ProductSubscriptionLicense_retVal_1_ = MapIHomePage_Product_pages_configuration_HomePageSections_ProductCards_Product_Licenses_Price_1(productSubscriptionLicenseData.Price);
                 
                 retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductSubscriptionLicense(
-                  modelold0.__typename ?? throw new ArgumentNullException(), 
-                  modelold0.Id ?? throw new ArgumentNullException(), 
-                  modelold0.BillingCycle.Value, 
+                  productSubscriptionLicenseData.__typename ?? throw new ArgumentNullException(), 
+                  productSubscriptionLicenseData.Id ?? throw new ArgumentNullException(), 
+                  productSubscriptionLicenseData.BillingCycle.Value, 
                   ProductSubscriptionLicense_retVal_1_);
             }
             
             else
-            if(data is global::Dorbeza.CosmosV2.State.ProductUsageBasedLicenseData modelold1)
+            if(data is global::Dorbeza.CosmosV2.State.ProductUsageBasedLicenseData productUsageBasedLicenseData)
             {
                 // Usage-based licences carry only their __typename. No Id or price is read.
-                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(modelold1.__typename ?? throw new ArgumentNullException());
+                retVal = new global::Dorbeza.CosmosV2.ProductQuery_Products_Items_Licenses_ProductUsageBasedLicense(productUsageBasedLicenseData.__typename ?? throw new ArgumentNullException());
             }
             
             else

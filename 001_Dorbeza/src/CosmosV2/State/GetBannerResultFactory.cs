@@ -47,7 +47,7 @@ namespace Dorbeza.CosmosV2.State
             if (data?.__typename.Equals("Banner", global::System.StringComparison.Ordinal) == true)
             {
                 // Required fields are checked before construction; Type, Position and IsPersistent
-                // are unwrapped into t9, t10 and t11 so plain values reach the constructor.
+                // are unwrapped so plain values reach the constructor.
                 if (data.Id is null)
                 {
                     throw new global::System.ArgumentNullException();
@@ -56,15 +56,15 @@ namespace Dorbeza.CosmosV2.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                if (data.Type is not { } t9)
+                if (data.Type is not { } type)
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                if (data.Position is not { } t10)
+                if (data.Position is not { } position)
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                if (data.IsPersistent is not { } t11)
+                if (data.IsPersistent is not { } isPersistent)
                 {
                     throw new global::System.ArgumentNullException();
                 }
@@ -73,9 +73,9 @@ namespace Dorbeza.CosmosV2.State
                 returnValue = new global::Dorbeza.CosmosV2.GetBanner_Banners_getActiveBanner_Banner(
                     data.Id ?? throw new global::System.ArgumentNullException(),
                     data.Name ?? throw new global::System.ArgumentNullException(),
-                    t9,
-                    t10,
-                    t11,
+                    type,
+                    position,
+                    isPersistent,
                     MapIGetBanner_Banners_getActiveBanner_BannerTitleNonNullableArray(data.BannerTitle),
                     MapIGetBanner_Banners_getActiveBanner_BannerDescriptionNonNullableArray(data.BannerDescription),
                     data.ImageSrc,

@@ -295,7 +295,7 @@ namespace Dorbeza.CosmosV2.State
 
                 var Double_Bpm = data.Bpm;
 
-                var IElements_Elements_search_Items_MusicalKey_MusicalKey =
+                var musicalKey =
                     MapISearchElements_Elements_search_Items_MusicalKey(data.MusicalKey);
 
                 var NotNull_AudioFileRefreshUrl =
@@ -317,7 +317,7 @@ namespace Dorbeza.CosmosV2.State
                     NotNull_Id,
                     NotNull_Title,
                     Double_Bpm,
-                    IElements_Elements_search_Items_MusicalKey_MusicalKey,
+                    musicalKey,
                     NotNull_AudioFileRefreshUrl,
                     NotNull_OpusFileUrl,
                     NotNull_WaveFormAsciiString,

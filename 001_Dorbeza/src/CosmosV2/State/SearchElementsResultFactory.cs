@@ -314,7 +314,7 @@ namespace Dorbeza.CosmosV2.State
 
                 // The musical key is optional, but when it is present its mode and root are both
                 // required.
-                var IElements_Elements_search_Items_MusicalKey_MusicalKey =
+                var musicalKey =
                     MapISearchElements_Elements_search_Items_MusicalKey(data.MusicalKey);
 
                 var NotNull_AudioFileRefreshUrl =
@@ -336,7 +336,7 @@ namespace Dorbeza.CosmosV2.State
                     NotNull_Id,
                     NotNull_Title,
                     Double_Bpm,
-                    IElements_Elements_search_Items_MusicalKey_MusicalKey,
+                    musicalKey,
                     NotNull_AudioFileRefreshUrl,
                     NotNull_OpusFileUrl,
                     NotNull_WaveFormAsciiString,
