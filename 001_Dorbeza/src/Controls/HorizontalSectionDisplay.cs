@@ -241,26 +241,26 @@ public class HorizontalSectionDisplay : Control
 
     private static void OnAutoScrollEnabledPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
-        if (d is HorizontalSectionDisplay f)
+        if (d is HorizontalSectionDisplay display)
         {
             // Turning auto-scroll on starts the timer only while the window is visible. Turning it
             // off always stops it.
             if (DorbezaWindow.IsWindowVisible && (bool)e.NewValue)
             {
-                f._timer?.Start();
+                display._timer?.Start();
             }
             else
             {
-                f._timer?.Stop();
+                display._timer?.Stop();
             }
         }
     }
 
     private static void OnInnerMarginPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
-        if (d is HorizontalSectionDisplay f)
+        if (d is HorizontalSectionDisplay display)
         {
-            f.UpdateInnerMargin();
+            display.UpdateInnerMargin();
         }
     }
 

@@ -19,7 +19,7 @@ public partial class SectionTemplateSelector : DataTemplateSelector
     protected override DataTemplate? SelectTemplateCore(object item)
     {
         // Items that are not sections fall back to the base selector.
-        if (item is not BaseSection baseSection)
+        if (item is not BaseSection)
             return base.SelectTemplateCore(item);
 
         switch (item)

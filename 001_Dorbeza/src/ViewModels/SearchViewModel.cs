@@ -124,7 +124,7 @@ public partial class SearchViewModel : SectionBaseViewModel
 
         if (!string.IsNullOrEmpty(SearchTerm))
         {
-            var task = Task.Run(async () =>
+            var results = await Task.Run(async () =>
             {
                 return await _cosmosApi.ProductSearch.ExecuteAsync(
                     search: SearchTerm,
@@ -144,7 +144,6 @@ public partial class SearchViewModel : SectionBaseViewModel
                 );
             });
 
-            var results = await task;
             // A response that carries errors stops the load here, before any section or loop is
             // touched. The lists cleared above stay empty.
             results.EnsureNoErrors();

@@ -96,9 +96,9 @@ public abstract partial class SectionBaseViewModel : BaseViewModel
 
     protected void SetInitialActionButtonStates()
     {
-        foreach (var selector in Sections.OfType<CosmosSection>().SelectMany(x => x.Items))
+        foreach (var card in Sections.OfType<CosmosSection>().SelectMany(x => x.Items))
         {
-            selector.SetInitialState(App.Current.Services);
+            card.SetInitialState(App.Current.Services);
         }
     }
 
@@ -113,9 +113,9 @@ public abstract partial class SectionBaseViewModel : BaseViewModel
         }
 
         // The same product can appear in several sections, so every matching item is updated.
-        foreach (var selector in Sections.OfType<CosmosSection>().SelectMany(x => x.Items).Where(x => x.ProductInfo.Id == id))
+        foreach (var card in Sections.OfType<CosmosSection>().SelectMany(x => x.Items).Where(x => x.ProductInfo.Id == id))
         {
-            selector.ActionButtonData?.UpdateState(state);
+            card.ActionButtonData?.UpdateState(state);
         }
     }
 
@@ -123,10 +123,10 @@ public abstract partial class SectionBaseViewModel : BaseViewModel
     {
         base.RefreshAllItemStates();
 
-        foreach (var selector in Sections.OfType<CosmosSection>().SelectMany(x => x.Items))
+        foreach (var card in Sections.OfType<CosmosSection>().SelectMany(x => x.Items))
         {
             // Items without ActionButtonData are skipped.
-            selector.ActionButtonData?.UpdateState(_zalraVexStateManager.GetItemState(selector.ProductInfo.Id));
+            card.ActionButtonData?.UpdateState(_zalraVexStateManager.GetItemState(card.ProductInfo.Id));
         }
     }
 }

@@ -91,10 +91,10 @@ public partial class NotificationsViewModel : BaseViewModel
         base.ItemStateChanged(id, state, reason);
 
         // More than one notification can match the same id; each button is updated.
-        var oneClickNotification = Notifications.OfType<ProductUpdateNotification>().Where(x => x.ProductInfo.Id == id);
-        foreach (var n in oneClickNotification)
+        var matchingNotifications = Notifications.OfType<ProductUpdateNotification>().Where(x => x.ProductInfo.Id == id);
+        foreach (var notification in matchingNotifications)
         {
-            n.ActionButtonData?.UpdateState(state);
+            notification.ActionButtonData?.UpdateState(state);
         }
     }
 
@@ -159,13 +159,13 @@ public partial class NotificationsViewModel : BaseViewModel
             // Failure to fetch release notes is ignored and the default text set above stays.
             try
             {
-                var result2 = await Task.Run(async () => await _cosmosApi.ZalraVexProduct.ExecuteAsync(
+                var releaseNotesResult = await Task.Run(async () => await _cosmosApi.ZalraVexProduct.ExecuteAsync(
                     _settingsService.AppLanguage, cancellationToken));
-                result2.EnsureNoErrors();
+                releaseNotesResult.EnsureNoErrors();
 
                 // Falls back to the default text when the product is not an application or has no
                 // notes.
-                ZalraVexWhatsNew = (result2.Data?.Product_getHidden as IZalraVexProduct_Product_getHidden_ProductApplication)?.WhatIsNew ?? L.Localized(L.Localized("New update available."));
+                ZalraVexWhatsNew = (releaseNotesResult.Data?.Product_getHidden as IZalraVexProduct_Product_getHidden_ProductApplication)?.WhatIsNew ?? L.Localized(L.Localized("New update available."));
             }
             catch (Exception)
             {

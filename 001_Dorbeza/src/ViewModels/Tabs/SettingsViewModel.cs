@@ -176,11 +176,11 @@ public partial class SettingsViewModel : ObservableViewModel
 
         private async Task<string?> SelectFolderAsync()
         {
-            static bool ContainsAny(string theString, params string[] theParams)
+            static bool IsAnyOf(string value, params string[] names)
             {
                 // Matches only when the whole Id equals one of the given names, using the default
                 // case-sensitive string equality.
-                return theParams.Contains(theString);
+                return names.Contains(value);
             }
 
             // ReSharper disable once TooWideLocalVariableScope
@@ -198,7 +198,7 @@ public partial class SettingsViewModel : ObservableViewModel
                 var folder = await StorageFolder.GetFolderFromPathAsync(path);
                 var provider = folder.Provider;
 
-                if (ContainsAny(provider.Id, "OneDrive", "DropBox"))
+                if (IsAnyOf(provider.Id, "OneDrive", "DropBox"))
                 {
                     if (await _dialogService.PromptQueuedAsync("We don't recommend storing ZalraVex downloadable content in cloud storage folders such as OneDrive or DropBox. Would you like to select another folder (Yes) or continue with this selection (No)?", "Warning: Cloud Storage Folder", DialogWindowDisplayHint.Default, "Yes", "No"))
                     {
@@ -478,11 +478,11 @@ public partial class SettingsViewModel : ObservableViewModel
             { "appidcache", MemoryCacheManager.CacheLocation }
         };
 
-        var dt = DateTime.Now;
+        var now = DateTime.Now;
         // Milliseconds keep two gathers in the same second from sharing a folder; parts are not
         // zero-padded.
-        var s = $"ZalraVex Logs {dt.Year}_{dt.Month}_{dt.Day}_{dt.Hour}_{dt.Minute}_{dt.Second}_{dt.Millisecond}";
-        var destinationPath = Path.Combine(Constants.TempPath, s);
+        var logFolderName = $"ZalraVex Logs {now.Year}_{now.Month}_{now.Day}_{now.Hour}_{now.Minute}_{now.Second}_{now.Millisecond}";
+        var destinationPath = Path.Combine(Constants.TempPath, logFolderName);
 
         Directory.CreateDirectory(destinationPath);
 
