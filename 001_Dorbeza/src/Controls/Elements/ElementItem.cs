@@ -278,9 +278,8 @@ public sealed partial class ElementItem : Control
 
                 if ( elementFile is not null )
                 {
-                    // submitOperation: true offers the file to the drop target as a finished
-                    // storage-item transfer. The requested operation is Copy, so the stored file
-                    // is never moved.
+                    // readOnly: true offers the file to the drop target as read-only. The
+                    // requested operation is Copy, so the stored file is never moved.
                     args.Data.SetStorageItems( [elementFile], readOnly: true );
                 }
                 else
