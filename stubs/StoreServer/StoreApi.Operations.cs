@@ -88,11 +88,7 @@ public sealed partial class StoreApi
     private JsonObject ElementsForPack(OperationRequest request)
     {
         var packId = Optional(request, "packId");
-        var paging = request.Variables["paging"] as JsonObject;
-        var offset = (int?)paging?["offset"] ?? 0;
-        var limit = (int?)paging?["limit"] ?? 20;
-        if (offset < 0 || limit < 1 || limit > 500)
-            throw new GraphQLException("paging: offset must be 0 or more and limit between 1 and 500.", "BAD_USER_INPUT");
+        var (offset, limit) = Paging(request);
 
         var elements = Elements.Where(e => packId is null || (string?)e["packId"] == packId).ToList();
         return new JsonObject
@@ -299,7 +295,7 @@ public sealed partial class StoreApi
 
     private JsonArray Licenses(JsonObject product, string? country, string? locale)
     {
-        var currency = country is not null && (string?)Data["countryCurrencies"]?[country] is { } countryCurrency ? countryCurrency : "USD";
+        var currency = Currency(country);
         return new JsonArray([.. (product["licenses"] as JsonArray ?? []).Select(l => l!.AsObject()).Select(license =>
         {
             var billingCycle = (string?)license["billingCycle"];
@@ -428,7 +424,7 @@ public sealed partial class StoreApi
     };
 
     private static DateTime Date(JsonNode date) =>
-        DateTime.Parse((string)date!, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
+        DateTime.Parse((string)date, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
 
     [GeneratedRegex(@"banners_getActiveBanner\s*\(\s*platform\s*:\s*(\w+)")]
     private static partial Regex BannerPlatform();

@@ -19,16 +19,16 @@ public class HttpConnection(Func<HttpClient> createClient) : IHttpConnection
             using HttpResponseMessage reply = await createClient()
                 .PostAsync((Uri?)null, content, cancellationToken).ConfigureAwait(false);
             byte[] bytes = await reply.Content.ReadAsByteArrayAsync(cancellationToken).ConfigureAwait(false);
-            Exception? status = reply.IsSuccessStatusCode
+            Exception? statusError = reply.IsSuccessStatusCode
                 ? null
                 : new HttpRequestException($"Response status code does not indicate success: {(int)reply.StatusCode} ({reply.ReasonPhrase}).", null, reply.StatusCode);
             try
             {
-                return new Response<JsonDocument>(JsonDocument.Parse(bytes), status);
+                return new Response<JsonDocument>(JsonDocument.Parse(bytes), statusError);
             }
             catch (JsonException ex)
             {
-                return new Response<JsonDocument>(null, status ?? ex);
+                return new Response<JsonDocument>(null, statusError ?? ex);
             }
         }
         catch (Exception ex) when (!cancellationToken.IsCancellationRequested)

@@ -22,7 +22,7 @@ public sealed class DownloaderCallbackTests
         await using var app = await StoreServices.StartDownloaderAsync();
         var downloader = app.Get<ZalraVexDownloader>();
         var vst3 = Path.Combine(app.Folder.FullName, "VST3");
-        Downloader.Native.ZalraVexDownloader_setPluginInstallLocation(PluginType.VST3, vst3);
+        Native.ZalraVexDownloader_setPluginInstallLocation(PluginType.VST3, vst3);
         var states = app.Get<ZalraVexStateManager>();
         var info = new PluginDownloadInfo
         {

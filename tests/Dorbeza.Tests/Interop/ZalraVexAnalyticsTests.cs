@@ -17,7 +17,7 @@ public class ZalraVexAnalyticsTests
 
         // The next start of the program reads the unified id and the sessions so far from this file.
         var saved = File.ReadAllLines(Path.Join(Constants.AppDataPath, "analytics_session"));
-        var sent = app.Server.Store.AnalyticsEvents.First(e => (string?)e["value"] == "identity")!;
+        var sent = app.Server.Store.AnalyticsEvents.First(e => (string?)e["value"] == "identity");
         Assert.Equal([(string?)sent["unified_id"], ((int?)sent["session_number"]).ToString()], saved);
     }
 }

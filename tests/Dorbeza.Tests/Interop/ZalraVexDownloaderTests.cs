@@ -157,12 +157,11 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
     public async Task AnElementPackQueuesItsElementsInItsFolderAndTakesItsStateFromThemAcrossARestart()
     {
         var pack = new ElementPackStub { Id = new CosmosID(ProductType.Elementpack, "pack-lofi"), Title = "Lo-fi Drums", LatestVersion = new DorbezaVersion(1) };
-        var kickStub = new ElementStub { Id = new CosmosID(ProductType.Element, "el-lofi-kick-1"), Title = "Dusty Kick 1", PackTitle = pack.Title, AudioFileRefreshUrl = new Uri(_app.Server.BaseAddress, "files/audio/el-lofi-kick-1.wav").ToString() };
-        var kick = kickStub.Id;
+        var kick = new ElementStub { Id = new CosmosID(ProductType.Element, "el-lofi-kick-1"), Title = "Dusty Kick 1", PackTitle = pack.Title, AudioFileRefreshUrl = new Uri(_app.Server.BaseAddress, "files/audio/el-lofi-kick-1.wav").ToString() };
         var result = await _app.Get<ItemManager>().DownloadProductAsync(pack, silent: true);
         Assert.True(result.IsSuccess, result.Error);
         await StoreServices.UntilAsync(() => _stateManager.GetItemState(pack.Id)?.State == DownloadState.Installed);
-        Assert.Equal(DownloadState.Installed, _stateManager.GetItemState(kick)?.State);
+        Assert.Equal(DownloadState.Installed, _stateManager.GetItemState(kick.Id)?.State);
         Assert.True(File.Exists(Path.Combine(_downloader.GetElementDownloadLocation("Lo-fi Drums"), "Dusty Kick 1.wav")));
 
         await _app.RestartAsync();
@@ -171,14 +170,14 @@ public sealed class ZalraVexDownloaderTests : IAsyncLifetime
         Assert.Equal(DownloadState.Installed, states.GetItemState(pack.Id)?.State);
 
         // A pack with an element removed reads not installed, and is known again once the element is back.
-        await items.RemoveProductAsync(kickStub);
+        await items.RemoveProductAsync(kick);
         Assert.Null(states.GetItemState(pack.Id));
-        Assert.True((await items.DownloadProductAsync(kickStub, silent: true)).IsSuccess);
+        Assert.True((await items.DownloadProductAsync(kick, silent: true)).IsSuccess);
         await StoreServices.UntilAsync(() => states.GetItemState(pack.Id)?.State == DownloadState.Installed);
 
         await items.RemoveProductAsync(pack);
         Assert.Null(states.GetItemState(pack.Id));
-        Assert.Null(states.GetItemState(kick));
+        Assert.Null(states.GetItemState(kick.Id));
     }
 
     [Fact]

@@ -31,9 +31,9 @@ public class AnalyticsManagerTests
             analytics.TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.AppOpen) { Value = $"{i}" });
         }
 
-        var store = services.Server.Store.AnalyticsEvents;
-        await StoreServices.UntilAsync(() => store.Count(e => (string?)e["referrer"] == marker) >= 12);
-        var events = store.Where(e => (string?)e["referrer"] == marker).ToList();
+        var received = services.Server.Store.AnalyticsEvents;
+        await StoreServices.UntilAsync(() => received.Count(e => (string?)e["referrer"] == marker) >= 12);
+        var events = received.Where(e => (string?)e["referrer"] == marker).ToList();
 
         Assert.Equal([10, 2], batches);
         Assert.Equal(Enumerable.Range(0, 12).Select(i => $"{i}"), events.Select(e => (string?)e["value"]));
@@ -52,9 +52,9 @@ public class AnalyticsManagerTests
         analytics.TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.PageView) { Page = Page.Home });
         analytics.TrackEvent(new ZalraVexAnalytics.EventData(NativeAppEventType.PageView) { Page = Page.Apps });
 
-        var store = services.Server.Store.AnalyticsEvents;
-        await StoreServices.UntilAsync(() => store.Count(e => (string?)e["referrer"] == marker && (string?)e["event"] == "PAGE_VIEW") >= 2);
-        var events = store.Where(e => (string?)e["referrer"] == marker && (string?)e["event"] == "PAGE_VIEW").ToList();
+        var received = services.Server.Store.AnalyticsEvents;
+        await StoreServices.UntilAsync(() => received.Count(e => (string?)e["referrer"] == marker && (string?)e["event"] == "PAGE_VIEW") >= 2);
+        var events = received.Where(e => (string?)e["referrer"] == marker && (string?)e["event"] == "PAGE_VIEW").ToList();
 
         Assert.Equal(["Home", "Apps"], events.Select(e => (string?)e["screen"]));
         Assert.Equal("Home", (string?)events.Last()["previous_screen"]);

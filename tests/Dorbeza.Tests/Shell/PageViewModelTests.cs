@@ -105,10 +105,10 @@ public class PageViewModelTests
     public async Task NotificationsListAnOutdatedProductWithItsButton()
     {
         await using var store = await StoreServices.StartAsync();
-        var settings = store.Provider.GetRequiredService<SettingsService>();
+        var settings = store.Get<SettingsService>();
         settings.AutomaticallyKeepPluginsUpToDate = false;
         var velvet = new CosmosID(ProductType.Plugin, "plg-velvet");
-        store.Provider.GetRequiredService<ZalraVexStateManager>().UpdateItemState(velvet, "Velvet Reverb", new DorbezaVersion(0, 1), 1, DownloadState.Installed, 0, 0, false);
+        store.Get<ZalraVexStateManager>().UpdateItemState(velvet, "Velvet Reverb", new DorbezaVersion(0, 1), 1, DownloadState.Installed, 0, 0, false);
         var notifications = store.Open<NotificationsViewModel>();
 
         await notifications.RefreshCommand.ExecuteAsync(null);

@@ -52,7 +52,7 @@ public class WalletFlyoutTests
         Assert.Equal("pending", (string?)order["status"]);
         Assert.Equal(WalletFlyoutState.Loading, wallet.State);
         wallet.Dispose();
-        await confirm.WaitAsync(TimeSpan.FromSeconds(10));
+        await confirm.WaitAsync(StoreServices.Timeout);
         Assert.Equal(0, accountManager.User.Wallet.Amount);
     }
 }
