@@ -59,8 +59,8 @@ namespace Dorbeza
         public static string Localize(string key)
             => LocalizeFormated(key, Array.Empty<object>());
 
-        public static string Localize(string key, object args1)
-            => LocalizeFormated(key, args1);
+        public static string Localize(string key, object arg)
+            => LocalizeFormated(key, arg);
 
         private static string LocalizeFormated(string key, params object[] args)
         {

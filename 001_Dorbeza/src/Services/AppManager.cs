@@ -224,11 +224,11 @@ public partial class AppManager
                         {
                             // Each entry's Item1 is wrapped in braces so it matches the uninstall
                             // key name format when the version is read.
-                            var vers = contexts.Select(c =>
+                            var installationLines = contexts.Select(c =>
                                 $"  - [{c.Item1}] Version '{GetAppVersion("{" + c.Item1 + "}", false)?.ToString() ?? "Unknown"}' installed as '{c.Item2}'");
-                            var joinedV = string.Join("\r\n", vers);
+                            var installationList = string.Join("\r\n", installationLines);
 
-                            _logger.LogWarning("Multiple previous installations of product detected! ZalraVex will treat this as a per-user install, but we need to automatically clean this up in the future!\n{Versions}", joinedV
+                            _logger.LogWarning("Multiple previous installations of product detected! ZalraVex will treat this as a per-user install, but we need to automatically clean this up in the future!\n{Versions}", installationList
                             );
 
                             if (silent == false)
@@ -237,7 +237,7 @@ public partial class AppManager
                                     new InformationDialogMessage("Warning: Multiple Installs Detected!",
                                         $"""
                                          Multiple installs of {applicationName} were detected on your system. This may cause issues in the software. Once {applicationName} has installed/updated, please navigate to the Windows 'Settings' app and uninstall the older version.
-                                         {joinedV}
+                                         {installationList}
                                          """
                                     ));
                             }
@@ -890,15 +890,15 @@ public partial class AppManager
             // two chunks is not found.
             while (fs.Read(buffer) > 0)
             {
-                foreach (var magicByte in magicBytes)
+                foreach (var knownSignature in magicBytes)
                 {
-                    var (itype, bytes) = magicByte;
+                    var (signatureType, bytes) = knownSignature;
 
                     // Matching is case-sensitive. That is why Advanced Installer is listed under
                     // three spellings.
                     if (buffer.IndexOf(bytes) != -1)
                     {
-                        type = itype;
+                        type = signatureType;
                         break;
                     }
                 }
