@@ -1059,7 +1059,9 @@ public class DorbezaWindow : Window
                         // These messages occur when the user clicks the Maximize, Minimize, Restore, Close, and SCB Close buttons on the window
                         // We can use this to handle when the user lets the app go into the background, or closes it entirely.
 
-                        switch (wParam.Value)
+                        // The four low-order bits are used by the system, so they are masked off
+                        // before the command is compared.
+                        switch (wParam.Value & 0xFFF0)
                         {
                             case 0xF020:
                                 // SC_MINIMIZE
